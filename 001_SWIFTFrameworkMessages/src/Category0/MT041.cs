@@ -1,0 +1,55 @@
+using System.ComponentModel;
+using SWIFTFramework;
+using SWIFTExtensions;
+using SWIFTFramework.IO;
+using SWIFTFramework.Definition;
+using SWIFTFramework.Attributes;
+using SWIFTFramework.Validation;
+
+namespace SWIFTFramework.Messages.Category0
+{
+    /// <summary>
+    /// Class representing the Select Status Request for FIN (category 0).
+    /// </summary>
+    public class MT041 : SwiftMessage
+    {
+        /// <summary>
+        /// Shared by every MT041 instance and filled in by InitSwiftMessageDefinition.
+        /// </summary>
+        private static SwiftMessageDefinition def_message;
+
+        #region Tag Definitions
+        private static SwiftTagDefinition def_0;
+        private static SwiftTagSubItemDefinition def_1;
+        #endregion
+
+        public MT041() : base(true) { }
+        public MT041(SwiftMessage message) : base(message) { }
+
+        /// <summary>
+        /// Alias of Tag303_LTCode; each read returns a new wrapper over def_0.
+        /// </summary>
+        [Description("Lt-Code")]
+        public Tag303 LTCode_303 { get { return new Tag303(this, 0, def_0); } }
+
+        [Description("Lt-Code")]
+        public Tag303 Tag303_LTCode { get { return LTCode_303; } }
+
+        internal override SwiftMessageDefinition GetSwiftMessageDefinition() => def_message;
+
+        /// <summary>
+        /// Holds a single 303 tag with one LTCode sub-item, laid out the same way as in MT032.
+        /// </summary>
+        protected override void InitSwiftMessageDefinition()
+        {
+            def_message = new SwiftMessageDefinition("MT041", "Select Status Request for FIN");
+
+            def_0 = new SwiftTagDefinition("LTCode_303", "Lt-Code");
+            def_0.TagName = "{303:";
+            def_0.ChildDelimiter = "}";
+            def_1 = new SwiftTagSubItemDefinition("LTCode", "Lt-Code");
+            def_0.AddElement(def_1);
+            def_message.AddElement(def_0);
+        }
+    }
+}

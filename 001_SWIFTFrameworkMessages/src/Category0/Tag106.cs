@@ -1,0 +1,41 @@
+using System;
+using SWIFTFramework;
+using SWIFTFramework.Definition;
+
+namespace SWIFTFramework.Messages.Category0
+{
+    /// <summary>
+    /// Tag 106 - Selection Flag
+    /// || Format: 3!n[4!c]
+    /// || Context: Select
+    /// || Presence: O  
+    /// Context: in MTS 40
+    /// </summary>
+    public class Tag106 : SwiftTagWrapper
+    {
+        /// <summary>
+        /// Built only inside the library from the parent, an index and a definition.
+        /// </summary>
+        internal Tag106(SwiftElement parent, int index, SwiftDefinitionElement definition) :
+                base(parent, index, definition)
+        {
+        }
+
+        /// <summary>
+        /// Gets the value part of the tag. Returns null if this tag is not present.
+        /// </summary>        
+        public String Value
+        {
+            get
+            {
+                return getValue();
+            }
+            set
+            {
+                // Writes under key "106". The value is stored exactly as given; it is not checked
+                // against 3!n[4!c].
+                setValue("106", value);
+            }
+        }
+    }
+}

@@ -1,0 +1,110 @@
+using SWIFTFramework.Definition;
+using System;
+using System.Linq;
+using System.Text;
+
+namespace SWIFTFramework.Messages.Category0
+{
+	/// <summary>
+	/// Field 260 text holds a three-character branch code at offset 9 and, right after it, a yyMMdd
+	/// date at offset 12.
+	/// </summary>
+	public class Tag260 : SwiftTagWrapper
+	{
+		internal Tag260(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition){}
+
+		public string Value
+		{
+			get { return getValue(); }
+			set { setValue("260", value); }
+		}
+		public string BranchCode
+		{
+			get
+			{
+				string retVal = null;
+				string value = Value;
+				// Text of 9 characters or fewer gives null; 10 to 12 characters give a code
+				// shorter than three.
+				if (value != null && value.Length > 9)
+				{
+					if (value.Length >  12)
+						value = value.Substring(9, 3);
+					else
+						value = value.Substring(9);
+					retVal = value;
+				}
+				return retVal;
+			}
+			set
+			{
+				int startPos = 9;
+				int length = 3;
+
+				StringBuilder builder = new StringBuilder();
+				string header = Value ?? string.Empty;
+				header = header.PadLeft(startPos, ' ');
+				builder.Append(header.Substring(0,startPos));
+
+				// A null value throws here, and a code longer than three characters is cut to
+				// three.
+				string newVal = value.ToString();
+
+				if (newVal.Length > length)
+					newVal = newVal.Substring(0, length);
+				// Padding to three keeps the date that follows at offset 12.
+				if (header.Length > startPos + length)
+					newVal = newVal.PadLeft(length, ' ');
+				builder.Append(newVal);
+
+				if (header.Length > startPos + length)
+					builder.Append(header.Substring(startPos + length));
+
+				Value = builder.ToString();
+			}
+		}
+
+		public DateTime Date
+		{
+			get
+			{
+				DateTime retVal = DateTime.MinValue;
+				string value = Value;
+				// Text of 12 characters or fewer, or an invalid yyMMdd slot, gives
+				// DateTime.MinValue.
+				if (value != null && value.Length > 12)
+				{
+					if (value.Length >  18)
+						value = value.Substring(12, 6);
+					else
+						value = value.Substring(12);
+					DateTime.TryParseExact(value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out retVal);
+				}
+				return retVal;
+			}
+			set
+			{
+				int startPos = 12;
+				int length = 6;
+
+				StringBuilder builder = new StringBuilder();
+				string header = Value ?? string.Empty;
+				header = header.PadLeft(startPos, ' ');
+				builder.Append(header.Substring(0,startPos));
+
+				string newVal = string.Format("{0:yyMMdd}", value);
+
+				if (newVal.Length > length)
+					newVal = newVal.Substring(0, length);
+				if (header.Length > startPos + length)
+					newVal = newVal.PadLeft(length, ' ');
+				builder.Append(newVal);
+
+				if (header.Length > startPos + length)
+					builder.Append(header.Substring(startPos + length));
+
+				Value = builder.ToString();
+			}
+		}
+	}
+}

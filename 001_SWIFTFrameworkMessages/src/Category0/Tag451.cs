@@ -1,0 +1,18 @@
+using SWIFTFramework.Definition;
+using System.Diagnostics.CodeAnalysis;
+
+namespace SWIFTFramework.Messages.Category0;
+
+[RequiresDynamicCode("This code requires dynamic code because it uses reflection.")]
+public class Tag451 : SwiftTagWrapper
+{
+	internal Tag451(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition) { }
+
+	public string Value
+	{
+		get => getValue();
+		// The literal "451" names the tag passed to setValue; a copied class must change it to
+		// match.
+		set => setValue("451", value);
+	}
+}

@@ -1,0 +1,18 @@
+using SWIFTFramework.Definition;
+using System.Diagnostics.CodeAnalysis;
+
+namespace SWIFTFramework.Messages.Category0;
+
+[RequiresDynamicCode("This code requires dynamic code because it uses reflection.")]
+public class TagTextBlock : SwiftTagWrapper
+{
+	internal TagTextBlock(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition) { }
+
+	public string Value
+	{
+		get => getValue();
+		// The name "TextBlock" is the tag handed to setValue; it must change along with the class
+		// name.
+		set => setValue("TextBlock", value);
+	}
+}

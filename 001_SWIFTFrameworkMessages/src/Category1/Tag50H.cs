@@ -1,0 +1,19 @@
+namespace SWIFTFramework.Messages.Category1
+{
+    /// <summary>
+    /// Field 50H of a customer transfer message; its raw text is read and written whole.
+    /// </summary>
+    public class Tag50H : SwiftTagWrapper
+    {
+
+        internal Tag50H(SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition)
+            : base(parent, index, definition) { }
+
+
+        public string Value
+        {
+            get { return getValue(); }
+            set { setValue("50H", value); }
+        }
+    }
+}

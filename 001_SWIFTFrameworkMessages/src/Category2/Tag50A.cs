@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using SWIFTFramework.Definition;
+
+
+namespace SWIFTFramework.Messages.Category2
+{
+    /// <summary>
+    /// Exposes only the whole text of 50A; no parts are split out.
+    /// </summary>
+    public class Tag50A : SwiftTagWrapper
+    {
+        internal Tag50A(SwiftElement parent, int index, SwiftDefinitionElement definition): base(parent, index, definition)
+        {
+        }
+        public string Value
+        {
+            get => getValue();
+            set => setValue("50A", value);
+        }
+    }
+}

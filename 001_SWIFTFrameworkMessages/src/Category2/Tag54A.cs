@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using SWIFTFramework.Definition;
+
+
+namespace SWIFTFramework.Messages.Category2
+{
+    /// <summary>
+    /// Whole-text accessor for 54A only; no parts are split out.
+    /// </summary>
+    public class Tag54A : SwiftTagWrapper
+    {
+        internal Tag54A(SwiftElement parent, int index, SwiftDefinitionElement definition): base(parent, index, definition)
+        {
+        }
+        public string Value
+        {
+            get => getValue();
+            set => setValue("54A", value);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using SWIFTFramework.Definition;
+
+
+namespace SWIFTFramework.Messages.Category2
+{
+    /// <summary>
+    /// Exposes only the whole text of 58D; nothing is read positionally.
+    /// </summary>
+    public class Tag58D : SwiftTagWrapper
+    {
+        internal Tag58D(SwiftElement parent, int index, SwiftDefinitionElement definition): base(parent, index, definition)
+        {
+        }
+        public string Value
+        {
+            get => getValue();
+            set => setValue("58D", value);
+        }
+    }
+}

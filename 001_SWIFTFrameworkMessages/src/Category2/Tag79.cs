@@ -1,0 +1,21 @@
+using System.Xml.Serialization;
+using SWIFTFramework.Definition;
+
+
+namespace SWIFTFramework.Messages.Category2
+{
+    /// <summary>
+    /// Exposes only the whole text of field 79; nothing is read positionally.
+    /// </summary>
+    public class Tag79 : SwiftTagWrapper
+    {
+        internal Tag79(SwiftElement parent, int index, SwiftDefinitionElement definition): base(parent, index, definition)
+        {
+        }
+        public string Value
+        {
+            get => getValue();
+            set => setValue("79", value);
+        }
+    }
+}

@@ -1,0 +1,188 @@
+using System;
+using System.Text;
+
+using SWIFTFramework.Definition;
+
+namespace SWIFTFramework.Messages.Category4
+{
+#region Summary
+/// <summary>
+///     32d: Value Date, Currency Code, Amount<br/>
+/// </summary>
+/// <remarks>
+///     Value Date/Currency/Interbank Settled Amount:<br/>
+///\-6!n3!a15d<br/>
+///     Specifies Value Date, Currency and Amount
+/// </remarks>
+#endregion
+	public class Tag32D : SwiftTagWrapper
+	{
+		#region Constructors
+		internal Tag32D( SwiftElement parent, int index, SwiftDefinitionElement definition )
+			: base( parent, index, definition )
+		{ }
+		#endregion
+        #region Public Members
+
+        /// <summary>
+        ///     32d: Value Date, Currency Code, Amount<br/>
+        /// </summary>
+        /// <remarks>
+        ///     The full value for this tag.  A string containing all the data for the tag.
+        ///     Value Date/Currency/Interbank Settled Amount:<br/>
+        ///\-6!n3!a15d<br/>
+        ///     Specifies Value Date, Currency and Amount
+        /// </remarks>
+        /// <value>
+        ///     The <see cref="System.String"/> for the raw tag data.
+        /// </value>
+		public string Value
+		{
+			get { return getValue(); }
+			// Stored under "32D". The typed setters rebuild the full string and write it back
+			// through here.
+			set { setValue( "32D", value ); }
+		}
+
+		#endregion
+
+		#region Field Definitions
+        /// <summary>
+        ///     Tag32D: Field Definition
+        /// </summary>
+        /// <remarks>   
+        ///     32d: Value Date, Currency Code, Amount<br/>
+        ///     Value Date/Currency/Interbank Settled Amount:<br/>
+        ///\-6!n3!a15d<br/>
+        ///     Specifies Value Date, Currency and Amount
+        /// </remarks>
+        /// <value>
+        ///     <see cref="System.String"/>
+        /// </value>
+		public string Currency
+		{
+			// Currency is characters 6-8. The six date characters before it have no typed accessor
+			// in this class. A value of six characters or fewer gives null.
+			get
+			{
+				string result = null;
+				string data = Value;
+				int index = 6;
+
+				if( (data != null) && (data.Length > index) )
+				{
+					data = (
+                                (data.Length > ( index + 3 ) ) ? 
+                                (data.Substring( index, 3 )) : (data.Substring( index ))
+                            );
+
+					result = data;
+				}
+
+				return result;
+			}
+			set
+			{
+				int index = 6;
+				int size = 3;
+				StringBuilder buffer = new StringBuilder();
+				string data = Value;
+
+				if( data == null )
+					data = string.Empty;
+
+				// A value shorter than six characters gets leading spaces so the currency lands at
+				// offset 6. The existing characters shift right.
+				data = data.PadLeft( index );
+				buffer.Append( data.Substring( 0, index ) );
+
+				string replacement = value.ToString();
+
+				if( replacement.Length > size )
+					replacement = replacement.Substring( 0, size );
+
+				// Padding happens only when text follows, so the amount keeps its offset of 9.
+				if( data.Length > ( index + size ) )
+					replacement = replacement.PadLeft( size );
+
+				buffer.Append( replacement );
+
+				if( data.Length > ( index + size ) )
+					buffer.Append( data.Substring( index + size ) );
+
+				Value = buffer.ToString();
+			}
+		}
+        /// <summary>
+        ///     Tag32D: Field Definition
+        /// </summary>
+        /// <remarks>   
+        ///     32d: Value Date, Currency Code, Amount<br/>
+        ///     Value Date/Currency/Interbank Settled Amount:<br/>
+        ///\-6!n3!a15d<br/>
+        ///     Specifies Value Date, Currency and Amount
+        /// </remarks>
+        /// <value>
+        ///     <see cref="System.Decimal"/>
+        /// </value>
+		public decimal Amount
+		{
+			// Amount is up to 15 characters from offset 9. A short value or unparsable text gives
+			// zero, never an exception.
+			get
+			{
+				decimal result = default(decimal);
+				string data = Value;
+				int index = 9;
+
+				if( (data != null) && (data.Length > index) )
+				{
+					data = (
+                                (data.Length > ( index + 15 ) ) ? 
+                                (data.Substring( index, 15 )) : (data.Substring( index ))
+                            );
+
+					decimal.TryParse(
+							data, 
+							System.Globalization.NumberStyles.Number,
+							SwiftParser.Instance.NumberFormatInfo,
+							out result
+						);
+				}
+
+				return result;
+			}
+			set
+			{
+				int index = 9;
+				int size = 15;
+				StringBuilder buffer = new StringBuilder();
+				string data = Value;
+
+				if( data == null )
+					data = string.Empty;
+
+				data = data.PadLeft( index );
+				buffer.Append( data.Substring( 0, index ) );
+
+				// The amount always has two decimals with the parser's separator. Anything past 15
+				// characters is dropped.
+				string replacement = string.Format( SwiftParser.Instance.NumberFormatInfo, "{0:0.00}", value );
+
+				if( replacement.Length > size )
+					replacement = replacement.Substring( 0, size );
+
+				if( data.Length > ( index + size ) )
+					replacement = replacement.PadLeft( size );
+
+				buffer.Append( replacement );
+
+				if( data.Length > ( index + size ) )
+					buffer.Append( data.Substring( index + size ) );
+
+				Value = buffer.ToString();
+			}
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,53 @@
+using System;
+
+using SWIFTFramework.Definition;
+
+namespace SWIFTFramework.Messages.Category4
+{
+#region Summary
+/// <summary>
+///     58A: BENEFICIARY INSTITUTION<br/>
+/// </summary>
+/// <remarks>
+///     BENEFICIARY INSTITUTION<br/>
+///\-[/1!a][/34x]\-4!a2!a2!c[3!c]<br/>
+///     Beneficiary Institution
+/// </remarks>
+#endregion
+	public class Tag58A : SwiftTagWrapper
+	{
+		#region Constructors
+		internal Tag58A( SwiftElement parent, int index, SwiftDefinitionElement definition )
+			: base( parent, index, definition )
+		{ }
+		#endregion
+        #region Public Members
+
+        /// <summary>
+        ///     58A: BENEFICIARY INSTITUTION<br/>
+        /// </summary>
+        /// <remarks>
+        ///     The full value for this tag.  A string containing all the data for the tag.
+        ///     BENEFICIARY INSTITUTION<br/>
+        ///\-[/1!a][/34x]\-4!a2!a2!c[3!c]<br/>
+        ///     Beneficiary Institution
+        /// </remarks>
+        /// <value>
+        ///     The <see cref="System.String"/> for the raw tag data.
+        /// </value>
+		public string Value
+		{
+			// Only the raw text is exposed. The optional account line and the identifier after it
+			// are not separated in this class.
+			get { return getValue(); }
+			// Writes go to the base under the tag name "58A". This class makes no format check of
+			// its own.
+			set { setValue( "58A", value ); }
+		}
+
+		#endregion
+
+		#region Field Definitions
+		#endregion
+	}
+}

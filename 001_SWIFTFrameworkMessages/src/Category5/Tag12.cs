@@ -1,0 +1,20 @@
+using SWIFTFramework.Definition;
+
+namespace SWIFTFramework.Messages.Category5
+{
+
+    /// <summary>
+    /// Wrapper that reads and writes the whole 12 field as one string.
+    /// </summary>
+    public class Tag12 : SwiftTagWrapper
+    {
+        internal Tag12(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition) { }
+
+
+        public string Value
+        {
+            get => getValue  ();
+            set => setValue("12", value);
+        }
+    }
+}

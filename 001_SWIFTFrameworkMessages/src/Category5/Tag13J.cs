@@ -1,0 +1,20 @@
+using SWIFTFramework.Definition;
+
+namespace SWIFTFramework.Messages.Category5
+{
+
+    /// <summary>
+    /// Wrapper that reads and writes the whole 13J field as one string.
+    /// </summary>
+    public class Tag13J : SwiftTagWrapper
+    {
+        internal Tag13J(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition) { }
+
+
+        public string Value
+        {
+            get => getValue  ();
+            set => setValue("13J", value);
+        }
+    }
+}

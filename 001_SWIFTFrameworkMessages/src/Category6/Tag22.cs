@@ -1,0 +1,17 @@
+using SWIFTFramework.Definition;
+
+namespace SWIFTFramework.Messages.Category6 {
+    public class Tag22 : SwiftTagWrapper {
+        internal Tag22(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition) {
+        }
+        public string Value {
+            get {
+                return getValue();
+            }
+            set {
+                // Written unchanged; the literal "22" must stay equal to this class's tag.
+                setValue("22", value);
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using SWIFTFramework.Definition;
+
+namespace SWIFTFramework.Messages.Category6 {
+    public class Tag22F : SwiftTagWrapper {
+        internal Tag22F(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition) {
+        }
+        public string Value {
+            get {
+                return getValue();
+            }
+            set {
+                // Written unchanged; the literal "22F" must stay equal to this class's tag.
+                setValue("22F", value);
+            }
+        }
+    }
+}

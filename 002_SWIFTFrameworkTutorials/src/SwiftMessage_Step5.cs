@@ -1,0 +1,95 @@
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SWIFTFramework.Tutorials
+{
+    /// <summary>
+    /// Tutorial page that turns a typed MT203 into a general SwiftMessage through the SwiftMessage
+    /// constructor.
+    /// </summary>
+    public class SwiftMessage_Step5 : System.Windows.Forms.UserControl
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components;
+        private SWIFTFramework.Tutorials.TutorialCode tutorialCode1;
+        private SWIFTFramework.Tutorials.TutorialHeader tutorialHeader1;
+ 
+        public SwiftMessage_Step5(string headerText)
+        {
+            // Must come before the assignments below, which use the fields it creates.
+            InitializeComponent();
+
+			//Set the Header Text
+			this.tutorialHeader1.Text = headerText;
+			// The last sample line uses mt203SwiftMessage, which is declared only in the commented
+			// sample lines above it.
+			this.tutorialCode1.Text = 
+				"\r\n" + 
+				"#C008000// Create a new SwiftMessage (MT203) object and copy all SwiftBlocks and SwiftTags from SwiftMessage (MT203).\r\n" +
+				"\r\n" +
+				"#C008000// MT203 mt203SwiftMessage = new MT203();\r\n" +
+				"#C008000// mt203SwiftMessage.Block1.SequenceNumber = //...\r\n" +
+				"#C008000// mt203SwiftMessage.OrderingInstitution_52A = //...\r\n" +
+				"\r\n" +
+				"#C2B91AFSwiftMessage #C000000swiftMessage = #C0000B1new #C2B91AFSwiftMessage#C000000(mt203SwiftMessage);\r\n" +
+				"\r\n";
+		}
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose( bool disposing )
+        {
+            // components is never assigned in this class, so this null check is what keeps
+            // disposal from throwing.
+            if(disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose( disposing );
+        }
+        
+		#region Component Designer generated code
+		/// <summary>
+		/// Required method for Designer support - do not modify
+		/// the contents of this method with the code editor.
+		/// </summary>
+		private void InitializeComponent()
+		{
+            this.tutorialCode1 = new SWIFTFramework.Tutorials.TutorialCode();
+            this.tutorialHeader1 = new SWIFTFramework.Tutorials.TutorialHeader();
+            this.SuspendLayout();
+            // 
+            // tutorialCode1
+            // 
+            this.tutorialCode1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tutorialCode1.Location = new System.Drawing.Point(0, 44);
+            this.tutorialCode1.Name = "tutorialCode1";
+            this.tutorialCode1.Size = new System.Drawing.Size(775, 403);
+            this.tutorialCode1.TabIndex = 1;
+            // 
+            // tutorialHeader1
+            // 
+            this.tutorialHeader1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tutorialHeader1.Location = new System.Drawing.Point(0, 0);
+            this.tutorialHeader1.Name = "tutorialHeader1";
+            this.tutorialHeader1.Size = new System.Drawing.Size(775, 44);
+            this.tutorialHeader1.TabIndex = 2;
+            // 
+            // SwiftMessage_Step5
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.tutorialCode1);
+            this.Controls.Add(this.tutorialHeader1);
+            this.Name = "ValidationRule_Step1";
+            this.Size = new System.Drawing.Size(775, 447);
+            this.ResumeLayout(false);
+
+		}
+		#endregion
+	}
+}

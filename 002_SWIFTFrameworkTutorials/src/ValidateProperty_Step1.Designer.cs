@@ -1,0 +1,134 @@
+namespace SWIFTFramework.Tutorials
+{
+    partial class ValidateProperty_Step1
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            PureComponents.EntrySet.Lists.TreeViewStyle treeViewStyle1 = new PureComponents.EntrySet.Lists.TreeViewStyle();
+            PureComponents.EntrySet.Lists.NodeStyle nodeStyle1 = new PureComponents.EntrySet.Lists.NodeStyle();
+            PureComponents.EntrySet.Lists.CheckBoxStyle checkBoxStyle1 = new PureComponents.EntrySet.Lists.CheckBoxStyle();
+            PureComponents.EntrySet.Lists.ExpandBoxStyle expandBoxStyle1 = new PureComponents.EntrySet.Lists.ExpandBoxStyle();
+            PureComponents.EntrySet.Lists.NodeTooltipStyle nodeTooltipStyle1 = new PureComponents.EntrySet.Lists.NodeTooltipStyle();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.tutorialCode1 = new SWIFTFramework.Tutorials.TutorialCode();
+            this.tutorialHeader1 = new SWIFTFramework.Tutorials.TutorialHeader();
+            this.tutorialExample1 = new SWIFTFramework.Tutorials.TutorialExample();
+            this.treeView1 = new PureComponents.EntrySet.Lists.TreeView();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.treeView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.tutorialCode1);
+            this.splitContainer1.Panel1.Controls.Add(this.tutorialHeader1);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.treeView1);
+            this.splitContainer1.Panel2.Controls.Add(this.tutorialExample1);
+            this.splitContainer1.Size = new System.Drawing.Size(775, 447);
+            this.splitContainer1.SplitterDistance = 193;
+            this.splitContainer1.TabIndex = 11;
+            // 
+            // sampleCode1
+            // 
+            this.tutorialCode1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tutorialCode1.Location = new System.Drawing.Point(0, 44);
+            this.tutorialCode1.Name = "sampleCode1";
+            this.tutorialCode1.Size = new System.Drawing.Size(775, 149);
+            this.tutorialCode1.TabIndex = 1;
+            // 
+            // tutorialHeader1
+            // 
+            this.tutorialHeader1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.tutorialHeader1.Location = new System.Drawing.Point(0, 0);
+            this.tutorialHeader1.Name = "tutorialHeader1";
+            this.tutorialHeader1.Size = new System.Drawing.Size(775, 44);
+            this.tutorialHeader1.TabIndex = 2;
+            // 
+            // example1
+            // 
+            this.tutorialExample1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tutorialExample1.Location = new System.Drawing.Point(0, 0);
+            this.tutorialExample1.Name = "example1";
+            this.tutorialExample1.Size = new System.Drawing.Size(775, 250);
+            this.tutorialExample1.TabIndex = 0;
+            // 
+            // treeView1
+            // 
+            this.treeView1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.treeView1.ContextMenuStrings = new PureComponents.EntrySet.Lists.ContextMenuStrings();
+            this.treeView1.Location = new System.Drawing.Point(14, 29);
+            this.treeView1.Name = "treeView1";
+            this.treeView1.Size = new System.Drawing.Size(749, 209);
+            nodeStyle1.CheckBoxStyle = checkBoxStyle1;
+            nodeStyle1.ExpandBoxStyle = expandBoxStyle1;
+            nodeStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            nodeTooltipStyle1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
+            nodeStyle1.TooltipStyle = nodeTooltipStyle1;
+            treeViewStyle1.NodeStyle = nodeStyle1;
+            this.treeView1.Style = treeViewStyle1;
+            this.treeView1.TabIndex = 0;
+            // 
+            // ValidationRule_Step1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.splitContainer1);
+            this.Name = "ValidationRule_Step1";
+            this.Size = new System.Drawing.Size(775, 447);
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.treeView1)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private PureComponents.EntrySet.Lists.TreeView treeView1;
+        private SWIFTFramework.Tutorials.TutorialCode tutorialCode1;
+        private SWIFTFramework.Tutorials.TutorialExample tutorialExample1;
+        private SWIFTFramework.Tutorials.TutorialHeader tutorialHeader1;
+
+
+
+    }
+}
