@@ -232,12 +232,6 @@ namespace SWIFTFramework.Definition
 		}
 	} // class
 
-	enum ChildOrder
-	{
-		Document,
-		Alphabet
-	}
-
 	[Serializable]
 	class SwiftTagSubItemDefinition : SwiftDefinitionElement
 	{

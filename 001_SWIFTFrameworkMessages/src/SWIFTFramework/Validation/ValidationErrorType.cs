@@ -1,6 +1,5 @@
 using SWIFTFramework.Validation;
 using System.Collections.Concurrent;
-using System.Text.Json;
 
 namespace SWIFTFramework.Validation;
 
