@@ -375,6 +375,11 @@ namespace SWIFTFramework
                 } while (repeat);
             }
 
+            // The tags ran out inside the last element before the element asked for was reached,
+            // so its slot is the end of the list, as at the top of the loop.
+            if (!result && returnElementIndex == 0 && tags.Count == tagPosition)
+                returnElementIndex = tagPosition;
+
             return result;
         }
 
@@ -463,14 +468,17 @@ namespace SWIFTFramework
             {
                 // Mandatory tags are created through reflection, using the property named after
                 // the definition. Repeatable tags are created through the matching Add method
-                // instead.
+                // instead, unless an occurrence already exists (one a sequence's Add method made).
                 if (elementDefinition is SwiftTagDefinition && ((SwiftTagDefinition)elementDefinition).Mandatory == true)
                 {
                     var property = element.GetType().GetProperty(elementDefinition.Name);
                     SwiftElement propertyValue = null;
 
                     if (((SwiftTagDefinition)elementDefinition).Multiple == true)
-                        propertyValue = (SwiftElement)element.GetType().GetMethod("Add" + property.Name).Invoke(element, null);
+                    {
+                        var occurrences = (SwiftElement[])property.GetValue(element, null);
+                        propertyValue = occurrences.Length > 0 ? occurrences[0] : (SwiftElement)element.GetType().GetMethod("Add" + property.Name).Invoke(element, null);
+                    }
                     else
                         propertyValue = (SwiftElement)property.GetValue(element, null);
 
