@@ -65,8 +65,8 @@ namespace SWIFTFramework.Validation
 
 		#region Public methods
 		/// <summary>
-		/// Once false, the result stays false; a later success cannot reset it. The same instance
-		/// therefore keeps failing on every later Validate call.
+		/// Once false, the result stays false for the rest of one Validate call; a later rule's
+		/// success cannot reset it. Each Validate call starts again from true.
 		/// </summary>
 		internal void SetResult(bool result)
 		{
@@ -107,6 +107,7 @@ namespace SWIFTFramework.Validation
 			if (errorList == null)
 				errorList = new List<ValidationError>();
 
+			_Result = true;
 			string value = string.Empty;
 
 			// A null property value is checked as an empty string.

@@ -99,10 +99,11 @@ namespace SWIFTFramework.Validation
 			if (errorList == null)
 				errorList = new List<ValidationError>();
 
+			_Result = true;
 			string value = string.Empty;
 
 			// Tags must be set before Validate is called, otherwise this loop throws. All tags
-			// share one sticky result, so one failing tag marks the whole validator as failed.
+			// share one result per call, so one failing tag marks the whole validator as failed.
 			foreach (SwiftTag tag in this.Tags)
 			{
 				string s = tag.Value;
