@@ -1,6 +1,5 @@
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Util;
 using ComponentModel = System.ComponentModel;
 
 // ReSharper disable SuggestVarOrType_SimpleTypes

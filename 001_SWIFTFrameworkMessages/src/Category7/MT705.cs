@@ -1,7 +1,6 @@
 using System;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Util;
 using ComponentModel = System.ComponentModel;
 
 // ReSharper disable SuggestVarOrType_SimpleTypes

@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Helper;
-using SWIFTFramework.SwiftDefinitions.Categories;
 
 namespace SWIFTFramework.Messages.Category7
 {

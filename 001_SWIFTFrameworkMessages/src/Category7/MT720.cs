@@ -2,7 +2,6 @@ namespace SWIFTFramework.Messages.Category7
 {
 	using System;
 	using System.ComponentModel;
-	using SWIFTFramework.Constants;
 	using SWIFTFramework.Definition;
 
 	public class MT720 : SwiftMessage

@@ -1,7 +1,3 @@
-using SWIFTFramework.Serialization;
-using System.Text.Json.Serialization;
-using System.Text.Json;
-using SWIFTFramework.Converter;
 using SWIFTFramework.Definition;
 using System.Xml.Serialization;
 using System.ComponentModel;

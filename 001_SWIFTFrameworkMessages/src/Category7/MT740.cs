@@ -1,8 +1,6 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Library;
 using System;
 using System.ComponentModel;
-using SWIFTFramework.Messages.Header;
 namespace SWIFTFramework.Messages.Category7{
 // 740: Authorisation to Reimburse
 public class MT740:SwiftMessage { 

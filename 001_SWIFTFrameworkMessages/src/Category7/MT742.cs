@@ -1,5 +1,3 @@
-using SWIFTFramework.Math;
-using SWIFTFramework.Logic;
 
 using SWIFTFramework.Definition;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Validator;
 
 using System.ComponentModel;
 namespace SWIFTFramework.Messages.Category7

@@ -1,7 +1,6 @@
 using System.Text;
 
 using SWIFTFramework.Definition;
-using SWIFTFramework.Validator;
 
 using System.ComponentModel;
 using System.Globalization;

@@ -1,8 +1,5 @@
 using System.ComponentModel;
 using SWIFTFramework.Definition;
-using SWIFTFramework.LanguageFiltering;
-using SWIFTFramework.Types.Basic;
-using SWIFTFramework.Types.Composite;
 
 namespace SWIFTFramework.Messages.Category7;
 

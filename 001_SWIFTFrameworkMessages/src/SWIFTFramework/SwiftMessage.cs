@@ -166,10 +166,11 @@ namespace SWIFTFramework
 			List<SwiftTagWrapper> tagsList = FindTagsByElement(definitions, this, parseError, dependentTags);
 
 			// A match means every Block 4 tag was claimed by the definition, either as a filled
-			// wrapper or as a dependent tag.
+			// wrapper or as a dependent tag; the structure is then valid when the walk found no
+			// empty mandatory tag.
 			if (tagsList.Count + dependentTags.Count == this.Block4.Tags.Count)
 			{
-				return true;
+				return parseError.Count == errorCountBefore;
 			}
 
 			// Finds the first position where the parsed tag differs from the filled wrapper in
