@@ -181,6 +181,18 @@ namespace SWIFTFramework.Tests
 		}
 
 		[Fact]
+		public void XmlKeepsTheTypeThatBlock3Refines()
+		{
+			SwiftMessage message = new SwiftMessage(true);
+			message.Block2 = new SwiftBlock2Input(message, "202", "BANKDEFFXXXX", "N", "", "");
+			message.Block3.AddTag(new SwiftTag("119", "COV"));
+			SwiftMessage cover = Messages.SwiftMessageFactory.CreateMessage(message);
+			cover.AddMandatoryTags(cover.Definition, cover);
+
+			Assert.Equal("MT202COV", XmlParser.GetFromXml(cover.ToXml()).GetType().Name);
+		}
+
+		[Fact]
 		public void BadXmlIsRefused()
 		{
 			Assert.Throws<System.Xml.XmlException>(() => XmlParser.GetFromXml("<Other/>"));

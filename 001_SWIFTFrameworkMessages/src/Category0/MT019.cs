@@ -1,6 +1,4 @@
 using System.ComponentModel;
-using SWIFTFramework.Core.Elements;
-using SWIFTFramework.Core.Support;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category0 {

@@ -4,7 +4,6 @@ namespace SWIFTFramework.Messages.Category0
     using System.Collections.Generic;
     using System.Linq;
     using SWIFTFramework;
-    using SWIFTFramework.Common;
     using SWIFTFramework.Definition;
     using System.ComponentModel;
     using System.Linq;
@@ -279,7 +278,7 @@ namespace SWIFTFramework.Messages.Category0
             // The report details wrapper holds one inner sequence, def_1. The two 20x tags below
             // sit inside that inner sequence.
             def_0 = new SwiftTagSequenceDefinition("ReportDetailsSection", "Report Details");
-            def_1 = new SwiftTagSequenceDefinition("ReportDetails");
+            def_1 = new SwiftTagSequenceDefinition("ReportDetails", "");
             // Tag names here are literal prefixes including the opening brace and colon. For
             // example, "{202:" is the text that opens the section-number tag.
             def_2 = new SwiftTagDefinition("SectionNumber_202", "Sequential section number");
@@ -299,8 +298,8 @@ namespace SWIFTFramework.Messages.Category0
             // The top-level choice. Either the full retrieval report (def_7) or the single error
             // sequence (def_177) is expected, never both. The three top-level properties all read
             // from index 0 regardless of which branch is present.
-            def_6 = new SwiftTagChoiceDefinition("Choice");
-            def_7 = new SwiftTagSequenceDefinition("InformationOnRetrievedMessages1");
+            def_6 = new SwiftTagChoiceDefinition("Choice", "");
+            def_7 = new SwiftTagSequenceDefinition("InformationOnRetrievedMessages1", "");
             def_8 = new SwiftTagSequenceDefinition("InformationOnRetrievedMessages", "Information on the Retrieved Messages");
             // Multiple allows this sequence to repeat. One repetition is one retrieved message's
             // history group (280, optional 108, optional 431, optional 281). The
@@ -384,7 +383,7 @@ namespace SWIFTFramework.Messages.Category0
             // The application header is an optional choice between the input form "{2:I" and the
             // output form "{2:O". The two tag names share "{2:" and differ only in the direction
             // letter. This letter is what separates the two definitions.
-            def_32 = new SwiftTagChoiceDefinition("Choice");
+            def_32 = new SwiftTagChoiceDefinition("Choice", "");
             def_32.Mandatory = false;
             def_33 = new SwiftTagDefinition("ApplicationHeaderBlock_Input", "Input Application Header Block");
             def_33.TagName = "{2:I";
@@ -412,7 +411,7 @@ namespace SWIFTFramework.Messages.Category0
             // This MessageInputReference sub-item is composite. Input date, LT address, session
             // and sequence number are nested under it, not placed directly on the output header.
             // It is created with only a name and no description.
-            def_42 = new SwiftTagSubItemDefinition("MessageInputReference");
+            def_42 = new SwiftTagSubItemDefinition("MessageInputReference", "");
             def_43 = new SwiftTagSubItemDefinition("InputDate", "");
             def_42.AddElement(def_43);
             def_44 = new SwiftTagSubItemDefinition("LTAddress", "");
@@ -479,7 +478,7 @@ namespace SWIFTFramework.Messages.Category0
             def_24.AddElement(def_25);
             // Choice between a body retrieval error "{421:" and the original text block. Both
             // branches are optional, so the choice may also resolve to nothing.
-            def_61 = new SwiftTagChoiceDefinition("Choice");
+            def_61 = new SwiftTagChoiceDefinition("Choice", "");
             def_62 = new SwiftTagDefinition("BodyRetrievalErrorCode_421", "");
             def_62.TagName = "{421:";
             def_62.Mandatory = false;
@@ -498,16 +497,16 @@ namespace SWIFTFramework.Messages.Category0
             // The body is nested two levels deep (OriginalSWIFTBody, then SwiftBody), and only the
             // inner Data sequence repeats. No tag definitions are attached to Data here, so this
             // layout declares no fields for it.
-            def_67 = new SwiftTagSequenceDefinition("OriginalSWIFTBody");
-            def_68 = new SwiftTagSequenceDefinition("SwiftBody");
-            def_69 = new SwiftTagSequenceDefinition("Data");
+            def_67 = new SwiftTagSequenceDefinition("OriginalSWIFTBody", "");
+            def_68 = new SwiftTagSequenceDefinition("SwiftBody", "");
+            def_69 = new SwiftTagSequenceDefinition("Data", "");
             def_69.Multiple = true;
             def_68.AddElement(def_69);
             def_67.AddElement(def_68);
             def_64.AddElement(def_67);
             // The end-of-text marker is the literal "-". MandatoryButCanBeEmpty means the marker
             // is expected even when it carries no content. Its only sub-item is optional.
-            def_70 = new SwiftTagDefinition("EndTextBlock");
+            def_70 = new SwiftTagDefinition("EndTextBlock", "");
             def_70.TagName = "-";
             def_70.MandatoryButCanBeEmpty = true;
             def_71 = new SwiftTagSubItemDefinition("EndTextBlock_1", "");
@@ -618,7 +617,7 @@ namespace SWIFTFramework.Messages.Category0
             // range, a 254 range, and seven two-tag sequences.
             def_99 = new SwiftTagSequenceDefinition("NextRetrievalCriteria", "Next Retrieval Criteria");
             def_99.Mandatory = false;
-            def_100 = new SwiftTagChoiceDefinition("Choice");
+            def_100 = new SwiftTagChoiceDefinition("Choice", "");
             // 252 and 254 each carry a pair of reference bounds and an optional time range. The
             // two bounds are required and the time range comes last.
             def_101 = new SwiftTagDefinition("MessageInputReferenceRange_252", "Range of MIRs for retrieval");
@@ -646,7 +645,7 @@ namespace SWIFTFramework.Messages.Category0
             // Each criteria sequence pairs a type or range tag with an optional first-number tag.
             // The type or range tag (255 to 260, or 421) has no Mandatory = false of its own,
             // while the enclosing sequence and the first-number tag are optional.
-            def_109 = new SwiftTagSequenceDefinition("MessageInputType_Sequence");
+            def_109 = new SwiftTagSequenceDefinition("MessageInputType_Sequence", "");
             def_109.Mandatory = false;
             def_110 = new SwiftTagDefinition("MessageInputType_255", "Message input type");
             def_110.TagName = "{255:";
@@ -675,7 +674,7 @@ namespace SWIFTFramework.Messages.Category0
             def_117.AddElement(def_118);
             def_109.AddElement(def_117);
             def_100.AddElement(def_109);
-            def_119 = new SwiftTagSequenceDefinition("CategoryInputType_Sequence");
+            def_119 = new SwiftTagSequenceDefinition("CategoryInputType_Sequence", "");
             def_119.Mandatory = false;
             def_120 = new SwiftTagDefinition("CategoryInputType_256", "Category input type");
             def_120.TagName = "{256:";
@@ -700,7 +699,7 @@ namespace SWIFTFramework.Messages.Category0
             def_127.AddElement(def_128);
             def_119.AddElement(def_127);
             def_100.AddElement(def_119);
-            def_129 = new SwiftTagSequenceDefinition("InputTimeRange_Sequence");
+            def_129 = new SwiftTagSequenceDefinition("InputTimeRange_Sequence", "");
             def_129.Mandatory = false;
             // In 257, the time range is required and the session number comes last and is
             // optional. That is the reverse of 255 and 256, where the time range is the optional
@@ -726,7 +725,7 @@ namespace SWIFTFramework.Messages.Category0
             def_136.AddElement(def_137);
             def_129.AddElement(def_136);
             def_100.AddElement(def_129);
-            def_138 = new SwiftTagSequenceDefinition("MessageOutputType_Sequence");
+            def_138 = new SwiftTagSequenceDefinition("MessageOutputType_Sequence", "");
             def_138.Mandatory = false;
             def_139 = new SwiftTagDefinition("MessageOutputType_258", "Message output type");
             def_139.TagName = "{258:";
@@ -754,7 +753,7 @@ namespace SWIFTFramework.Messages.Category0
             def_146.AddElement(def_147);
             def_138.AddElement(def_146);
             def_100.AddElement(def_138);
-            def_148 = new SwiftTagSequenceDefinition("CategoryOutputType_Sequence");
+            def_148 = new SwiftTagSequenceDefinition("CategoryOutputType_Sequence", "");
             def_148.Mandatory = false;
             def_149 = new SwiftTagDefinition("CategoryOutputType_259", "Category output type");
             def_149.TagName = "{259:";
@@ -778,7 +777,7 @@ namespace SWIFTFramework.Messages.Category0
             def_156.AddElement(def_157);
             def_148.AddElement(def_156);
             def_100.AddElement(def_148);
-            def_158 = new SwiftTagSequenceDefinition("OutputTimeRange_Sequence");
+            def_158 = new SwiftTagSequenceDefinition("OutputTimeRange_Sequence", "");
             def_158.Mandatory = false;
             def_159 = new SwiftTagDefinition("OutputTimeRange_260", "Output Time Range");
             def_159.TagName = "{260:";
@@ -804,7 +803,7 @@ namespace SWIFTFramework.Messages.Category0
             // Two criteria sequences start with "{421:", with ChildDelimiter "}". One is followed
             // by a first-ISN 152 and the other by a first-OSN 153. Only the second tag tells them
             // apart.
-            def_167 = new SwiftTagSequenceDefinition("RetrievalErrorCode_1_Sequence");
+            def_167 = new SwiftTagSequenceDefinition("RetrievalErrorCode_1_Sequence", "");
             def_167.Mandatory = false;
             def_168 = new SwiftTagDefinition("RetrievalErrorCode_1_421", "Reason why the retrieval request cannot be satisfied");
             def_168.TagName = "{421:";
@@ -819,7 +818,7 @@ namespace SWIFTFramework.Messages.Category0
             def_170.AddElement(def_171);
             def_167.AddElement(def_170);
             def_100.AddElement(def_167);
-            def_172 = new SwiftTagSequenceDefinition("RetrievalErrorCode_2_Sequence");
+            def_172 = new SwiftTagSequenceDefinition("RetrievalErrorCode_2_Sequence", "");
             def_172.Mandatory = false;
             def_173 = new SwiftTagDefinition("RetrievalErrorCode_2_421", "Reason why the retrieval request cannot be satisfied");
             def_173.TagName = "{421:";

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using SWIFTFramework;
-using SWIFTExtensions;
-using SWIFTFramework.IO;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Attributes;
 using SWIFTFramework.Validation;
 
 namespace SWIFTFramework.Messages.Category0

@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using SWIFTFramework;
-using SWIFTExtensions;
-using SWIFTFramework.IO;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Attributes;
 using SWIFTFramework.Validation;
 
 namespace SWIFTFramework.Messages.Category0

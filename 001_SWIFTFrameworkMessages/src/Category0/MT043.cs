@@ -1,9 +1,6 @@
 using System.ComponentModel;
 using SWIFTFramework;
-using SWIFTExtensions;
-using SWIFTFramework.IO;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Attributes;
 using SWIFTFramework.Validation;
 
 namespace SWIFTFramework.Messages.Category0
@@ -41,7 +38,7 @@ namespace SWIFTFramework.Messages.Category0
         public MT043(SwiftMessage message) : base(message) { }
 
         [Description("")]
-        public Block4Class Block4
+        public Block4Class Block4_Sequence
         {
             get
             {
@@ -56,13 +53,13 @@ namespace SWIFTFramework.Messages.Category0
         /// </summary>
         public Block4Class AddBlock4()
         {
-            Block4Class b = Block4;
+            Block4Class b = Block4_Sequence;
             if (b == null) b = new Block4Class(this, 0, true);
             return b;
         }
 
         /// <summary>
-        /// Removes every tag of the sequence, after which Block4 returns null.
+        /// Removes every tag of the sequence, after which Block4_Sequence returns null.
         /// </summary>
         public void RemoveBlock4(Block4Class sequence)
         {
@@ -75,8 +72,8 @@ namespace SWIFTFramework.Messages.Category0
         {
             def_message = new SwiftMessageDefinition("MT043", "Undelivered Report Rules Request");
 
-            def_0 = new SwiftTagSequenceDefinition("Block4", "");
-            // The block is optional, and that is why Block4 may return null.
+            def_0 = new SwiftTagSequenceDefinition("Block4_Sequence", "");
+            // The block is optional, and that is why Block4_Sequence may return null.
             def_0.Mandatory = false;
             def_message.AddElement(def_0);
         }

@@ -32,7 +32,7 @@ namespace SWIFTFramework.Messages.Category0
             /// Block4
             /// </summary>
             [System.ComponentModel.Description("")]
-            public Block4Class Block4
+            public Block4Class Block4_Sequence
             {
                 // Returns null when the sequence has no tags, so callers must check for null
                 // before using it.
@@ -53,7 +53,7 @@ namespace SWIFTFramework.Messages.Category0
             {
                 // Reuses the existing sequence if there is one, so calling AddBlock4 twice does
                 // not create a second Block4.
-                Block4Class b = this.Block4;
+                Block4Class b = this.Block4_Sequence;
                 if (b == null)
                     b = new Block4Class(this, 0, true);
                 return b;
@@ -82,7 +82,7 @@ namespace SWIFTFramework.Messages.Category0
     		// Block4 is declared with no fields of its own and is optional, so an empty message is
     		// valid against this definition.
     		def_message = new SwiftMessageDefinition("MT049", "Undelivered Report Rules Request");
-    		def_0 = new SwiftTagSequenceDefinition("Block4", "");
+    		def_0 = new SwiftTagSequenceDefinition("Block4_Sequence", "");
     		def_0.Mandatory = false;
     		def_message.AddElement(def_0);
         }

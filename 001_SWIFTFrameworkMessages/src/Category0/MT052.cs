@@ -90,18 +90,18 @@ namespace SWIFTFramework.Messages.Category0
                 get { return MT052.def_1; }
             }
             [System.ComponentModel.Description("")]
-            public Tag1[] DeliverySubsetStatus_336_1
+            public Tag336[] DeliverySubsetStatus_336_1
             {
                 get
                 {
                     // Stops at the first index with no tags; entries after a gap are not returned.
                     int i = -1;
                     int size;
-                    List<Tag1> arr = new List<Tag1>();
+                    List<Tag336> arr = new List<Tag336>();
                     do
                     {
                         i++;
-                        Tag1 ins = new Tag1(this, i, MT052.def_2);
+                        Tag336 ins = new Tag336(this, i, MT052.def_2);
                         size = this.GetAllElementTags(ins).Count;
                         if (size > 0)
                             arr.Add(ins);
@@ -110,17 +110,17 @@ namespace SWIFTFramework.Messages.Category0
                 }
             }
             [System.ComponentModel.Description("")]
-            public Tag1[] Tag1_DeliverySubsetStatus_336
+            public Tag336[] Tag1_DeliverySubsetStatus_336
             {
                 get { return DeliverySubsetStatus_336_1; }
             }
-            public Tag1 AddDeliverySubsetStatus_336_1()
+            public Tag336 AddDeliverySubsetStatus_336_1()
             {
                 // The empty Value writes the tag at the next free index, so the following read
                 // counts it.
-                return new Tag1(this, this.DeliverySubsetStatus_336_1.Length, MT052.def_2){Value = string.Empty};
+                return new Tag336(this, this.DeliverySubsetStatus_336_1.Length, MT052.def_2){Value = string.Empty};
             }
-            public void RemoveDeliverySubsetStatus_336_1(Tag1 tag)
+            public void RemoveDeliverySubsetStatus_336_1(Tag336 tag)
             {
                 this.RemoveTag(tag.GetTag());
             }

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.ComponentModel;
-using SWIFTFramework.Language;
-using SWIFTFramework.Tools;
 using SWIFTFramework.Messages;
 using SWIFTFramework.Definition;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using SWIFTFramework.Language;
-using SWIFTFramework.Tools;
 using SWIFTFramework.Messages;
 using SWIFTFramework.Definition;
 

@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using SWIFTFramework.Language;
-using SWIFTFramework.Tools;
 using SWIFTFramework.Messages;
 using SWIFTFramework.Definition;
 

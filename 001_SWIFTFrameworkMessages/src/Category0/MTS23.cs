@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System;
 using System.Text;
-using SWIFTFramework.SupportClasses;
 using SWIFTFramework.Definition;
 
 

@@ -11,8 +11,7 @@ public class TagAllTrailerBlocks : SwiftTagWrapper
 	public string Value
 	{
 		get => getValue();
-		// The name "AllTrailerBlocks" is the tag handed to setValue, so it must stay in step with
-		// the class name.
-		set => setValue("AllTrailerBlocks", value);
+		// The definition names this tag "{5:", so the tag written is "5".
+		set => setValue("5", value);
 	}
 }

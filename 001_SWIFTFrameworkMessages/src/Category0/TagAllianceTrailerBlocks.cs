@@ -11,8 +11,7 @@ public class TagAllianceTrailerBlocks : SwiftTagWrapper
 	public string Value
 	{
 		get => getValue();
-		// The name "AllianceTrailerBlocks" is the tag passed to setValue, so it has to stay
-		// spelled exactly like the class suffix.
-		set => setValue("AllianceTrailerBlocks", value);
+		// The definition names this tag "{S:", so the tag written is "S".
+		set => setValue("S", value);
 	}
 }

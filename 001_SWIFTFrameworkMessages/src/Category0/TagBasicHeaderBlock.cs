@@ -11,8 +11,7 @@ public class TagBasicHeaderBlock : SwiftTagWrapper
 	public string Value
 	{
 		get => getValue();
-		// The name "BasicHeaderBlock" is the tag given to setValue, so it must stay in step with
-		// the class name.
-		set => setValue("BasicHeaderBlock", value);
+		// The definition names this tag "{1:", so the tag written is "1".
+		set => setValue("1", value);
 	}
 }

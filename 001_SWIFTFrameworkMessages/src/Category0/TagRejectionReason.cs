@@ -11,8 +11,7 @@ public class TagRejectionReason : SwiftTagWrapper
 	public string Value
 	{
 		get => getValue();
-		// The name "RejectionReason" is the tag passed to setValue, so it must stay in step with
-		// the class name.
-		set => setValue("RejectionReason", value);
+		// The definition names this tag "{405:", so the tag written is "405".
+		set => setValue("405", value);
 	}
 }

@@ -11,8 +11,7 @@ public class TagTextBlock : SwiftTagWrapper
 	public string Value
 	{
 		get => getValue();
-		// The name "TextBlock" is the tag handed to setValue; it must change along with the class
-		// name.
-		set => setValue("TextBlock", value);
+		// The definition names this tag "{4:", so the tag written is "4".
+		set => setValue("4", value);
 	}
 }

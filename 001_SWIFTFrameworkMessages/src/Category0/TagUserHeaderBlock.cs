@@ -11,8 +11,7 @@ public class TagUserHeaderBlock : SwiftTagWrapper
 	public string Value
 	{
 		get => getValue();
-		// The name "UserHeaderBlock" is the tag given to setValue, so it must stay in step with
-		// the class name.
-		set => setValue("UserHeaderBlock", value);
+		// The definition names this tag "{3:", so the tag written is "3".
+		set => setValue("3", value);
 	}
 }

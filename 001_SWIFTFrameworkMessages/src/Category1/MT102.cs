@@ -220,7 +220,7 @@ namespace SWIFTFramework.Messages.Category1
             // Every tag of this transaction is removed. Transactions after it then shift down one
             // index when SequenceB is read again, so references held from before may point at a
             // different transaction.
-            foreach (SWIFTFramework.Definition.SwiftTag tag in this.GetAllElementTags(sequence)) {
+            foreach (SWIFTFramework.SwiftTag tag in this.GetAllElementTags(sequence)) {
                 this.RemoveTag(tag);
             }
         }
@@ -762,9 +762,9 @@ namespace SWIFTFramework.Messages.Category1
         /// This is the view over sequence A, the general information. Each property builds a fresh
         /// wrapper at index 0 and does not cache it.
         /// </summary>
-        public class SequenceAClass : SWIFTFramework.Definition.SwiftTagSequence
+        public class SequenceAClass : SWIFTFramework.SwiftTagSequence
         {
-            internal SequenceAClass(SWIFTFramework.Definition.SwiftElement parent, int index, bool createTags) : 
+            internal SequenceAClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                     base(parent, index, createTags)
             {
             }
@@ -1081,9 +1081,9 @@ namespace SWIFTFramework.Messages.Category1
         /// This is the view over one transaction in sequence B. The index passed in selects which
         /// occurrence of the repeating sequence it reads.
         /// </summary>
-        public class SequenceBClass : SWIFTFramework.Definition.SwiftTagSequence
+        public class SequenceBClass : SWIFTFramework.SwiftTagSequence
         {
-            internal SequenceBClass(SWIFTFramework.Definition.SwiftElement parent, int index, bool createTags) : 
+            internal SequenceBClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                     base(parent, index, createTags)
             {
             }
@@ -1573,9 +1573,9 @@ namespace SWIFTFramework.Messages.Category1
         /// This is the view over sequence C, the settlement details. It has one occurrence at index
         /// 0.
         /// </summary>
-        public class SequenceCClass : SWIFTFramework.Definition.SwiftTagSequence
+        public class SequenceCClass : SWIFTFramework.SwiftTagSequence
         {
-            internal SequenceCClass(SWIFTFramework.Definition.SwiftElement parent, int index, bool createTags) : 
+            internal SequenceCClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                     base(parent, index, createTags)
             {
             }

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
-using SWIFTFramework.Foundation;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Parsing;
-using SWIFTFramework.Exceptions;
 using System.ComponentModel;
 
 namespace SWIFTFramework.Messages.Category1

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Subelement;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 
@@ -259,86 +258,86 @@ namespace SWIFTFramework.Messages.Category1
         {
             // Order matters here: elements are added to def_message in field order, and a tag's
             // parts must be added to the tag before the tag is added to its parent.
-            def_message = new SwiftMessageDefinition("MT190", Description: "Advice of Charges, Interest and Other Adjustments");
-            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", Description: "Transaction Reference Number");
+            def_message = new SwiftMessageDefinition("MT190", "Advice of Charges, Interest and Other Adjustments");
+            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", "Transaction Reference Number");
             def_0.TagName = ":20:";
             // A CRLF child delimiter splits the parts of this field across lines.
             def_0.ChildDelimiter = "\r\n";
-            def_1 = new SwiftTagSubItemDefinition("Reference", Description: "Reference");
+            def_1 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_0.AddElement(def_1);
             def_message.AddElement(def_0);
-            def_2 = new SwiftTagDefinition("RelatedReference_21", Description: "Related Reference");
+            def_2 = new SwiftTagDefinition("RelatedReference_21", "Related Reference");
             def_2.TagName = ":21:";
             def_2.ChildDelimiter = "\r\n";
-            def_3 = new SwiftTagSubItemDefinition("Reference", Description: "Reference");
+            def_3 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
-            def_4 = new SwiftTagDefinition("AccountIdentification_25", Description: "Account Identification");
+            def_4 = new SwiftTagDefinition("AccountIdentification_25", "Account Identification");
             def_4.TagName = ":25:";
             def_4.ChildDelimiter = "\r\n";
-            def_5 = new SwiftTagSubItemDefinition("Account", Description: "Account");
+            def_5 = new SwiftTagSubItemDefinition("Account", "Account");
             def_4.AddElement(def_5);
             def_message.AddElement(def_4);
             // def_6 keeps its default Mandatory value, unlike the later choice def_15 where it is
             // set to false. That makes this the mandatory choice between :32C: and :32D:.
-            def_6 = new SwiftTagChoiceDefinition("Choice");
-            def_7 = new SwiftTagDefinition("DateCurrencyAmount_32C", Description: "Value Date, Currency Code, Amount");
+            def_6 = new SwiftTagChoiceDefinition("Choice", "");
+            def_7 = new SwiftTagDefinition("DateCurrencyAmount_32C", "Value Date, Currency Code, Amount");
             // :32C: and :32D: set no child delimiter, because their date, currency and amount
             // parts follow each other on one line.
             def_7.TagName = ":32C:";
-            def_8 = new SwiftTagSubItemDefinition("Date", Description: "Date");
+            def_8 = new SwiftTagSubItemDefinition("Date", "Date");
             def_7.AddElement(def_8);
-            def_9 = new SwiftTagSubItemDefinition("Currency", Description: "Currency");
+            def_9 = new SwiftTagSubItemDefinition("Currency", "Currency");
             def_7.AddElement(def_9);
-            def_10 = new SwiftTagSubItemDefinition("Amount", Description: "Amount");
+            def_10 = new SwiftTagSubItemDefinition("Amount", "Amount");
             def_7.AddElement(def_10);
             def_6.AddElement(def_7);
-            def_11 = new SwiftTagDefinition("DateCurrencyAmount_32D", Description: "Value Date, Currency Code, Amount");
+            def_11 = new SwiftTagDefinition("DateCurrencyAmount_32D", "Value Date, Currency Code, Amount");
             def_11.TagName = ":32D:";
-            def_12 = new SwiftTagSubItemDefinition("Date", Description: "Date");
+            def_12 = new SwiftTagSubItemDefinition("Date", "Date");
             def_11.AddElement(def_12);
-            def_13 = new SwiftTagSubItemDefinition("Currency", Description: "Currency");
+            def_13 = new SwiftTagSubItemDefinition("Currency", "Currency");
             def_11.AddElement(def_13);
-            def_14 = new SwiftTagSubItemDefinition("Amount", Description: "Amount");
+            def_14 = new SwiftTagSubItemDefinition("Amount", "Amount");
             def_11.AddElement(def_14);
             def_6.AddElement(def_11);
             def_message.AddElement(def_6);
-            def_15 = new SwiftTagChoiceDefinition("Choice");
+            def_15 = new SwiftTagChoiceDefinition("Choice", "");
             def_15.Mandatory = false;
-            def_16 = new SwiftTagDefinition("OrderingInstitution_52A", Description: "Ordering Institution");
+            def_16 = new SwiftTagDefinition("OrderingInstitution_52A", "Ordering Institution");
             def_16.TagName = ":52A:";
             def_16.ChildDelimiter = "\r\n";
-            def_17 = new SwiftTagSubItemDefinition("PartyIdentifier", Description: "Party Identifier");
+            def_17 = new SwiftTagSubItemDefinition("PartyIdentifier", "Party Identifier");
             // The party identifier is optional. With infix order and a CRLF delimiter, when
             // present it sits on its own line ahead of the BIC.
             def_17.Mandatory = false;
             def_17.ChildDelimiter = "\r\n";
             def_17.ChildOrder = ChildOrder.Infix;
             def_16.AddElement(def_17);
-            def_18 = new SwiftTagSubItemDefinition("BankIdentifierCode", Description: "Bank Identifier Code");
+            def_18 = new SwiftTagSubItemDefinition("BankIdentifierCode", "Bank Identifier Code");
             def_16.AddElement(def_18);
             def_15.AddElement(def_16);
-            def_19 = new SwiftTagDefinition("OrderingInstitution_52D", Description: "Ordering Institution");
+            def_19 = new SwiftTagDefinition("OrderingInstitution_52D", "Ordering Institution");
             def_19.TagName = ":52D:";
             def_19.ChildDelimiter = "\r\n";
-            def_20 = new SwiftTagSubItemDefinition("PartyIdentifier", Description: "Party Identifier");
+            def_20 = new SwiftTagSubItemDefinition("PartyIdentifier", "Party Identifier");
             def_20.Mandatory = false;
             def_20.ChildDelimiter = "\r\n";
             def_20.ChildOrder = ChildOrder.Infix;
             def_19.AddElement(def_20);
             // The name and address part is also CRLF-delimited with infix order, so it can span
             // several lines.
-            def_21 = new SwiftTagSubItemDefinition("NameAndAddress", Description: "Name & Address");
+            def_21 = new SwiftTagSubItemDefinition("NameAndAddress", "Name & Address");
             def_21.ChildDelimiter = "\r\n";
             def_21.ChildOrder = ChildOrder.Infix;
             def_19.AddElement(def_21);
             def_15.AddElement(def_19);
             def_message.AddElement(def_15);
-            def_22 = new SwiftTagDefinition("DetailsOfCharges_71B", Description: "Details Of Charges");
+            def_22 = new SwiftTagDefinition("DetailsOfCharges_71B", "Details Of Charges");
             def_22.TagName = ":71B:";
             def_22.ChildDelimiter = "\r\n";
             def_message.AddElement(def_22);
-            def_23 = new SwiftTagDefinition("SenderToReceiverInformation_72", Description: "Sender to Receiver Information");
+            def_23 = new SwiftTagDefinition("SenderToReceiverInformation_72", "Sender to Receiver Information");
             def_23.TagName = ":72:";
             def_23.ChildDelimiter = "\r\n";
             // :72: is the only standalone optional tag in this message. :20:, :21:, :25: and :71B:

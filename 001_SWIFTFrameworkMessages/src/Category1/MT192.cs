@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Subelement;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 
@@ -144,56 +143,56 @@ namespace SWIFTFramework.Messages.Category1
         [MemberNotNull(nameof(def_2), nameof(def_3), nameof(def_4), nameof(def_5), nameof(def_6), nameof(def_7), nameof(def_8), nameof(def_9), nameof(def_10), nameof(def_11), nameof(def_12), nameof(def_13))]
         protected override void InitSwiftMessageDefinition()
         {
-            def_message = new SwiftMessageDefinition("MT192", Description: "Request for Cancellation");
-            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", Description: "Transaction Reference Number");
+            def_message = new SwiftMessageDefinition("MT192", "Request for Cancellation");
+            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", "Transaction Reference Number");
             def_0.TagName = ":20:";
             def_0.ChildDelimiter = "\r\n";
-            def_1 = new SwiftTagSubItemDefinition("Reference", Description: "Reference");
+            def_1 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_0.AddElement(def_1);
             def_message.AddElement(def_0);
-            def_2 = new SwiftTagDefinition("RelatedReference_21", Description: "Related Reference");
+            def_2 = new SwiftTagDefinition("RelatedReference_21", "Related Reference");
             def_2.TagName = ":21:";
             def_2.ChildDelimiter = "\r\n";
-            def_3 = new SwiftTagSubItemDefinition("Reference", Description: "Reference");
+            def_3 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
-            def_4 = new SwiftTagDefinition("MTAndDateOfTheOriginalMessage_11S", Description: "MT and Date of the Original Message");
+            def_4 = new SwiftTagDefinition("MTAndDateOfTheOriginalMessage_11S", "MT and Date of the Original Message");
             def_4.TagName = ":11S:";
             def_4.ChildDelimiter = "\r\n";
-            def_5 = new SwiftTagSubItemDefinition("MTNumber", Description: "Message Type Number");
+            def_5 = new SwiftTagSubItemDefinition("MTNumber", "Message Type Number");
             def_4.AddElement(def_5);
-            def_6 = new SwiftTagSubItemDefinition("Date", Description: "Date");
+            def_6 = new SwiftTagSubItemDefinition("Date", "Date");
             def_4.AddElement(def_6);
             // The session/ISN group is itself optional, and so is each of its members, so :11S:
             // can end right after the date.
-            def_7 = new SwiftTagSubItemDefinition("SessionNumberISN", Description: "Session Number ISN");
+            def_7 = new SwiftTagSubItemDefinition("SessionNumberISN", "Session Number ISN");
             def_7.Mandatory = false;
-            def_8 = new SwiftTagSubItemDefinition("SessionNumber", Description: "Session Number");
+            def_8 = new SwiftTagSubItemDefinition("SessionNumber", "Session Number");
             def_8.Mandatory = false;
             def_7.AddElement(def_8);
-            def_9 = new SwiftTagSubItemDefinition("ISN", Description: "Input Sequence Number");
+            def_9 = new SwiftTagSubItemDefinition("ISN", "Input Sequence Number");
             def_9.Mandatory = false;
             def_7.AddElement(def_9);
             def_4.AddElement(def_7);
             def_message.AddElement(def_4);
-            def_10 = new SwiftTagDefinition("Narrative_79", Description: "Narrative Description Of The Original Message");
+            def_10 = new SwiftTagDefinition("Narrative_79", "Narrative Description Of The Original Message");
             def_10.TagName = ":79:";
             def_10.ChildDelimiter = "\r\n";
             def_10.Mandatory = false;
             def_message.AddElement(def_10);
             // This entry has TagName ":" and is marked as a copy container, so it is not matched
             // as one fixed tag. It gathers copied fields, CRLF-separated, and is optional.
-            def_11 = new SwiftTagDefinition("CopyOfMandatoryFields");
+            def_11 = new SwiftTagDefinition("CopyOfMandatoryFields", "");
             def_11.TagName = ":";
             def_11.ChildDelimiter = "\r\n";
             def_11.Mandatory = false;
             def_11.IsTagsCopyContainer = true;
-            def_12 = new SwiftTagSubItemDefinition("MandatoryFieldRecord");
+            def_12 = new SwiftTagSubItemDefinition("MandatoryFieldRecord", "");
             // Each copied field record uses "-" with infix order, which places the delimiter
             // between the record's parts.
             def_12.ChildDelimiter = "-";
             def_12.ChildOrder = ChildOrder.Infix;
-            def_13 = new SwiftTagSubItemDefinition("OriginalMessageField");
+            def_13 = new SwiftTagSubItemDefinition("OriginalMessageField", "");
             def_13.Mandatory = false;
             def_12.AddElement(def_13);
             def_11.AddElement(def_12);

@@ -5,8 +5,6 @@ using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category1
 {
-    using SWIFTFramework.Helper;
-
     /// <summary>
     /// Queries message. The static definition tree is built once per type by
     /// InitSwiftMessageDefinition, and every instance and tag accessor reads from that shared tree.
@@ -44,11 +42,11 @@ namespace SWIFTFramework.Messages.Category1
         private static SwiftTagSubItemDefinition def_23;
 
         /// <summary>
-        /// CreateTags asks the base class to create the tag elements from the definition, giving an
-        /// empty message in the defined field order.
+        /// Passing true asks the base class to create the blocks and the tag elements from the
+        /// definition, giving an empty message in the defined field order.
         /// </summary>
         public MT195()
-            : base(CreateTags: true)
+            : base(true)
         {
         }
 
@@ -217,26 +215,26 @@ namespace SWIFTFramework.Messages.Category1
         /// </summary>
         protected override void InitSwiftMessageDefinition()
         {
-            def_message = new SwiftMessageDefinition(Identifier: "MT195", Name: "Queries");
-            def_0 = new SwiftTagDefinition(Identifier: "TransactionReferenceNumber_20", Name: "Transaction Reference Number");
+            def_message = new SwiftMessageDefinition("MT195", "Queries");
+            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", "Transaction Reference Number");
             // The tag name includes both colons, so it is the literal prefix of the field.
             def_0.TagName = ":20:";
             // Sub-items of the field are separated by CRLF, one line each.
             def_0.ChildDelimiter = "\r\n";
-            def_1 = new SwiftTagSubItemDefinition(Identifier: "Reference", Name: "Reference");
+            def_1 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_0.AddElement(def_1);
             def_message.AddElement(def_0);
-            def_2 = new SwiftTagDefinition(Identifier: "RelatedReference_21", Name: "Related Reference");
+            def_2 = new SwiftTagDefinition("RelatedReference_21", "Related Reference");
             def_2.TagName = ":21:";
             def_2.ChildDelimiter = "\r\n";
-            def_3 = new SwiftTagSubItemDefinition(Identifier: "Reference", Name: "Reference");
+            def_3 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
-            def_4 = new SwiftTagDefinition(Identifier: "Queries_75", Name: "Queries");
+            def_4 = new SwiftTagDefinition("Queries_75", "Queries");
             def_4.TagName = ":75:";
             def_4.ChildDelimiter = "\r\n";
             def_message.AddElement(def_4);
-            def_5 = new SwiftTagDefinition(Identifier: "Narrative_77A", Name: "Narrative");
+            def_5 = new SwiftTagDefinition("Narrative_77A", "Narrative");
             def_5.TagName = ":77A:";
             def_5.ChildDelimiter = "\r\n";
             // Narrative 77A may be absent without the message failing its mandatory check.
@@ -244,42 +242,42 @@ namespace SWIFTFramework.Messages.Category1
             def_message.AddElement(def_5);
             // Optional choice between 11R and 11S. At most one branch applies, and the message is
             // valid with neither.
-            def_6 = new SwiftTagChoiceDefinition(Identifier: "Choice", Name: "");
+            def_6 = new SwiftTagChoiceDefinition("Choice", "");
             def_6.Mandatory = false;
-            def_7 = new SwiftTagDefinition(Identifier: "MTAndDateOfTheOriginalMessage_11R", Name: "MT and Date of the Original Message");
+            def_7 = new SwiftTagDefinition("MTAndDateOfTheOriginalMessage_11R", "MT and Date of the Original Message");
             def_7.TagName = ":11R:";
             def_7.ChildDelimiter = "\r\n";
-            def_8 = new SwiftTagSubItemDefinition(Identifier: "MTNumber", Name: "Message Type Number");
+            def_8 = new SwiftTagSubItemDefinition("MTNumber", "Message Type Number");
             def_7.AddElement(def_8);
-            def_9 = new SwiftTagSubItemDefinition(Identifier: "Date", Name: "Date");
+            def_9 = new SwiftTagSubItemDefinition("Date", "Date");
             def_7.AddElement(def_9);
-            def_10 = new SwiftTagSubItemDefinition(Identifier: "SessionNumberAndISN", Name: "Session Number And ISN");
+            def_10 = new SwiftTagSubItemDefinition("SessionNumberAndISN", "Session Number And ISN");
             // The session number and ISN group is optional as a whole, and each of its two parts
             // is also optional.
             def_10.Mandatory = false;
-            def_11 = new SwiftTagSubItemDefinition(Identifier: "SessionNumber", Name: "Session Number");
+            def_11 = new SwiftTagSubItemDefinition("SessionNumber", "Session Number");
             def_11.Mandatory = false;
             def_10.AddElement(def_11);
-            def_12 = new SwiftTagSubItemDefinition(Identifier: "ISN", Name: "Input Sequence Number");
+            def_12 = new SwiftTagSubItemDefinition("ISN", "Input Sequence Number");
             def_12.Mandatory = false;
             def_10.AddElement(def_12);
             def_7.AddElement(def_10);
             // Only the tag is added to the choice. def_7 is not added directly to def_message, so
             // 11R can appear only through the choice.
             def_6.AddElement(def_7);
-            def_13 = new SwiftTagDefinition(Identifier: "MTAndDateOfTheOriginalMessage_11S", Name: "MT and Date of the Original Message");
+            def_13 = new SwiftTagDefinition("MTAndDateOfTheOriginalMessage_11S", "MT and Date of the Original Message");
             def_13.TagName = ":11S:";
             def_13.ChildDelimiter = "\r\n";
-            def_14 = new SwiftTagSubItemDefinition(Identifier: "MTNumber", Name: "Message Type Number");
+            def_14 = new SwiftTagSubItemDefinition("MTNumber", "Message Type Number");
             def_13.AddElement(def_14);
-            def_15 = new SwiftTagSubItemDefinition(Identifier: "Date", Name: "Date");
+            def_15 = new SwiftTagSubItemDefinition("Date", "Date");
             def_13.AddElement(def_15);
-            def_16 = new SwiftTagSubItemDefinition(Identifier: "SessionNumberAndISN", Name: "Session Number And ISN");
+            def_16 = new SwiftTagSubItemDefinition("SessionNumberAndISN", "Session Number And ISN");
             def_16.Mandatory = false;
-            def_17 = new SwiftTagSubItemDefinition(Identifier: "SessionNumber", Name: "Session Number");
+            def_17 = new SwiftTagSubItemDefinition("SessionNumber", "Session Number");
             def_17.Mandatory = false;
             def_16.AddElement(def_17);
-            def_18 = new SwiftTagSubItemDefinition(Identifier: "ISN", Name: "Input Sequence Number");
+            def_18 = new SwiftTagSubItemDefinition("ISN", "Input Sequence Number");
             def_18.Mandatory = false;
             def_16.AddElement(def_18);
             def_13.AddElement(def_16);
@@ -289,13 +287,13 @@ namespace SWIFTFramework.Messages.Category1
             def_message.AddElement(def_6);
             // Second optional choice, between narrative 79 and a copy of the original message's
             // mandatory fields.
-            def_19 = new SwiftTagChoiceDefinition(Identifier: "Choice", Name: "");
+            def_19 = new SwiftTagChoiceDefinition("Choice", "");
             def_19.Mandatory = false;
-            def_20 = new SwiftTagDefinition(Identifier: "Narrative_79", Name: "Narrative Description of the Message to Which the Query Relates");
+            def_20 = new SwiftTagDefinition("Narrative_79", "Narrative Description of the Message to Which the Query Relates");
             def_20.TagName = ":79:";
             def_20.ChildDelimiter = "\r\n";
             def_19.AddElement(def_20);
-            def_21 = new SwiftTagDefinition(Identifier: "CopyOfMandatoryFields", Name: "");
+            def_21 = new SwiftTagDefinition("CopyOfMandatoryFields", "");
             // A bare colon is used as the name because the copied fields carry their own tag
             // names.
             def_21.TagName = ":";
@@ -303,13 +301,13 @@ namespace SWIFTFramework.Messages.Category1
             // Marks this node as holding copied tags rather than a normal field, so its content is
             // lines from another message.
             def_21.IsTagsCopyContainer = true;
-            def_22 = new SwiftTagSubItemDefinition(Identifier: "MandatoryFieldRecord", Name: "");
+            def_22 = new SwiftTagSubItemDefinition("MandatoryFieldRecord", "");
             // Parts of a record are joined with a dash.
             def_22.ChildDelimiter = "-";
             // Infix order puts the dash only between parts, never before the first or after the
             // last.
             def_22.ChildOrder = ChildOrder.Infix;
-            def_23 = new SwiftTagSubItemDefinition(Identifier: "OriginalMessageField", Name: "");
+            def_23 = new SwiftTagSubItemDefinition("OriginalMessageField", "");
             def_23.Mandatory = false;
             def_22.AddElement(def_23);
             def_21.AddElement(def_22);

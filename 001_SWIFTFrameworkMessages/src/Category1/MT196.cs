@@ -5,8 +5,6 @@ using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category1
 {
-    using SWIFTFramework.Helper;
-
     /// <summary>
     /// Answers message. Its layout matches MT195 except that field 76 takes the place of 75, and it
     /// keeps its own static tree.
@@ -44,10 +42,10 @@ namespace SWIFTFramework.Messages.Category1
         private static SwiftTagSubItemDefinition def_23;
 
         /// <summary>
-        /// CreateTags builds empty tags from the definition in their defined order.
+        /// Passing true builds the blocks and empty tags from the definition in their defined order.
         /// </summary>
         public MT196()
-            : base(CreateTags: true)
+            : base(true)
         {
         }
 
@@ -212,65 +210,65 @@ namespace SWIFTFramework.Messages.Category1
         /// </summary>
         protected override void InitSwiftMessageDefinition()
         {
-            def_message = new SwiftMessageDefinition(Identifier: "MT196", Name: "Answers");
-            def_0 = new SwiftTagDefinition(Identifier: "TransactionReferenceNumber_20", Name: "Transaction Reference Number");
+            def_message = new SwiftMessageDefinition("MT196", "Answers");
+            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", "Transaction Reference Number");
             def_0.TagName = ":20:";
             def_0.ChildDelimiter = "\r\n";
-            def_1 = new SwiftTagSubItemDefinition(Identifier: "Reference", Name: "Reference");
+            def_1 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_0.AddElement(def_1);
             def_message.AddElement(def_0);
-            def_2 = new SwiftTagDefinition(Identifier: "RelatedReference_21", Name: "Related Reference");
+            def_2 = new SwiftTagDefinition("RelatedReference_21", "Related Reference");
             def_2.TagName = ":21:";
             def_2.ChildDelimiter = "\r\n";
-            def_3 = new SwiftTagSubItemDefinition(Identifier: "Reference", Name: "Reference");
+            def_3 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
-            def_4 = new SwiftTagDefinition(Identifier: "Answers_76", Name: "Answers");
+            def_4 = new SwiftTagDefinition("Answers_76", "Answers");
             def_4.TagName = ":76:";
             def_4.ChildDelimiter = "\r\n";
             // Answers 76 is added without sub-items, so its content is handled as the whole field
             // value.
             def_message.AddElement(def_4);
-            def_5 = new SwiftTagDefinition(Identifier: "Narrative_77A", Name: "Narrative");
+            def_5 = new SwiftTagDefinition("Narrative_77A", "Narrative");
             def_5.TagName = ":77A:";
             def_5.ChildDelimiter = "\r\n";
             // 77A is optional.
             def_5.Mandatory = false;
             def_message.AddElement(def_5);
             // Optional choice. At most one of 11R or 11S is expected, and neither is required.
-            def_6 = new SwiftTagChoiceDefinition(Identifier: "Choice", Name: "");
+            def_6 = new SwiftTagChoiceDefinition("Choice", "");
             def_6.Mandatory = false;
-            def_7 = new SwiftTagDefinition(Identifier: "MTAndDateOfTheOriginalMessage_11R", Name: "MT and Date of the Original Message");
+            def_7 = new SwiftTagDefinition("MTAndDateOfTheOriginalMessage_11R", "MT and Date of the Original Message");
             def_7.TagName = ":11R:";
             def_7.ChildDelimiter = "\r\n";
-            def_8 = new SwiftTagSubItemDefinition(Identifier: "MTNumber", Name: "Message Type Number");
+            def_8 = new SwiftTagSubItemDefinition("MTNumber", "Message Type Number");
             def_7.AddElement(def_8);
-            def_9 = new SwiftTagSubItemDefinition(Identifier: "Date", Name: "Date");
+            def_9 = new SwiftTagSubItemDefinition("Date", "Date");
             def_7.AddElement(def_9);
             // Optional group whose two parts are each optional too.
-            def_10 = new SwiftTagSubItemDefinition(Identifier: "SessionNumberAndISN", Name: "Session Number and ISN");
+            def_10 = new SwiftTagSubItemDefinition("SessionNumberAndISN", "Session Number and ISN");
             def_10.Mandatory = false;
-            def_11 = new SwiftTagSubItemDefinition(Identifier: "SessionNumber", Name: "Session Number");
+            def_11 = new SwiftTagSubItemDefinition("SessionNumber", "Session Number");
             def_11.Mandatory = false;
             def_10.AddElement(def_11);
-            def_12 = new SwiftTagSubItemDefinition(Identifier: "ISN", Name: "ISN");
+            def_12 = new SwiftTagSubItemDefinition("ISN", "ISN");
             def_12.Mandatory = false;
             def_10.AddElement(def_12);
             def_7.AddElement(def_10);
             def_6.AddElement(def_7);
-            def_13 = new SwiftTagDefinition(Identifier: "MTAndDateOfTheOriginalMessage_11S", Name: "MT and Date of the Original Message");
+            def_13 = new SwiftTagDefinition("MTAndDateOfTheOriginalMessage_11S", "MT and Date of the Original Message");
             def_13.TagName = ":11S:";
             def_13.ChildDelimiter = "\r\n";
-            def_14 = new SwiftTagSubItemDefinition(Identifier: "MTNumber", Name: "Message Type Number");
+            def_14 = new SwiftTagSubItemDefinition("MTNumber", "Message Type Number");
             def_13.AddElement(def_14);
-            def_15 = new SwiftTagSubItemDefinition(Identifier: "Date", Name: "Date");
+            def_15 = new SwiftTagSubItemDefinition("Date", "Date");
             def_13.AddElement(def_15);
-            def_16 = new SwiftTagSubItemDefinition(Identifier: "SessionNumberAndISN", Name: "Session Number and ISN");
+            def_16 = new SwiftTagSubItemDefinition("SessionNumberAndISN", "Session Number and ISN");
             def_16.Mandatory = false;
-            def_17 = new SwiftTagSubItemDefinition(Identifier: "SessionNumber", Name: "Session Number");
+            def_17 = new SwiftTagSubItemDefinition("SessionNumber", "Session Number");
             def_17.Mandatory = false;
             def_16.AddElement(def_17);
-            def_18 = new SwiftTagSubItemDefinition(Identifier: "ISN", Name: "ISN");
+            def_18 = new SwiftTagSubItemDefinition("ISN", "ISN");
             def_18.Mandatory = false;
             def_16.AddElement(def_18);
             def_13.AddElement(def_16);
@@ -278,22 +276,22 @@ namespace SWIFTFramework.Messages.Category1
             def_message.AddElement(def_6);
             // Optional choice between narrative 79 and copied mandatory fields from the original
             // message.
-            def_19 = new SwiftTagChoiceDefinition(Identifier: "Choice", Name: "");
+            def_19 = new SwiftTagChoiceDefinition("Choice", "");
             def_19.Mandatory = false;
-            def_20 = new SwiftTagDefinition(Identifier: "Narrative_79", Name: "Narrative Description of the Original Message to Which the Answer Relates");
+            def_20 = new SwiftTagDefinition("Narrative_79", "Narrative Description of the Original Message to Which the Answer Relates");
             def_20.TagName = ":79:";
             def_20.ChildDelimiter = "\r\n";
             def_19.AddElement(def_20);
-            def_21 = new SwiftTagDefinition(Identifier: "CopyOfMandatoryFields", Name: "");
+            def_21 = new SwiftTagDefinition("CopyOfMandatoryFields", "");
             def_21.TagName = ":";
             def_21.ChildDelimiter = "\r\n";
             // Holds copied tags rather than its own field content.
             def_21.IsTagsCopyContainer = true;
-            def_22 = new SwiftTagSubItemDefinition(Identifier: "MandatoryFieldRecord", Name: "");
+            def_22 = new SwiftTagSubItemDefinition("MandatoryFieldRecord", "");
             // Record parts are joined by a dash between parts only, because of the Infix order.
             def_22.ChildDelimiter = "-";
             def_22.ChildOrder = ChildOrder.Infix;
-            def_23 = new SwiftTagSubItemDefinition(Identifier: "OriginalMessageField", Name: "");
+            def_23 = new SwiftTagSubItemDefinition("OriginalMessageField", "");
             def_23.Mandatory = false;
             def_22.AddElement(def_23);
             def_21.AddElement(def_22);

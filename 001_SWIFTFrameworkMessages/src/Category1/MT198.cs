@@ -5,8 +5,6 @@ using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category1
 {
-    using SWIFTFramework.Helper;
-
     /// <summary>
     /// Proprietary message: reference, sub-message type, then proprietary content in 77E.
     /// </summary>
@@ -31,7 +29,7 @@ namespace SWIFTFramework.Messages.Category1
         /// Builds empty tags for 20, 12 and 77E in the defined order.
         /// </summary>
         public MT198()
-            : base(CreateTags: true)
+            : base(true)
         {
         }
 
@@ -105,37 +103,37 @@ namespace SWIFTFramework.Messages.Category1
         /// </summary>
         protected override void InitSwiftMessageDefinition()
         {
-            def_message = new SwiftMessageDefinition(Identifier: "MT198", Name: "Proprietary Message");
-            def_0 = new SwiftTagDefinition(Identifier: "TransactionReferenceNumber_20", Name: "Transaction Reference Number");
+            def_message = new SwiftMessageDefinition("MT198", "Proprietary Message");
+            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", "Transaction Reference Number");
             def_0.TagName = ":20:";
             def_0.ChildDelimiter = "\r\n";
-            def_1 = new SwiftTagSubItemDefinition(Identifier: "Reference", Name: "Reference");
+            def_1 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_0.AddElement(def_1);
             def_message.AddElement(def_0);
-            def_2 = new SwiftTagDefinition(Identifier: "SubMessageType_12", Name: "Sub-Message Type");
+            def_2 = new SwiftTagDefinition("SubMessageType_12", "Sub-Message Type");
             def_2.TagName = ":12:";
             def_2.ChildDelimiter = "\r\n";
-            def_3 = new SwiftTagSubItemDefinition(Identifier: "Type", Name: "Sub Message");
+            def_3 = new SwiftTagSubItemDefinition("Type", "Sub Message");
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
-            def_4 = new SwiftTagDefinition(Identifier: "ProprietaryMessage_77E", Name: "Proprietary Message");
+            def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
             // The tag name here is given as written, and parsing and output use it literally.
             def_4.TagName = ":77E";
             def_4.ChildDelimiter = "\r\n";
             // The first line of 77E is its own sub-item, holding an optional text part.
-            def_5 = new SwiftTagSubItemDefinition(Identifier: "Line1_77E", Name: "");
-            def_6 = new SwiftTagSubItemDefinition(Identifier: "Text1", Name: "Text");
+            def_5 = new SwiftTagSubItemDefinition("Line1_77E", "");
+            def_6 = new SwiftTagSubItemDefinition("Text1", "Text");
             def_6.Mandatory = false;
             def_5.AddElement(def_6);
             def_4.AddElement(def_5);
-            def_7 = new SwiftTagSubItemDefinition(Identifier: "Text2", Name: "Text");
+            def_7 = new SwiftTagSubItemDefinition("Text2", "Text");
             def_7.Mandatory = false;
             def_4.AddElement(def_7);
             // The proprietary content group and its single item are both optional, so 77E can hold
             // only its leading lines.
-            def_8 = new SwiftTagSubItemDefinition(Identifier: "ProprietaryMessage", Name: "Proprietary Message");
+            def_8 = new SwiftTagSubItemDefinition("ProprietaryMessage", "Proprietary Message");
             def_8.Mandatory = false;
-            def_9 = new SwiftTagSubItemDefinition(Identifier: "ProprietaryMessage_1", Name: "Proprietary Message");
+            def_9 = new SwiftTagSubItemDefinition("ProprietaryMessage_1", "Proprietary Message");
             def_9.Mandatory = false;
             def_8.AddElement(def_9);
             def_4.AddElement(def_8);

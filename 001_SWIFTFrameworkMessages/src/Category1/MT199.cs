@@ -4,8 +4,6 @@ using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category1
 {
-    using SWIFTFramework.Helper;
-
     /// <summary>
     /// Free format message: 20, an optional 21, then narrative 79.
     /// </summary>
@@ -22,7 +20,7 @@ namespace SWIFTFramework.Messages.Category1
         /// Creates empty tags from the definition in order.
         /// </summary>
         public MT199()
-            : base(CreateTags: true)
+            : base(true)
         {
         }
 
@@ -95,20 +93,20 @@ namespace SWIFTFramework.Messages.Category1
         /// </summary>
         protected override void InitSwiftMessageDefinition()
         {
-            def_message = new SwiftMessageDefinition(Identifier: "MT199", Name: "Free Format Message");
-            def_0 = new SwiftTagDefinition(Identifier: "TransactionReferenceNumber_20", Name: "Transaction Reference Number");
+            def_message = new SwiftMessageDefinition("MT199", "Free Format Message");
+            def_0 = new SwiftTagDefinition("TransactionReferenceNumber_20", "Transaction Reference Number");
             def_0.TagName = ":20:";
-            def_1 = new SwiftTagSubItemDefinition(Identifier: "Reference", Name: "Reference");
+            def_1 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_0.AddElement(def_1);
             def_message.AddElement(def_0);
-            def_2 = new SwiftTagDefinition(Identifier: "RelatedReference_21", Name: "Related Reference");
+            def_2 = new SwiftTagDefinition("RelatedReference_21", "Related Reference");
             def_2.TagName = ":21:";
             // Related reference 21 is optional in this message, unlike in MT195 and MT196.
             def_2.Mandatory = false;
-            def_3 = new SwiftTagSubItemDefinition(Identifier: "Reference", Name: "Reference");
+            def_3 = new SwiftTagSubItemDefinition("Reference", "Reference");
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
-            def_4 = new SwiftTagDefinition(Identifier: "Narrative_79", Name: "Narrative");
+            def_4 = new SwiftTagDefinition("Narrative_79", "Narrative");
             def_4.TagName = ":79:";
             // The narrative lines of 79 are separated by CRLF.
             def_4.ChildDelimiter = "\r\n";

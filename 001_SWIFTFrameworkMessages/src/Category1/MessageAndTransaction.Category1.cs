@@ -4,7 +4,6 @@ using System.Xml.XPath;
 using System.ComponentModel;
 
 using SWIFTFramework.Definition;
-using SWIFTFramework.Config;
 
 namespace SWIFTFramework.Messages.Category1
 {

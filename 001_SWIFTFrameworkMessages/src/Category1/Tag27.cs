@@ -1,7 +1,6 @@
 using System;
 
 using SWIFTFramework.Definition;
-using SWIFTFramework.Helper;
 
 namespace SWIFTFramework.Messages.Category1
 {

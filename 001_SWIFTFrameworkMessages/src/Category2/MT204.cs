@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Tags;
 
 namespace SWIFTFramework.Messages.Category2 {
     /// <summary>

@@ -1,4 +1,3 @@
-using SWIFTFramework.Interface;
 using System.ComponentModel;
 using SWIFTFramework.Definition;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

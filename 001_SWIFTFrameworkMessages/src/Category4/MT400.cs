@@ -1,7 +1,5 @@
 using System.ComponentModel;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Utils;
-using SWIFTFramework.Tags.Category4;
 
 namespace SWIFTFramework.Messages.Category4
 {

@@ -1,11 +1,8 @@
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using SWIFTFramework;
-using SWIFTFramework.MetaData;
 using SWIFTFramework.Definition;
-using SWIFTFramework.TagValues;
 using SWIFTFramework.Messages;
-using SWIFTFramework.Messages.Definition;
 
 namespace SWIFTFramework.Messages.Category4
 {

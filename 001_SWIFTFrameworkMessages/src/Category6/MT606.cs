@@ -3,7 +3,6 @@
 using System.ComponentModel;
 using System.Xml.Serialization;
 using SWIFTFramework;
-using SWIFTFramework.Core;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category6

@@ -1,7 +1,5 @@
 using System.ComponentModel;
-using System.ComponentModel.DataAnnotations;
 using SWIFTFramework;
-using SWIFTFramework.SwiftTag;
 using SWIFTFramework.Definition;
 namespace SWIFTFramework.Messages.Category6
 {

@@ -74,16 +74,16 @@ namespace SWIFTFramework.Messages.Category6
         public Category6.Tag20 Tag20_TransactionReferenceNumber => TransactionReferenceNumber_20;
 
         [Description("Identification Of The Commodity and The Commodity Account")]
-        public SWIFTFramework.Messages.Tag26C IdentificationOfTheMetalAndTheMetalAccount_26C 
+        public Category6.Tag26C IdentificationOfTheMetalAndTheMetalAccount_26C 
         {
             get
             {
-                return new SWIFTFramework.Messages.Tag26C(this, 0, def_2);
+                return new Category6.Tag26C(this, 0, def_2);
             }
         }
 
         [Description("Identification Of The Commodity and The Commodity Account")]
-        public SWIFTFramework.Messages.Tag26C Tag26C_IdentificationOfTheMetalAndTheMetalAccount => IdentificationOfTheMetalAndTheMetalAccount_26C;
+        public Category6.Tag26C Tag26C_IdentificationOfTheMetalAndTheMetalAccount => IdentificationOfTheMetalAndTheMetalAccount_26C;
 
         [Description("Account Identification")]
         public Category6.Tag25 FurtherAccountIdentification_25 

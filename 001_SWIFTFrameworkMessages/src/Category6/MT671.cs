@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using SWIFTFramework.Definition;
-using SWIFTFramework.ExtensionMethods;
 
 namespace SWIFTFramework.Messages.Category6
 {

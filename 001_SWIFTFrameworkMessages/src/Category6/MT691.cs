@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Generic;
 using System.ComponentModel;
 
 namespace SWIFTFramework.Messages.Category6

@@ -1,6 +1,5 @@
 using System;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Generic;
 using System.ComponentModel;
 
 namespace SWIFTFramework.Messages.Category6

@@ -74,7 +74,6 @@ public class MT711 : SwiftMessage
     /// </summary>
     internal override SwiftMessageDefinition GetSwiftMessageDefinition() => def_message;
 
-#if NET5_0_OR_GREATER
     [MemberNotNull(nameof(def_message))]
     [MemberNotNull(nameof(def_0))]
     [MemberNotNull(nameof(def_1))]
@@ -88,7 +87,6 @@ public class MT711 : SwiftMessage
     [MemberNotNull(nameof(def_9))]
     [MemberNotNull(nameof(def_10))]
     [MemberNotNull(nameof(def_11))]
-#endif
     protected override void InitSwiftMessageDefinition()
     {
         // Elements are added in the order below, which sets the tag order of the message

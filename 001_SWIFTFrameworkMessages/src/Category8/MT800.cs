@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using SWIFTFramework.Definition;
-using SWIFTFramework.TypeConverter;
 
 namespace SWIFTFramework.Messages.Category8
 {

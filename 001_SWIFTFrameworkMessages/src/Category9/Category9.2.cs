@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using SWIFTFramework.Messages.Support;
 using SWIFTFramework.Definition;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Globalization;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Messages.Support;
 
 namespace SWIFTFramework.Messages.Category9
 {

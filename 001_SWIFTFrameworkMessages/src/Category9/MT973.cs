@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using SWIFTFramework.ContentBuilders;
-using SWIFTFramework.ContentHelpers;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category9

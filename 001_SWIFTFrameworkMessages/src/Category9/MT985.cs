@@ -1,5 +1,3 @@
-using SWIFTFramework.ContentBuilders;
-using SWIFTFramework.ContentHelpers;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category9

@@ -47,7 +47,7 @@ public class MT990 : SwiftMessage
     /// definition fields must already be set when an accessor is used.
     /// </summary>
     public MT990(SwiftMessage message)
-        : base(Message: message) {
+        : base(message) {
     }
 
     [Description("Transaction Reference Number")]
@@ -143,137 +143,137 @@ public class MT990 : SwiftMessage
     /// </summary>
     protected override void InitSwiftMessageDefinition() {
         def_message = new SwiftMessageDefinition(
-          Label: "MT990",
-          Description: "Advice of Charges, Interest and Other Adjustments");
+          "MT990",
+          "Advice of Charges, Interest and Other Adjustments");
         def_0 = new SwiftTagDefinition(
-          Label: "TransactionReferenceNumber_20",
-          Description: "Transaction Reference Number");
+          "TransactionReferenceNumber_20",
+          "Transaction Reference Number");
         def_0.TagName = ":20:";
         // Sub-items of a tag are separated by CRLF, so a multi-line value splits into one sub-item
         // per line.
         def_0.ChildDelimiter = "\r\n";
         def_1 = new SwiftTagSubItemDefinition(
-          Label: "Reference",
-          Description: "Reference");
-        def_0.AddElement(SubItem: def_1);
-        def_message.AddElement(Element: def_0);
+          "Reference",
+          "Reference");
+        def_0.AddElement(def_1);
+        def_message.AddElement(def_0);
         def_2 = new SwiftTagDefinition(
-          Label: "RelatedReference_21",
-          Description: "Related Reference");
+          "RelatedReference_21",
+          "Related Reference");
         def_2.TagName = ":21:";
         def_2.ChildDelimiter = "\r\n";
         def_3 = new SwiftTagSubItemDefinition(
-          Label: "Reference",
-          Description: "Reference");
-        def_2.AddElement(SubItem: def_3);
-        def_message.AddElement(Element: def_2);
+          "Reference",
+          "Reference");
+        def_2.AddElement(def_3);
+        def_message.AddElement(def_2);
         def_4 = new SwiftTagDefinition(
-          Label: "AccountIdentification_25",
-          Description: "Account Identification");
+          "AccountIdentification_25",
+          "Account Identification");
         def_4.TagName = ":25:";
         def_4.ChildDelimiter = "\r\n";
         def_5 = new SwiftTagSubItemDefinition(
-          Label: "Account",
-          Description: "Account");
-        def_4.AddElement(SubItem: def_5);
-        def_message.AddElement(Element: def_4);
+          "Account",
+          "Account");
+        def_4.AddElement(def_5);
+        def_message.AddElement(def_4);
         // This choice has no Mandatory = false, so one of 32C or 32D is required, unlike the 52
         // choice below.
         def_6 = new SwiftTagChoiceDefinition("Choice", "");
         def_7 = new SwiftTagDefinition(
-          Label: "DateCurrencyAmount_32C",
-          Description: "Value Date, Currency Code, Amount");
+          "DateCurrencyAmount_32C",
+          "Value Date, Currency Code, Amount");
         // 32C has no ChildDelimiter. Its date, currency and amount follow one another on a single
         // line, in the order they are added.
         def_7.TagName = ":32C:";
         def_8 = new SwiftTagSubItemDefinition(
-          Label: "Date",
-          Description: "Date");
-        def_7.AddElement(SubItem: def_8);
+          "Date",
+          "Date");
+        def_7.AddElement(def_8);
         def_9 = new SwiftTagSubItemDefinition(
-          Label: "Currency",
-          Description: "Currency");
-        def_7.AddElement(SubItem: def_9);
+          "Currency",
+          "Currency");
+        def_7.AddElement(def_9);
         def_10 = new SwiftTagSubItemDefinition(
-          Label: "Amount",
-          Description: "Amount");
-        def_7.AddElement(SubItem: def_10);
-        def_6.AddElement(Element: def_7);
+          "Amount",
+          "Amount");
+        def_7.AddElement(def_10);
+        def_6.AddElement(def_7);
         def_11 = new SwiftTagDefinition(
-          Label: "DateCurrencyAmount_32D",
-          Description: "Value Date, Currency Code, Amount");
+          "DateCurrencyAmount_32D",
+          "Value Date, Currency Code, Amount");
         def_11.TagName = ":32D:";
         def_12 = new SwiftTagSubItemDefinition(
-          Label: "Date",
-          Description: "Date");
-        def_11.AddElement(SubItem: def_12);
+          "Date",
+          "Date");
+        def_11.AddElement(def_12);
         def_13 = new SwiftTagSubItemDefinition(
-          Label: "Currency",
-          Description: "Currency");
-        def_11.AddElement(SubItem: def_13);
+          "Currency",
+          "Currency");
+        def_11.AddElement(def_13);
         def_14 = new SwiftTagSubItemDefinition(
-          Label: "Amount",
-          Description: "Amount");
-        def_11.AddElement(SubItem: def_14);
-        def_6.AddElement(Element: def_11);
-        def_message.AddElement(Element: def_6);
+          "Amount",
+          "Amount");
+        def_11.AddElement(def_14);
+        def_6.AddElement(def_11);
+        def_message.AddElement(def_6);
         def_15 = new SwiftTagChoiceDefinition("Choice", "");
         def_15.Mandatory = false;
         def_16 = new SwiftTagDefinition(
-          Label: "OrderingInstitution_52A",
-          Description: "Ordering Institution");
+          "OrderingInstitution_52A",
+          "Ordering Institution");
         def_16.TagName = ":52A:";
         def_16.ChildDelimiter = "\r\n";
         def_17 = new SwiftTagSubItemDefinition(
-          Label: "PartyIdentifier",
-          Description: "Party Identifier");
+          "PartyIdentifier",
+          "Party Identifier");
         // The party identifier is optional and comes first. With Infix order and a CRLF delimiter,
         // a CRLF is only placed between parts, so a field holding just the BIC has no leading
         // blank line.
         def_17.Mandatory = false;
         def_17.ChildDelimiter = "\r\n";
         def_17.ChildOrder = ChildOrder.Infix;
-        def_16.AddElement(SubItem: def_17);
+        def_16.AddElement(def_17);
         def_18 = new SwiftTagSubItemDefinition(
-          Label: "BankIdentifierCode",
-          Description: "Bank Identifier Code");
-        def_16.AddElement(SubItem: def_18);
-        def_15.AddElement(Element: def_16);
+          "BankIdentifierCode",
+          "Bank Identifier Code");
+        def_16.AddElement(def_18);
+        def_15.AddElement(def_16);
         def_19 = new SwiftTagDefinition(
-          Label: "OrderingInstitution_52D",
-          Description: "Ordering Institution");
+          "OrderingInstitution_52D",
+          "Ordering Institution");
         def_19.TagName = ":52D:";
         def_19.ChildDelimiter = "\r\n";
         def_20 = new SwiftTagSubItemDefinition(
-          Label: "PartyIdentifier",
-          Description: "Party Identifier");
+          "PartyIdentifier",
+          "Party Identifier");
         def_20.Mandatory = false;
         def_20.ChildDelimiter = "\r\n";
         def_20.ChildOrder = ChildOrder.Infix;
-        def_19.AddElement(SubItem: def_20);
+        def_19.AddElement(def_20);
         def_21 = new SwiftTagSubItemDefinition(
-          Label: "NameAndAddress",
-          Description: "Name & Address");
+          "NameAndAddress",
+          "Name & Address");
         def_21.ChildDelimiter = "\r\n";
         def_21.ChildOrder = ChildOrder.Infix;
-        def_19.AddElement(SubItem: def_21);
-        def_15.AddElement(Element: def_19);
-        def_message.AddElement(Element: def_15);
+        def_19.AddElement(def_21);
+        def_15.AddElement(def_19);
+        def_message.AddElement(def_15);
         // 71B has no sub-items, so its whole content is kept as the tag's own value.
         def_22 = new SwiftTagDefinition(
-          Label: "DetailsOfCharges_71B",
-          Description: "Details Of Charges");
+          "DetailsOfCharges_71B",
+          "Details Of Charges");
         def_22.TagName = ":71B:";
         def_22.ChildDelimiter = "\r\n";
-        def_message.AddElement(Element: def_22);
+        def_message.AddElement(def_22);
         def_23 = new SwiftTagDefinition(
-          Label: "SenderToReceiverInformation_72",
-          Description: "Sender to Receiver Information");
+          "SenderToReceiverInformation_72",
+          "Sender to Receiver Information");
         def_23.TagName = ":72:";
         def_23.ChildDelimiter = "\r\n";
         // Mandatory is cleared here, so 72 may be left out. 71B above does not clear it and stays
         // required.
         def_23.Mandatory = false;
-        def_message.AddElement(Element: def_23);
+        def_message.AddElement(def_23);
     }
 }

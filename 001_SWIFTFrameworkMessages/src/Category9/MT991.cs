@@ -45,7 +45,7 @@ public class MT991 : SwiftMessage
     /// by all instances.
     /// </summary>
     public MT991(SwiftMessage message)
-        : base(Message: message) {
+        : base(message) {
     }
 
     [Description("Transaction Reference Number")]
@@ -138,162 +138,162 @@ public class MT991 : SwiftMessage
 
     protected override void InitSwiftMessageDefinition() {
         def_message = new SwiftMessageDefinition(
-          Label: "MT991",
-          Description: "Request for Payment of Charges, Interest and Other Expenses");
+          "MT991",
+          "Request for Payment of Charges, Interest and Other Expenses");
         def_0 = new SwiftTagDefinition(
-          Label: "TransactionReferenceNumber_20",
-          Description: "Transaction Reference Number");
+          "TransactionReferenceNumber_20",
+          "Transaction Reference Number");
         def_0.TagName = ":20:";
         def_0.ChildDelimiter = "\r\n";
         def_1 = new SwiftTagSubItemDefinition(
-          Label: "Reference",
-          Description: "Reference");
-        def_0.AddElement(SubItem: def_1);
-        def_message.AddElement(Element: def_0);
+          "Reference",
+          "Reference");
+        def_0.AddElement(def_1);
+        def_message.AddElement(def_0);
         def_2 = new SwiftTagDefinition(
-          Label: "RelatedReference_21",
-          Description: "Related Reference");
+          "RelatedReference_21",
+          "Related Reference");
         def_2.TagName = ":21:";
         def_2.ChildDelimiter = "\r\n";
         def_3 = new SwiftTagSubItemDefinition(
-          Label: "Reference",
-          Description: "Reference");
-        def_2.AddElement(SubItem: def_3);
-        def_message.AddElement(Element: def_2);
+          "Reference",
+          "Reference");
+        def_2.AddElement(def_3);
+        def_message.AddElement(def_2);
         def_4 = new SwiftTagDefinition(
-          Label: "CurrencyCodeAmount_32B",
-          Description: "Currency Code, Amount");
+          "CurrencyCodeAmount_32B",
+          "Currency Code, Amount");
         // No ChildDelimiter, so currency and amount are written next to each other on one line.
         def_4.TagName = ":32B:";
         def_5 = new SwiftTagSubItemDefinition(
-          Label: "Currency",
-          Description: "Currency");
-        def_4.AddElement(SubItem: def_5);
+          "Currency",
+          "Currency");
+        def_4.AddElement(def_5);
         def_6 = new SwiftTagSubItemDefinition(
-          Label: "Amount",
-          Description: "Amount");
-        def_4.AddElement(SubItem: def_6);
-        def_message.AddElement(Element: def_4);
+          "Amount",
+          "Amount");
+        def_4.AddElement(def_6);
+        def_message.AddElement(def_4);
         // Optional choice: when neither 52A nor 52D is present, the message is still complete.
         def_7 = new SwiftTagChoiceDefinition("Choice", "");
         def_7.Mandatory = false;
         def_8 = new SwiftTagDefinition(
-          Label: "OrderingInstitution_52A",
-          Description: "Ordering Institution");
+          "OrderingInstitution_52A",
+          "Ordering Institution");
         def_8.TagName = ":52A:";
         def_8.ChildDelimiter = "\r\n";
         def_9 = new SwiftTagSubItemDefinition(
-          Label: "PartyIdentifier",
-          Description: "Party Identifier");
+          "PartyIdentifier",
+          "Party Identifier");
         def_9.Mandatory = false;
         def_9.ChildDelimiter = "\r\n";
         def_9.ChildOrder = ChildOrder.Infix;
-        def_8.AddElement(SubItem: def_9);
+        def_8.AddElement(def_9);
         def_10 = new SwiftTagSubItemDefinition(
-          Label: "BankIdentifierCode",
-          Description: "Bank Identifier Code");
-        def_8.AddElement(SubItem: def_10);
-        def_7.AddElement(Element: def_8);
+          "BankIdentifierCode",
+          "Bank Identifier Code");
+        def_8.AddElement(def_10);
+        def_7.AddElement(def_8);
         def_11 = new SwiftTagDefinition(
-          Label: "OrderingInstitution_52D",
-          Description: "Ordering Institution");
+          "OrderingInstitution_52D",
+          "Ordering Institution");
         def_11.TagName = ":52D:";
         def_11.ChildDelimiter = "\r\n";
         def_12 = new SwiftTagSubItemDefinition(
-          Label: "PartyIdentifier",
-          Description: "Party Identifier");
+          "PartyIdentifier",
+          "Party Identifier");
         def_12.Mandatory = false;
         def_12.ChildDelimiter = "\r\n";
         def_12.ChildOrder = ChildOrder.Infix;
-        def_11.AddElement(SubItem: def_12);
+        def_11.AddElement(def_12);
         def_13 = new SwiftTagSubItemDefinition(
-          Label: "NameAndAddress",
-          Description: "Name & Address");
+          "NameAndAddress",
+          "Name & Address");
         def_13.ChildDelimiter = "\r\n";
         def_13.ChildOrder = ChildOrder.Infix;
-        def_11.AddElement(SubItem: def_13);
-        def_7.AddElement(Element: def_11);
-        def_message.AddElement(Element: def_7);
+        def_11.AddElement(def_13);
+        def_7.AddElement(def_11);
+        def_message.AddElement(def_7);
         // Second optional choice. Its three options are tried in the order they are added: 57A,
         // 57B, 57D.
         def_14 = new SwiftTagChoiceDefinition("Choice", "");
         def_14.Mandatory = false;
         def_15 = new SwiftTagDefinition(
-          Label: "AccountWithInstitution_57A",
-          Description: "Account With Institution");
+          "AccountWithInstitution_57A",
+          "Account With Institution");
         def_15.TagName = ":57A:";
         def_15.ChildDelimiter = "\r\n";
         def_16 = new SwiftTagSubItemDefinition(
-          Label: "PartyIdentifier",
-          Description: "Party Identifier");
+          "PartyIdentifier",
+          "Party Identifier");
         def_16.Mandatory = false;
         def_16.ChildDelimiter = "\r\n";
         def_16.ChildOrder = ChildOrder.Infix;
-        def_15.AddElement(SubItem: def_16);
+        def_15.AddElement(def_16);
         def_17 = new SwiftTagSubItemDefinition(
-          Label: "BankIdentifierCode",
-          Description: "Bank Identifier Code");
-        def_15.AddElement(SubItem: def_17);
-        def_14.AddElement(Element: def_15);
+          "BankIdentifierCode",
+          "Bank Identifier Code");
+        def_15.AddElement(def_17);
+        def_14.AddElement(def_15);
         def_18 = new SwiftTagDefinition(
-          Label: "AccountWithInstitution_57B",
-          Description: "Account With Institution");
+          "AccountWithInstitution_57B",
+          "Account With Institution");
         def_18.TagName = ":57B:";
         def_18.ChildDelimiter = "\r\n";
         // 57B must be present as a tag but may carry no content. Both of its sub-items are
         // optional, so an empty 57B is accepted.
         def_18.MandatoryButCanBeEmpty = true;
         def_19 = new SwiftTagSubItemDefinition(
-          Label: "PartyIdentifier",
-          Description: "Party Identifier");
+          "PartyIdentifier",
+          "Party Identifier");
         def_19.Mandatory = false;
         def_19.ChildDelimiter = "\r\n";
         def_19.ChildOrder = ChildOrder.Infix;
-        def_18.AddElement(SubItem: def_19);
+        def_18.AddElement(def_19);
         def_20 = new SwiftTagSubItemDefinition(
-          Label: "Location",
-          Description: "Location");
+          "Location",
+          "Location");
         // Location is optional. A 57B holding only a party identifier, or nothing at all, still
         // fits.
         def_20.Mandatory = false;
-        def_18.AddElement(SubItem: def_20);
-        def_14.AddElement(Element: def_18);
+        def_18.AddElement(def_20);
+        def_14.AddElement(def_18);
         def_21 = new SwiftTagDefinition(
-          Label: "AccountWithInstitution_57D",
-          Description: "Account With Institution");
+          "AccountWithInstitution_57D",
+          "Account With Institution");
         def_21.TagName = ":57D:";
         def_21.ChildDelimiter = "\r\n";
         def_22 = new SwiftTagSubItemDefinition(
-          Label: "PartyIdentifier",
-          Description: "Party Identifier");
+          "PartyIdentifier",
+          "Party Identifier");
         def_22.Mandatory = false;
         def_22.ChildDelimiter = "\r\n";
         def_22.ChildOrder = ChildOrder.Infix;
-        def_21.AddElement(SubItem: def_22);
+        def_21.AddElement(def_22);
         def_23 = new SwiftTagSubItemDefinition(
-          Label: "NameAndAddress",
-          Description: "Name & Address");
+          "NameAndAddress",
+          "Name & Address");
         // NameAndAddress is required in 57D and spans several CRLF-separated lines. Infix adds no
         // trailing line break.
         def_23.ChildDelimiter = "\r\n";
         def_23.ChildOrder = ChildOrder.Infix;
-        def_21.AddElement(SubItem: def_23);
-        def_14.AddElement(Element: def_21);
-        def_message.AddElement(Element: def_14);
+        def_21.AddElement(def_23);
+        def_14.AddElement(def_21);
+        def_message.AddElement(def_14);
         def_24 = new SwiftTagDefinition(
-          Label: "DetailsOfCharges_71B",
-          Description: "Details Of Charges");
+          "DetailsOfCharges_71B",
+          "Details Of Charges");
         def_24.TagName = ":71B:";
         def_24.ChildDelimiter = "\r\n";
-        def_message.AddElement(Element: def_24);
+        def_message.AddElement(def_24);
         def_25 = new SwiftTagDefinition(
-          Label: "SenderToReceiverInformation_72",
-          Description: "Sender to Receiver Information");
+          "SenderToReceiverInformation_72",
+          "Sender to Receiver Information");
         def_25.TagName = ":72:";
         def_25.ChildDelimiter = "\r\n";
         // Only 72 is optional among the plain tags. 20, 21, 32B and 71B keep the default Mandatory
         // setting.
         def_25.Mandatory = false;
-        def_message.AddElement(Element: def_25);
+        def_message.AddElement(def_25);
     }
 }

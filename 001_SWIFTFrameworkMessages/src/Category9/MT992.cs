@@ -29,7 +29,7 @@ public class MT992 : SwiftMessage
         : base(true) {
     }
     public MT992(SwiftMessage message)
-        : base(Message: message) {
+        : base(message) {
     }
 
     [Description("Transaction Reference Number")]
@@ -80,70 +80,70 @@ public class MT992 : SwiftMessage
 
     protected override void InitSwiftMessageDefinition() {
         def_message = new SwiftMessageDefinition(
-          Label: "MT992",
-          Description: "Request for Cancellation");
+          "MT992",
+          "Request for Cancellation");
         def_0 = new SwiftTagDefinition(
-          Label: "TransactionReferenceNumber_20",
-          Description: "Transaction Reference Number");
+          "TransactionReferenceNumber_20",
+          "Transaction Reference Number");
         def_0.TagName = ":20:";
         def_0.ChildDelimiter = "\r\n";
         def_1 = new SwiftTagSubItemDefinition(
-          Label: "Reference",
-          Description: "Reference");
-        def_0.AddElement(SubItem: def_1);
-        def_message.AddElement(Element: def_0);
+          "Reference",
+          "Reference");
+        def_0.AddElement(def_1);
+        def_message.AddElement(def_0);
         def_2 = new SwiftTagDefinition(
-          Label: "RelatedReference_21",
-          Description: "Related Reference");
+          "RelatedReference_21",
+          "Related Reference");
         def_2.TagName = ":21:";
         def_2.ChildDelimiter = "\r\n";
         def_3 = new SwiftTagSubItemDefinition(
-          Label: "Reference",
-          Description: "Reference");
-        def_2.AddElement(SubItem: def_3);
-        def_message.AddElement(Element: def_2);
+          "Reference",
+          "Reference");
+        def_2.AddElement(def_3);
+        def_message.AddElement(def_2);
         def_4 = new SwiftTagDefinition(
-          Label: "MTAndDateOfTheOriginalMessage_11S",
-          Description: "MT and Date of the Original Message");
+          "MTAndDateOfTheOriginalMessage_11S",
+          "MT and Date of the Original Message");
         def_4.TagName = ":11S:";
         def_4.ChildDelimiter = "\r\n";
         def_5 = new SwiftTagSubItemDefinition(
-          Label: "MTNumber",
-          Description: "Message Type Number");
-        def_4.AddElement(SubItem: def_5);
+          "MTNumber",
+          "Message Type Number");
+        def_4.AddElement(def_5);
         def_6 = new SwiftTagSubItemDefinition(
-          Label: "Date",
-          Description: "Date");
-        def_4.AddElement(SubItem: def_6);
+          "Date",
+          "Date");
+        def_4.AddElement(def_6);
         // SessionNumberISN is an optional group nested in 11S, holding two optional parts: the
         // session number and the ISN. An 11S with only the MT number and date is valid.
         def_7 = new SwiftTagSubItemDefinition(
-          Label: "SessionNumberISN",
-          Description: "Session Number ISN");
+          "SessionNumberISN",
+          "Session Number ISN");
         def_7.Mandatory = false;
         def_8 = new SwiftTagSubItemDefinition(
-          Label: "SessionNumber",
-          Description: "Session Number");
+          "SessionNumber",
+          "Session Number");
         def_8.Mandatory = false;
-        def_7.AddElement(SubItem: def_8);
+        def_7.AddElement(def_8);
         def_9 = new SwiftTagSubItemDefinition(
-          Label: "ISN",
-          Description: "Input Sequence Number");
+          "ISN",
+          "Input Sequence Number");
         def_9.Mandatory = false;
-        def_7.AddElement(SubItem: def_9);
-        def_4.AddElement(SubItem: def_7);
-        def_message.AddElement(Element: def_4);
+        def_7.AddElement(def_9);
+        def_4.AddElement(def_7);
+        def_message.AddElement(def_4);
         def_10 = new SwiftTagDefinition(
-          Label: "Narrative_79",
-          Description: "Narrative Description Of The Original Message");
+          "Narrative_79",
+          "Narrative Description Of The Original Message");
         def_10.TagName = ":79:";
         def_10.ChildDelimiter = "\r\n";
         // 79 is optional. The copied fields below carry the original message's details instead.
         def_10.Mandatory = false;
-        def_message.AddElement(Element: def_10);
+        def_message.AddElement(def_10);
         def_11 = new SwiftTagDefinition(
-          Label: "CopyOfMandatoryFields",
-          Description: "");
+          "CopyOfMandatoryFields",
+          "");
         // The tag name is just ":" because this definition matches the copied tags themselves.
         // IsTagsCopyContainer marks it as holding whole fields copied from the original message
         // rather than a single tag.
@@ -152,19 +152,19 @@ public class MT992 : SwiftMessage
         def_11.Mandatory = false;
         def_11.IsTagsCopyContainer = true;
         def_12 = new SwiftTagSubItemDefinition(
-          Label: "MandatoryFieldRecord",
-          Description: "");
+          "MandatoryFieldRecord",
+          "");
         // Each copied field record uses "-" as its part separator with Infix order. So one part is
         // written without a dash, and two parts are written with one dash between them.
         def_12.ChildDelimiter = "-";
         def_12.ChildOrder = ChildOrder.Infix;
         def_13 = new SwiftTagSubItemDefinition(
-          Label: "OriginalMessageField",
-          Description: "");
+          "OriginalMessageField",
+          "");
         // The inner field is optional, so a record with no copied content is still accepted.
         def_13.Mandatory = false;
-        def_12.AddElement(SubItem: def_13);
-        def_11.AddElement(SubItem: def_12);
-        def_message.AddElement(Element: def_11);
+        def_12.AddElement(def_13);
+        def_11.AddElement(def_12);
+        def_message.AddElement(def_11);
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Immutable;
 using System.Text;
 using System.Globalization;
 using System.Linq;
@@ -220,7 +219,7 @@ namespace SWIFTFramework.Messages.Category9
 					// The parser's NumberFormatInfo must match the one the setter writes with.
 					// Otherwise the decimal separator would not round-trip. Leading spaces from
 					// setter padding are accepted by the default number style.
-					decimal.TryParse(chData, SwiftParser.Instance.NumberFormatInfo, out result);
+					decimal.TryParse(chData, NumberStyles.Number, SwiftParser.Instance.NumberFormatInfo, out result);
 				}
 				return result;
 			}
@@ -353,7 +352,7 @@ namespace SWIFTFramework.Messages.Category9
 					// Check greater position than existing data
 					// Check longer strings ->  Take needed data only
 					if (chData.Length > 18) chData = chData.Substring(3, 15); else chData = chData.Substring(3);
-					decimal.TryParse(chData, SwiftParser.Instance.NumberFormatInfo, out result);
+					decimal.TryParse(chData, NumberStyles.Number, SwiftParser.Instance.NumberFormatInfo, out result);
 				}
 				return result;
 			}
@@ -482,7 +481,7 @@ namespace SWIFTFramework.Messages.Category9
 					// Check greater position than existing data
 					// Check longer strings ->  Take needed data only
 					if (chData.Length > 24) chData = chData.Substring(9, 15); else chData = chData.Substring(9);
-					decimal.TryParse(chData, SwiftParser.Instance.NumberFormatInfo, out result);
+					decimal.TryParse(chData, NumberStyles.Number, SwiftParser.Instance.NumberFormatInfo, out result);
 				}
 				return result;
 			}
@@ -609,7 +608,7 @@ namespace SWIFTFramework.Messages.Category9
 					// Check greater position than existing data
 					// Check longer strings ->  Take needed data only
 					if (chData.Length > 24) chData = chData.Substring(9, 15); else chData = chData.Substring(9);
-					decimal.TryParse(chData, SwiftParser.Instance.NumberFormatInfo, out result);
+					decimal.TryParse(chData, NumberStyles.Number, SwiftParser.Instance.NumberFormatInfo, out result);
 				}
 				return result;
 			}

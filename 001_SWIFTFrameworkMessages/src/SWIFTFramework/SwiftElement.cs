@@ -231,11 +231,12 @@ namespace SWIFTFramework
                 if (!foundElement && result && !applyProcess)
                     return result;
 
-                // With the tags used up, returnElementIndex falls back to the end of the list.
-                // This is the slot where a missing tag would be inserted.
+                // With the tags used up, returnElementIndex falls back to the end of the list,
+                // unless the element asked for was already reached. This is the slot where a
+                // missing tag would be inserted.
                 if (tags.Count == tagPosition)
                 {
-                    if (returnElementIndex == 0)
+                    if (!result && returnElementIndex == 0)
                         returnElementIndex = tagPosition;
 
                     return result;

@@ -1129,6 +1129,9 @@ namespace SWIFTFramework
 			// MessageType is empty when Block2 is null, and Substring(0, 1) then throws; the first
 			// digit of the type names the category, e.g. "103" gives category "1".
 			string category = MessageType.Substring(0, 1);
+			// System message types such as "S21" belong to category 0, as XmlParser reads them.
+			if (category == "S")
+				category = "0";
 
 			StringBuilder sb = new StringBuilder();
 			if (exportType == SwiftMessageExportType.Biztalk)
@@ -1316,6 +1319,7 @@ namespace SWIFTFramework
 						targetPossibilities.Add(String.Format(":{0}::", tag.NameLower));
 						targetPossibilities.Add(String.Format(":{0}:/", tag.NameLower));
 						targetPossibilities.Add(String.Format(":{0}", tag.NameLower));
+						targetPossibilities.Add(tag.Name5);
 
 						// Tags 16R and 16S open and close sequences, so they match only together
 						// with their value, e.g. a tag 16R with value "GENL" must meet a

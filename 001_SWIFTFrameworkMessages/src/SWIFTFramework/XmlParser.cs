@@ -82,6 +82,11 @@ namespace SWIFTFramework
 							SwiftBlockBase block = ParseBlock(childNode, message, sb.ToString());
 							if (block != null) message.AddBlock(block);
 						}
+
+						// Tag 119 of block 3 refines the type (e.g. MT202COV), so the factory chooses
+						// again once the header is read, before the text block is parsed.
+						if (message.Block2 != null && message.Block3 != null && message.Block3.GetTagByName("119") != null)
+							message = SwiftMessageFactory.CreateMessage(message);
 					}
 					else
 					{
@@ -178,9 +183,9 @@ namespace SWIFTFramework
 						string tagValue;
 
 						tagName = tagDefinition.TagName;
-						// Leading colons are removed and anything after the next colon is cut off,
-						// so ":32A:" gives "32A". An empty tag name would throw here.
-						while (tagName[0] == ':')
+						// Leading colons and braces are removed and anything after the next colon is
+						// cut off, so ":32A:" gives "32A" and "{203:" gives "203". An empty tag name would throw here.
+						while (tagName[0] == ':' || tagName[0] == '{')
 							tagName = tagName.Remove(0, 1);
 
 						tagNameIndex = tagName.IndexOf(':');

@@ -163,7 +163,7 @@ namespace SWIFTFramework.Definition
 
 
 		/// <summary>
-		/// Strips leading colons, then cuts at the next colon, so ":32A:" gives "32A". A colon at
+		/// Strips leading colons and braces, then cuts at the next colon, so ":32A:" gives "32A". A colon at
 		/// position 0 after the strip cannot happen, so the name is never cut to empty.
 		/// </summary>
 		public string TagShortName
@@ -171,7 +171,7 @@ namespace SWIFTFramework.Definition
 			get
 			{
 				string shortname = this.TagName;
-				while (shortname.StartsWith(":"))
+				while (shortname.StartsWith(":") || shortname.StartsWith("{"))
 				{
 					shortname = shortname.Substring(1);
 				}

@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using SWIFTFramework.Messages;
+using SWIFTFramework.Messages.Category0;
+using SWIFTFramework.Validation;
+using Xunit;
+
+namespace SWIFTFramework.Tests
+{
+	public class Category0Tests
+	{
+		[Fact]
+		public void MT051_FactoryTagsSequencesXmlAndValidation()
+		{
+			SwiftMessage plain = new SwiftMessage(true);
+			plain.AddBlock(new SwiftBlock2Input(plain, "051", "BANKDEFFXXXX", "N", "", ""));
+			Assert.IsType<MT051>(SwiftMessageFactory.CreateMessage(plain));
+
+			MT051 m = new MT051();
+			m.Block1.LTAddress = "BANKBEBBAXXX";
+			m.AddBlock(new SwiftBlock2Input(m, "051", "BANKDEFFXXXX", "N", "", ""));
+			Assert.Single(m.Sequence);
+			m.SectionNumber_202.Value = "1";
+			m.TotalSections_203.Value = "1";
+
+			MT051.SequenceClass s = m.Sequence[0];
+			s.LTCode_305.Value = "A";
+			Tag331 info = s.AddSessionInformation_331();
+			info.Value = "0001240115080024011517000000000010000020000001000010000001000020";
+			Assert.Equal(new DateTime(2024, 1, 15), info.DateSessionOpened);
+			info.DateSessionClosed = new DateTime(2024, 1, 16);
+			Assert.Equal(new DateTime(2024, 1, 16), m.Sequence[0].SessionInformation_331[0].DateSessionClosed);
+			s.LTSummary_332.Value = "000010000020";
+
+			MT051.SequenceClass added = m.AddSequence();
+			Assert.Equal(2, m.Sequence.Length);
+			m.RemoveSequence(added);
+			Assert.Single(m.Sequence);
+
+			MT051 back = Assert.IsType<MT051>(XmlParser.GetFromXml(m.ToXml()));
+			Assert.Equal(info.Value, back.Sequence[0].SessionInformation_331[0].Value);
+			Assert.Equal("000010000020", back.Sequence[0].LTSummary_332.Value);
+
+			List<ValidationError> errors = new List<ValidationError>();
+			Assert.True(m.Validate(errors), string.Join("; ", errors.ConvertAll(e => e.Description)));
+		}
+
+		[Fact]
+		public void MendedCategory0Faults()
+		{
+			// MT035's Block4 sequence property hid SwiftMessage.Block4, so Validate threw.
+			MT035 mt035 = new MT035();
+			mt035.Validate(new List<ValidationError>());
+
+			// MT052's 336 occurrences were written as tag 1 and never read back.
+			MT052 mt052 = new MT052();
+			mt052.DeliverySubsetStatus_336.AddDeliverySubsetStatus_336_1().Value = "SYSTEM0001";
+			Assert.Equal("SYSTEM0001", mt052.DeliverySubsetStatus_336.DeliverySubsetStatus_336_1[0].Value);
+
+			// The 405 wrapper of MTS21 wrote a tag named "RejectionReason".
+			MTS21_FIN_ACKNAK s21 = new MTS21_FIN_ACKNAK();
+			s21.StatusAndMessageUserReference.AddRejectionReason_405().RejectionReason.Value = "H01";
+			Assert.Equal("H01", s21.StatusAndMessageUserReference.RejectionReason_405.RejectionReason.Value);
+		}
+	}
+}
