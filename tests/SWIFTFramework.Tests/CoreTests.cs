@@ -193,6 +193,20 @@ namespace SWIFTFramework.Tests
 		}
 
 		[Fact]
+		public void CopiedFieldsGoToXmlAndBack()
+		{
+			SwiftMessage message = new Messages.Category1.MT192();
+			foreach (SwiftTag tag in message.Block4.Tags)
+				tag.Value = "X";
+			message.Block4.AddTag(new SwiftTag("20", "ORIGINAL"));
+			message.Block4.AddTag(new SwiftTag("32A", "261213EUR1,"));
+
+			SwiftMessage read = XmlParser.GetFromXml(message.ToXml());
+			Assert.Equal(2, ((Messages.Category1.MT192)read).CopyOfMandatoryFields.Tags.Length);
+			Assert.Equal(message.Block4.Tags.ConvertAll(tag => tag.ToString()), read.Block4.Tags.ConvertAll(tag => tag.ToString()));
+		}
+
+		[Fact]
 		public void BadXmlIsRefused()
 		{
 			Assert.Throws<System.Xml.XmlException>(() => XmlParser.GetFromXml("<Other/>"));

@@ -1300,6 +1300,26 @@ namespace SWIFTFramework
 				return;
 			}
 
+			// A copy container (e.g. the copied fields of a cancellation) holds every remaining
+			// tag, each as a Tag_xxx child of its node.
+			if (elementDefinition is SwiftTagDefinition && ((SwiftTagDefinition)elementDefinition).IsTagsCopyContainer)
+			{
+				if (this.Block4.Tags.Count == usedTags.Count)
+					return;
+
+				XmlElement copyNode = doc.CreateElement(elementDefinition.Name);
+				xmlParent.AppendChild(copyNode);
+				while (usedTags.Count < this.Block4.Tags.Count)
+				{
+					SwiftTag tag = this.Block4.Tags[usedTags.Count];
+					usedTags.Add(tag);
+					XmlElement tagNode = doc.CreateElement("Tag_" + tag.Name);
+					copyNode.AppendChild(tagNode);
+					tagNode.InnerText = tag.Value;
+				}
+				return;
+			}
+
 			if (elementDefinition is SwiftTagDefinition)
 			{
 				bool processRepeat = false;

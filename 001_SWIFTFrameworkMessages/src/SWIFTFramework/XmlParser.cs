@@ -173,7 +173,14 @@ namespace SWIFTFramework
 				}
 				else if (element.Name.ToUpper() == elementNode.Name.ToUpper())
 				{
-					if (element is SWIFTFramework.Definition.SwiftTagDefinition)
+					// A copy container's children are the copied tags, each named Tag_xxx.
+					if (element is SWIFTFramework.Definition.SwiftTagDefinition && ((SWIFTFramework.Definition.SwiftTagDefinition)element).IsTagsCopyContainer)
+					{
+						found = true;
+						foreach (XmlNode copyNode in elementNode.ChildNodes)
+							tagList.Add(new SwiftTag(copyNode.Name.Remove(0, 4), copyNode.InnerText));
+					}
+					else if (element is SWIFTFramework.Definition.SwiftTagDefinition)
 					{
 						found = true;
 
