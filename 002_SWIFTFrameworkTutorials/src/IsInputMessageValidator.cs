@@ -20,7 +20,7 @@ namespace SWIFTFramework.Tutorials
 
         protected override void InitializeRules()
         {
-            Rules.Add(new ValidationRule_Enumeration(false, "This Swift Message is not a Input Message.", "True"));
+            Rules.Add(new ValidationRule_Enumeration("This Swift Message is not a Input Message.", false, "True"));
         }
     }
 }

@@ -26,7 +26,7 @@ namespace SWIFTFramework.Tutorials
 
 ";
 
-            Swift.SwiftMessage swiftMessage = new Swift.SwiftMessage(true);
+            SwiftMessage swiftMessage = new SwiftMessage(true);
 
         }
     }

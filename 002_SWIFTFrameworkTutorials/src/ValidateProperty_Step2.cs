@@ -34,7 +34,7 @@ namespace SWIFTFramework.Tutorials
 
         #C0000B1protected override void #C000000InitializeRules()
         {
-            #C000000Rules.Add(#C0000B1new #C2B91AFValidationRule_Enumeration#C000000(#C0000B1false#C000000, #CA31515""This Swift Message is not a Input Message.""#C000000, #CA31515""True""#C000000));
+            #C000000Rules.Add(#C0000B1new #C2B91AFValidationRule_Enumeration#C000000(#CA31515""This Swift Message is not a Input Message.""#C000000, #C0000B1false#C000000, #CA31515""True""#C000000));
         }
     }
 }

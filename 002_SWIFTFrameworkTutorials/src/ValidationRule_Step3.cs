@@ -1,17 +1,9 @@
 using System.Windows.Forms;
 using PureComponents.EntrySet.Controls;
 using PureComponents.EntrySet.Lists;
-using PureComponents.EntrySet.Editors;
-using PureComponents.EntrySet.Charts;
 using SWIFTFramework.Messages;
-using SWIFTFramework.Dictionary;
-using SWIFTFramework.FIN_Messages;
-using SWIFTFramework.Demo;
 using SWIFTFramework.Validation;
-using SWIFTFramework.Actions;
 using SWIFTFramework.Validation.Block1;
-using SWIFTFramework.Validation.ValidationRules;
-using Demo;
 
 namespace SWIFTFramework.Tutorials
 {
@@ -25,7 +17,7 @@ namespace SWIFTFramework.Tutorials
         private TutorialCode tutorialCode1;
         private TutorialHeader tutorialHeader1;
 
-        SwiftMessage _SwiftMessage = new SwiftMessage(tutorialMode: true);
+        SwiftMessage _SwiftMessage = new SwiftMessage(true);
 
         public ValidationRule_Step3(string headerText)
         {

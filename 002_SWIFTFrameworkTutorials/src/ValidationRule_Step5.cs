@@ -2,18 +2,10 @@ using System;
 using System.Windows.Forms;
 using PureComponents.EntrySet.Controls;
 using PureComponents.EntrySet.Lists;
-using PureComponents.EntrySet.Editors;
-using PureComponents.EntrySet.Charts;
 using SWIFTFramework.Messages;
-using SWIFTFramework.Dictionary;
-using SWIFTFramework.FIN_Messages;
 using System.Collections.Generic;
-using SWIFTFramework.Demo;
 using SWIFTFramework.Validation;
-using SWIFTFramework.Actions;
 using SWIFTFramework.Validation.Block1;
-using SWIFTFramework.Validation.ValidationRules;
-using Demo;
 
 namespace SWIFTFramework.Tutorials
 {
@@ -31,7 +23,7 @@ namespace SWIFTFramework.Tutorials
         private TutorialExample tutorialExample1;
         private PureComponents.EntrySet.Controls.Button button1;
 
-        SwiftMessage _SwiftMessage = new SwiftMessage(tutorialMode: true);
+        SwiftMessage _SwiftMessage = new SwiftMessage(true);
 
         public ValidationRule_Step5(string headerText)
         {
