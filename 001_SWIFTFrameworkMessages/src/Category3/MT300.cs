@@ -2,6 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using SWIFTFramework.Definition;
+using SWIFTFramework.Messages.Category6;
+using Tag16A = SWIFTFramework.Messages.Category8.Tag16A;
+using Tag21A = SWIFTFramework.Messages.Category4.Tag21A;
+using Tag21F = SWIFTFramework.Messages.Category1.Tag21F;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using SWIFTFramework.Messages.Category6;
+using Tag21A = SWIFTFramework.Messages.Category4.Tag21A;
 
 namespace SWIFTFramework.Messages.Category3
 {

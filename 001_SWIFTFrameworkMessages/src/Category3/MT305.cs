@@ -4,8 +4,8 @@ namespace SWIFTFramework.Messages.Category3
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using SWIFTFramework;
-	using SWIFTFramework.Abstract;
 	using SWIFTFramework.Definition;
+	using SWIFTFramework.Messages.Category6;
 
 	public class MT305 : SwiftMessage
 	{

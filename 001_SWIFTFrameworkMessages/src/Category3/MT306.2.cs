@@ -1,16 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using SWIFTFramework.Elements.Components;
-using SWIFTFramework.Elements.Component;
-using SWIFTFramework.Elements.Group;
-using SWIFTFramework.Elements.Subfield;
-using SWIFTFramework.Elements.Field;
-using SWIFTFramework.Elements.Generic;
-using SWIFTFramework.Elements.Definition;
-using SWIFTFramework.Elements.Token;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Elements.Assembly;
-using SWIFTFramework.Format.Tag;
 
 namespace SWIFTFramework.Messages.Category3
 {
@@ -18,6 +8,7 @@ namespace SWIFTFramework.Messages.Category3
 	public partial class MT306 : SwiftMessage
 	{
 		
+#if false // a second def_message, written for a definition API that exists nowhere; MT306.cs declares def_message, MT306.3.cs builds it
 		/// <summary>
 		/// Single static definition shared by every MT306 instance. The root rule is ConditionalAll
 		/// over five groups, each pairing a MutuallyInclusive set of SequenceB paths with a
@@ -91,6 +82,7 @@ new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence L", "1", null, ""),
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence M", "0-1", null, "")
 ));
+#endif
 		
 		/// <summary>
 		/// Creates an empty MT306; the base constructor receives true.

@@ -4,6 +4,7 @@ using System.Linq;
 using SWIFTFramework.Definition;
 using System.ComponentModel;
 using SWIFTFramework.Messages;
+using SWIFTFramework.Messages.Category6;
 namespace SWIFTFramework.Messages.Category3 {
     // <summary>
     // MT306 Structure.

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using SWIFTFramework.Definition;
 using System.Linq;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -1,7 +1,7 @@
-using SWIFTFramework.Common.Message;
 using SWIFTFramework.Definition;
 
 using System.ComponentModel;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -1,7 +1,8 @@
 using SWIFTFramework.Definition;
 using System.ComponentModel;
 using System.Collections.Generic;
-using SWIFTFramework.Entities;
+using SWIFTFramework.Messages.Category6;
+using Tag26H = SWIFTFramework.Messages.Category5.Tag26H;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -4,6 +4,8 @@ namespace SWIFTFramework.Messages.Category3
     using SWIFTFramework.Definition;
     using System;
     using System.ComponentModel;
+    using SWIFTFramework.Messages.Category6;
+    using Tag19A = SWIFTFramework.Messages.Category5.Tag19A;
 
     public class MT321 : SwiftMessage
     {

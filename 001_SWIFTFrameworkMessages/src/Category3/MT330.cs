@@ -1,6 +1,8 @@
 using System;
 using System.ComponentModel;
 using SWIFTFramework.Definition;
+using SWIFTFramework.Messages.Category6;
+using Tag26H = SWIFTFramework.Messages.Category5.Tag26H;
 namespace SWIFTFramework.Messages.Category3
 {
     public class MT330 : SwiftMessage

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SWIFTFramework.Validation;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {
@@ -345,7 +346,7 @@ namespace SWIFTFramework.Messages.Category3
 		/// Wraps an existing SwiftMessage so its tags can be read through the typed MT340
 		/// sequences.
 		/// </summary>
-		public MT340(SWIFTFramework.Messages.SwiftMessage message)
+		public MT340(SWIFTFramework.SwiftMessage message)
 			:base(message)
 		{
 		}
@@ -425,7 +426,7 @@ namespace SWIFTFramework.Messages.Category3
 		/// </summary>
 		public void RemoveSequenceE(SequenceEClass sequence)
 		{
-			foreach (SWIFTFramework.Messages.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
+			foreach (SWIFTFramework.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
 		}
 
 
@@ -455,7 +456,7 @@ namespace SWIFTFramework.Messages.Category3
 		}
 		public void RemoveSequenceF(SequenceFClass sequence)
 		{
-			foreach (SWIFTFramework.Messages.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
+			foreach (SWIFTFramework.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
 		}
 
 
@@ -486,7 +487,7 @@ namespace SWIFTFramework.Messages.Category3
 		}
 		public void RemoveSequenceG(SequenceGClass sequence)
 		{
-			foreach (SWIFTFramework.Messages.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
+			foreach (SWIFTFramework.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
 		}
 		#endregion
 
@@ -1869,9 +1870,9 @@ namespace SWIFTFramework.Messages.Category3
 		/// Typed view of Sequence A. Each property builds a new wrapper bound to a def_ field, so
 		/// the values always reflect the current tags.
 		/// </summary>
-		public class SequenceAClass : SWIFTFramework.Messages.SwiftTagSequence
+		public class SequenceAClass : SWIFTFramework.SwiftTagSequence
 		{
-			internal SequenceAClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+			internal SequenceAClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 				:base(parent, index, createTags)
 			{
 			}
@@ -2220,9 +2221,9 @@ namespace SWIFTFramework.Messages.Category3
 		/// Typed view of Sequence B, including the optional B1 and the always-present B2
 		/// sub-sequences.
 		/// </summary>
-		public class SequenceBClass : SWIFTFramework.Messages.SwiftTagSequence
+		public class SequenceBClass : SWIFTFramework.SwiftTagSequence
 		{
-			internal SequenceBClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+			internal SequenceBClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 				:base(parent, index, createTags)
 			{
 			}
@@ -2377,7 +2378,7 @@ namespace SWIFTFramework.Messages.Category3
 			}
 			public void RemoveSequenceB1(SequenceB1Class sequence)
 			{
-				foreach (SWIFTFramework.Messages.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
+				foreach (SWIFTFramework.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
 			}
 
 
@@ -2417,9 +2418,9 @@ namespace SWIFTFramework.Messages.Category3
 			/// <summary>
 			/// View of the optional B1 sub-sequence, bound to def_57.
 			/// </summary>
-			public class SequenceB1Class : SWIFTFramework.Messages.SwiftTagSequence
+			public class SequenceB1Class : SWIFTFramework.SwiftTagSequence
 			{
-				internal SequenceB1Class(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+				internal SequenceB1Class(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 					:base(parent, index, createTags)
 				{
 				}
@@ -2471,9 +2472,9 @@ namespace SWIFTFramework.Messages.Category3
 			/// <summary>
 			/// View of B2, bound to def_62. It holds the only repeating tag of Sequence B.
 			/// </summary>
-			public class SequenceB2Class : SWIFTFramework.Messages.SwiftTagSequence
+			public class SequenceB2Class : SWIFTFramework.SwiftTagSequence
 			{
-				internal SequenceB2Class(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+				internal SequenceB2Class(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 					:base(parent, index, createTags)
 				{
 				}
@@ -2661,9 +2662,9 @@ namespace SWIFTFramework.Messages.Category3
 		/// View of Sequence C. The A, D and J properties of one party expose alternatives of a
 		/// single choice, so normally only one of them holds a tag.
 		/// </summary>
-		public class SequenceCClass : SWIFTFramework.Messages.SwiftTagSequence
+		public class SequenceCClass : SWIFTFramework.SwiftTagSequence
 		{
-			internal SequenceCClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+			internal SequenceCClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 				:base(parent, index, createTags)
 			{
 			}
@@ -2953,9 +2954,9 @@ namespace SWIFTFramework.Messages.Category3
 		/// <summary>
 		/// View of Sequence D, laid out like Sequence C but bound to its own definitions.
 		/// </summary>
-		public class SequenceDClass : SWIFTFramework.Messages.SwiftTagSequence
+		public class SequenceDClass : SWIFTFramework.SwiftTagSequence
 		{
-			internal SequenceDClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+			internal SequenceDClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 				:base(parent, index, createTags)
 			{
 			}
@@ -3245,9 +3246,9 @@ namespace SWIFTFramework.Messages.Category3
 		/// <summary>
 		/// View of optional Sequence E. It is reached through MT340.SequenceE, which may be null.
 		/// </summary>
-		public class SequenceEClass : SWIFTFramework.Messages.SwiftTagSequence
+		public class SequenceEClass : SWIFTFramework.SwiftTagSequence
 		{
-			internal SequenceEClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+			internal SequenceEClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 				:base(parent, index, createTags)
 			{
 			}
@@ -3402,9 +3403,9 @@ namespace SWIFTFramework.Messages.Category3
 		/// View of optional Sequence F. Its settlement parties follow the repeating Payment Date
 		/// groups.
 		/// </summary>
-		public class SequenceFClass : SWIFTFramework.Messages.SwiftTagSequence
+		public class SequenceFClass : SWIFTFramework.SwiftTagSequence
 		{
-			internal SequenceFClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+			internal SequenceFClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 				:base(parent, index, createTags)
 			{
 			}
@@ -3490,7 +3491,7 @@ namespace SWIFTFramework.Messages.Category3
 			/// </summary>
 			public void RemoveSequence(SequenceClass sequence)
 			{
-				foreach (SWIFTFramework.Messages.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
+				foreach (SWIFTFramework.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
 			}
 
 
@@ -3705,9 +3706,9 @@ namespace SWIFTFramework.Messages.Category3
 			/// One Payment Date group; its index within Sequence F selects which 30F/32H pair it
 			/// reads.
 			/// </summary>
-			public class SequenceClass : SWIFTFramework.Messages.SwiftTagSequence
+			public class SequenceClass : SWIFTFramework.SwiftTagSequence
 			{
-				internal SequenceClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+				internal SequenceClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 					:base(parent, index, createTags)
 				{
 				}
@@ -3763,9 +3764,9 @@ namespace SWIFTFramework.Messages.Category3
 		/// <summary>
 		/// View of the optional reporting Sequence G.
 		/// </summary>
-		public class SequenceGClass : SWIFTFramework.Messages.SwiftTagSequence
+		public class SequenceGClass : SWIFTFramework.SwiftTagSequence
 		{
-			internal SequenceGClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+			internal SequenceGClass(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 				:base(parent, index, createTags)
 			{
 			}
@@ -3827,7 +3828,7 @@ namespace SWIFTFramework.Messages.Category3
 			}
 			public void RemoveSequenceG1(SequenceG1Class sequence)
 			{
-				foreach (SWIFTFramework.Messages.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
+				foreach (SWIFTFramework.SwiftTag tag in this.GetAllElementTags(sequence)) RemoveTag(tag);
 			}
 
 
@@ -4287,9 +4288,9 @@ namespace SWIFTFramework.Messages.Category3
 			/// One G1 group; its index within Sequence G selects the reporting jurisdiction, party
 			/// and G1a entries it reads.
 			/// </summary>
-			public class SequenceG1Class : SWIFTFramework.Messages.SwiftTagSequence
+			public class SequenceG1Class : SWIFTFramework.SwiftTagSequence
 			{
-				internal SequenceG1Class(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags)
+				internal SequenceG1Class(SWIFTFramework.SwiftElement parent, int index, bool createTags)
 					:base(parent, index, createTags)
 				{
 				}

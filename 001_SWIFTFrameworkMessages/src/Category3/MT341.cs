@@ -2,8 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Exceptions;
 using System.ComponentModel;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -3,6 +3,7 @@ using System.ComponentModel;
 
 using SWIFTFramework;
 using SWIFTFramework.Definition;
+using SWIFTFramework.Messages.Category6;
 
 
 namespace SWIFTFramework.Messages.Category3

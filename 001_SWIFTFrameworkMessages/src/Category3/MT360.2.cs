@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Options;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -5,6 +5,7 @@ namespace SWIFTFramework.Messages.Category3
 	using System.ComponentModel;
 	using System.Linq;
 	using System.Collections.Generic;
+	using SWIFTFramework.Messages.Category6;
 	
 	/// <summary>
 	/// MT 360 - Single Currency Interest Rate Derivatives Confirmation

@@ -4,6 +4,7 @@ using System.Xml.XPath;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

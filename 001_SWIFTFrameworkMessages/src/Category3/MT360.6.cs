@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Document;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

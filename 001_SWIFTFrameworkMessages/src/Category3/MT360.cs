@@ -1,6 +1,5 @@
 namespace SWIFTFramework.Messages.Category3
 {
-    using SWIFTFramework.DataTypes;
     using SWIFTFramework.Definition;
 
     public partial class MT360 : SwiftMessage

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using SWIFTFramework.Definition;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

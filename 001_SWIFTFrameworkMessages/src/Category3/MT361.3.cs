@@ -9,7 +9,7 @@ namespace SWIFTFramework.Messages.Category3
     /// Parsing and building follow this order, so elements must be added in the order they appear
     /// in the message.
     /// </summary>
-    public class MT361 : SwiftMessage
+    public partial class MT361 : SwiftMessage
     {
         /// <summary>
         /// Builds the whole definition tree into the def_ fields. Every node is created, configured

@@ -1,9 +1,9 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
+using SWIFTFramework.Messages.Category6;
 namespace SWIFTFramework.Messages.Category3;
 /// <summary>
 /// Cross Currency Swap Contract.

@@ -5,7 +5,7 @@ using System.ComponentModel;
 
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Tag;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

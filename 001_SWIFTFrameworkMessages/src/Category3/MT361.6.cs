@@ -2,6 +2,7 @@
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using SWIFTFramework.Messages.Category6;
 
     namespace SWIFTFramework.Messages.Category3
     {

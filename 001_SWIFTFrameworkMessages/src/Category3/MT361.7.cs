@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using SWIFTFramework;
-using SWIFTFramework.Models;
 using SWIFTFramework.Definition;
+using SWIFTFramework.Messages.Category6;
 
 
 namespace SWIFTFramework.Messages.Category3

@@ -7,6 +7,7 @@ namespace SWIFTFramework.Messages.Category3
     public partial class MT361 : SwiftMessage
     {
         #region MT Field Definitions
+#if false // a second def_message, written for a definition API that exists nowhere; MT361.2.cs declares def_message, MT361.3.cs builds it
         /// <summary>
         /// Definition tree for MT361, built once when the type initialises and shared by every
         /// MT361 instance. Its top level holds sequence A, which occurs once, followed by sequence
@@ -2256,6 +2257,7 @@ namespace SWIFTFramework.Messages.Category3
                 },
             }
         };
+#endif
         private static SwiftTagSequenceDefinition def_0;
         private static SwiftTagDefinition def_1;
         private static SwiftTagSubItemDefinition def_2;

@@ -4,9 +4,9 @@ using System.Collections;
 
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Utilities.Json;
 
 using System.ComponentModel;
+using SWIFTFramework.Messages.Category6;
 namespace SWIFTFramework.Messages.Category3
 {
     public class MT364 : SwiftMessage

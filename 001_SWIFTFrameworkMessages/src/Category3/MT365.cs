@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using SWIFTFramework.Definition;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using SWIFTFramework.Model;
 using SWIFTFramework.Definition;
+using SWIFTFramework.Messages.Category6;
+using Tag19B = SWIFTFramework.Messages.Category5.Tag19B;
+using Tag24B = SWIFTFramework.Messages.Category5.Tag24B;
 namespace SWIFTFramework.Messages.Category3
 {
 	///	<summary>

@@ -3,10 +3,10 @@ namespace SWIFTFramework.Messages.Category3
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel;
-	using SWIFTFramework.Attributes;
 	using SWIFTFramework.Definition;
-	using SWIFTFramework.Abstract;
-	using SWIFTFramework.Utils;
+	using SWIFTFramework.Messages.Category6;
+	using Tag19B = SWIFTFramework.Messages.Category5.Tag19B;
+	using Tag24B = SWIFTFramework.Messages.Category5.Tag24B;
 	
 	/// <summary>
 	/// Typed view of a foreign exchange order instruction. The layout is declared once in static

@@ -1,6 +1,6 @@
-using SWIFTFramework.Collections;
 using SWIFTFramework.Definition;
 using System.ComponentModel;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

@@ -2,6 +2,7 @@ using SWIFTFramework.Definition;
 using System;
 using System.ComponentModel;
 using SWIFTFramework;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

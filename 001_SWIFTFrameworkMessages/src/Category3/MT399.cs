@@ -1,6 +1,7 @@
 using SWIFTFramework.Definition;
 using System.ComponentModel;
 using SWIFTFramework;
+using SWIFTFramework.Messages.Category6;
 
 namespace SWIFTFramework.Messages.Category3
 {

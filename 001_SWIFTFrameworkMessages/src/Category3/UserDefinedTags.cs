@@ -506,9 +506,7 @@ namespace SWIFTFramework.Messages.Category3
         public String Value
         {
             get { return getValue(); }
-            // The setter passes the wrapper's own long name rather than a short tag code, unlike
-            // the numbered tags above; the same holds for the sequence wrappers below.
-            set { setValue("FinalSettlementDate31E", value); }
+            set { setValue("31E", value); }
         }
 
         /// <summary>

@@ -6,6 +6,8 @@ namespace SWIFTFramework.Messages.Category3
     using System.Collections.Generic;
     using System.ComponentModel;
     using SWIFTFramework.Definition;
+    using SWIFTFramework.Messages.Category6;
+    using Tag19A = SWIFTFramework.Messages.Category5.Tag19A;
 
     #endregion Using Directives
 
