@@ -557,10 +557,10 @@ namespace SWIFTFramework.Messages.Category5
 			def_20.ChildDelimiter = "/";
 			// Infix places the delimiter only between children, never before the first or after
 			// the last.
-			def_20.ChildOrder = Definition.ChildOrder.Infix;
+			def_20.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_21 = new Definition.SwiftTagSubItemDefinition("DateTimeDecimals", "Trade Date/Time");
 			def_21.ChildDelimiter = ",";
-			def_21.ChildOrder = Definition.ChildOrder.Infix;
+			def_21.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_22 = new Definition.SwiftTagSubItemDefinition("DateTime", "Date\\Time");
 			def_23 = new Definition.SwiftTagSubItemDefinition("Date", "Date");
 			def_22.AddElement(def_23);
@@ -589,7 +589,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_28.AddElement(def_29);
 			def_30 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_30.ChildDelimiter = "\r\n";
-			def_30.ChildOrder = Definition.ChildOrder.Infix;
+			def_30.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_28.AddElement(def_30);
 			def_31 = new Definition.SwiftTagSubItemDefinition("Indicator", "Indicator");
 			def_28.AddElement(def_31);
@@ -615,7 +615,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_35.AddElement(def_36);
 			def_37 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_37.ChildDelimiter = "\r\n";
-			def_37.ChildOrder = Definition.ChildOrder.Infix;
+			def_37.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_35.AddElement(def_37);
 			def_38 = new Definition.SwiftTagSubItemDefinition("Indicator", "Indicator");
 			def_35.AddElement(def_38);
@@ -639,7 +639,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_43.AddElement(def_44);
 			def_45 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_45.ChildDelimiter = "\r\n";
-			def_45.ChildOrder = Definition.ChildOrder.Infix;
+			def_45.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_43.AddElement(def_45);
 			def_46 = new Definition.SwiftTagSubItemDefinition("Number_13B", "Number");
 			def_43.AddElement(def_46);
@@ -701,7 +701,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_60.AddElement(def_61);
 			def_62 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_62.ChildDelimiter = "\r\n";
-			def_62.ChildOrder = Definition.ChildOrder.Infix;
+			def_62.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_60.AddElement(def_62);
 			def_63 = new Definition.SwiftTagSubItemDefinition("Indicator", "Indicator");
 			def_60.AddElement(def_63);
@@ -738,14 +738,14 @@ namespace SWIFTFramework.Messages.Category5
 			def_74 = new Definition.SwiftTagSubItemDefinition("IdentificationOfSecurity", "Identification of Security");
 			def_74.Mandatory = false;
 			def_74.ChildDelimiter = "\r\n";
-			def_74.ChildOrder = Definition.ChildOrder.Infix;
+			def_74.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_75 = new Definition.SwiftTagSubItemDefinition("IdentificationOfSecurity_1", "Identification of Security");
 			def_74.AddElement(def_75);
 			def_73.AddElement(def_74);
 			def_76 = new Definition.SwiftTagSubItemDefinition("DescriptionOfSecurity", "Description of Security");
 			def_76.Mandatory = false;
 			def_76.ChildDelimiter = "\r\n";
-			def_76.ChildOrder = Definition.ChildOrder.Infix;
+			def_76.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_73.AddElement(def_76);
 			def_54.AddElement(def_73);
 			def_77 = new Definition.SwiftTagDefinition("Narrative_B_70C", "Registration Details");
@@ -756,7 +756,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_77.AddElement(def_78);
 			def_79 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
 			def_79.ChildDelimiter = "\r\n";
-			def_79.ChildOrder = Definition.ChildOrder.Infix;
+			def_79.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_77.AddElement(def_79);
 			def_54.AddElement(def_77);
 			// Optional, non-repeating sub-block. Its getter returns null when absent.
@@ -778,14 +778,14 @@ namespace SWIFTFramework.Messages.Category5
 			def_83.AddElement(def_84);
 			def_85 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
 			def_85.ChildDelimiter = "\r\n";
-			def_85.ChildOrder = Definition.ChildOrder.Infix;
+			def_85.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_83.AddElement(def_85);
 			def_86 = new Definition.SwiftTagSubItemDefinition("PlaceCode", "Place Code");
 			def_83.AddElement(def_86);
 			def_87 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
 			def_87.Mandatory = false;
 			def_87.ChildDelimiter = "\r\n";
-			def_87.ChildOrder = Definition.ChildOrder.Infix;
+			def_87.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_88 = new Definition.SwiftTagSubItemDefinition("Narrative_94B", "Narrative");
 			def_87.AddElement(def_88);
 			def_83.AddElement(def_87);
@@ -799,7 +799,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_89.AddElement(def_90);
 			def_91 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_91.ChildDelimiter = "\r\n";
-			def_91.ChildOrder = Definition.ChildOrder.Infix;
+			def_91.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_89.AddElement(def_91);
 			def_92 = new Definition.SwiftTagSubItemDefinition("Indicator", "Indicator");
 			def_89.AddElement(def_92);
@@ -817,7 +817,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_94.AddElement(def_95);
 			def_96 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_96.ChildDelimiter = "\r\n";
-			def_96.ChildOrder = Definition.ChildOrder.Infix;
+			def_96.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_94.AddElement(def_96);
 			def_97 = new Definition.SwiftTagSubItemDefinition("InstrumentCode", "Instrument Code or Description");
 			def_94.AddElement(def_97);
@@ -830,7 +830,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_98.AddElement(def_99);
 			def_100 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_100.ChildDelimiter = "\r\n";
-			def_100.ChildOrder = Definition.ChildOrder.Infix;
+			def_100.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_98.AddElement(def_100);
 			def_101 = new Definition.SwiftTagSubItemDefinition("InstrumentTypeCode", "Instrument Type Code");
 			def_98.AddElement(def_101);
@@ -896,7 +896,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_118.AddElement(def_119);
 			def_120 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_120.ChildDelimiter = "\r\n";
-			def_120.ChildOrder = Definition.ChildOrder.Infix;
+			def_120.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_118.AddElement(def_120);
 			def_121 = new Definition.SwiftTagSubItemDefinition("Number_13B", "Number");
 			def_118.AddElement(def_121);
@@ -925,7 +925,7 @@ namespace SWIFTFramework.Messages.Category5
 			// as "T/P" after the qualifier and "//".
 			def_128 = new Definition.SwiftTagSubItemDefinition("Price", "Price");
 			def_128.ChildDelimiter = "/";
-			def_128.ChildOrder = Definition.ChildOrder.Infix;
+			def_128.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_129 = new Definition.SwiftTagSubItemDefinition("PercentageTypeCode", "Percentage Type Code");
 			def_128.AddElement(def_129);
 			def_130 = new Definition.SwiftTagSubItemDefinition("Price_1", "Price");
@@ -940,7 +940,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_131.AddElement(def_132);
 			def_133 = new Definition.SwiftTagSubItemDefinition("Price", "Price");
 			def_133.ChildDelimiter = "/";
-			def_133.ChildOrder = Definition.ChildOrder.Infix;
+			def_133.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_134 = new Definition.SwiftTagSubItemDefinition("AmountTypeCode", "Amount Type Code");
 			def_133.AddElement(def_134);
 			// Currency code and price are children joined with no delimiter. Currency C and price
@@ -965,7 +965,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_138.AddElement(def_139);
 			def_140 = new Definition.SwiftTagSubItemDefinition("QuantityOfFinancialInstrument", "Quantity of Financial Instrument");
 			def_140.ChildDelimiter = "/";
-			def_140.ChildOrder = Definition.ChildOrder.Infix;
+			def_140.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_141 = new Definition.SwiftTagSubItemDefinition("QuantityTypeCode", "Quantity Type Code");
 			def_140.AddElement(def_141);
 			def_142 = new Definition.SwiftTagSubItemDefinition("Quantity", "Quantity");
@@ -980,7 +980,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_143.AddElement(def_144);
 			def_145 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
 			def_145.ChildDelimiter = "\r\n";
-			def_145.ChildOrder = Definition.ChildOrder.Infix;
+			def_145.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_143.AddElement(def_145);
 			def_80.AddElement(def_143);
 			def_146 = new Definition.SwiftTagDefinition("EndOfBlock_B1_16S", "End of Block");
@@ -1010,7 +1010,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_151.AddElement(def_152);
 			def_153 = new Definition.SwiftTagSubItemDefinition("QuantityOfFinancialInstrument", "Quantity of Financial Instrument");
 			def_153.ChildDelimiter = "/";
-			def_153.ChildOrder = Definition.ChildOrder.Infix;
+			def_153.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_154 = new Definition.SwiftTagSubItemDefinition("QuantityTypeCode", "Quantity Type Code");
 			def_153.AddElement(def_154);
 			def_155 = new Definition.SwiftTagSubItemDefinition("Quantity", "Quantity");
@@ -1112,7 +1112,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_180.AddElement(def_181);
 			def_182 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_182.ChildDelimiter = "\r\n";
-			def_182.ChildOrder = Definition.ChildOrder.Infix;
+			def_182.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_180.AddElement(def_182);
 			def_183 = new Definition.SwiftTagSubItemDefinition("Indicator", "Indicator");
 			def_180.AddElement(def_183);
@@ -1151,7 +1151,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_192.AddElement(def_193);
 			def_194 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_194.ChildDelimiter = "\r\n";
-			def_194.ChildOrder = Definition.ChildOrder.Infix;
+			def_194.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_192.AddElement(def_194);
 			def_195 = new Definition.SwiftTagSubItemDefinition("TypeOfID", "Type of ID");
 			def_192.AddElement(def_195);
@@ -1168,7 +1168,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_198.AddElement(def_199);
 			def_200 = new Definition.SwiftTagSubItemDefinition("Name", "Name");
 			def_200.ChildDelimiter = "\r\n";
-			def_200.ChildOrder = Definition.ChildOrder.Infix;
+			def_200.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_198.AddElement(def_200);
 			def_184.AddElement(def_198);
 			def_174.AddElement(def_184);
@@ -1194,7 +1194,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_207.ChildDelimiter = "/";
 			// Prefix puts "/" before every child, not only between them, unlike the Infix
 			// sub-items elsewhere.
-			def_207.ChildOrder = Definition.ChildOrder.Prefix;
+			def_207.ChildOrder = SWIFTFramework.Definition.ChildOrder.Prefix;
 			def_208 = new Definition.SwiftTagSubItemDefinition("CountryCodePlace_1", "Country Code and Place");
 			def_207.AddElement(def_208);
 			def_205.AddElement(def_207);
@@ -1207,7 +1207,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_209.AddElement(def_210);
 			def_211 = new Definition.SwiftTagSubItemDefinition("Address", "Address");
 			def_211.ChildDelimiter = "\r\n";
-			def_211.ChildOrder = Definition.ChildOrder.Infix;
+			def_211.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_209.AddElement(def_211);
 			def_201.AddElement(def_209);
 			def_174.AddElement(def_201);
@@ -1220,7 +1220,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_212.AddElement(def_213);
 			def_214 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_214.ChildDelimiter = "\r\n";
-			def_214.ChildOrder = Definition.ChildOrder.Infix;
+			def_214.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_212.AddElement(def_214);
 			def_215 = new Definition.SwiftTagSubItemDefinition("Number_13B", "Number");
 			def_212.AddElement(def_215);
@@ -1234,7 +1234,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_216.AddElement(def_217);
 			def_218 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
 			def_218.ChildDelimiter = "\r\n";
-			def_218.ChildOrder = Definition.ChildOrder.Infix;
+			def_218.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_216.AddElement(def_218);
 			def_174.AddElement(def_216);
 			def_219 = new Definition.SwiftTagDefinition("EndOfBlock_C1_16S", "End of Block");
@@ -1264,7 +1264,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_224.AddElement(def_225);
 			def_226 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
 			def_226.ChildDelimiter = "\r\n";
-			def_226.ChildOrder = Definition.ChildOrder.Infix;
+			def_226.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_224.AddElement(def_226);
 			def_227 = new Definition.SwiftTagSubItemDefinition("Indicator", "Indicator");
 			def_224.AddElement(def_227);
@@ -1277,7 +1277,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_228.AddElement(def_229);
 			def_230 = new Definition.SwiftTagSubItemDefinition("Name", "Name");
 			def_230.ChildDelimiter = "\r\n";
-			def_230.ChildOrder = Definition.ChildOrder.Infix;
+			def_230.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_228.AddElement(def_230);
 			def_221.AddElement(def_228);
 			// Date and date/time forms may both repeat inside personal details.
@@ -1325,7 +1325,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_243.AddElement(def_244);
 			def_245 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
 			def_245.ChildDelimiter = "\r\n";
-			def_245.ChildOrder = Definition.ChildOrder.Infix;
+			def_245.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_243.AddElement(def_245);
 			def_221.AddElement(def_243);
 			def_246 = new Definition.SwiftTagDefinition("EndOfBlock_C2_16S", "End of Block");
@@ -1391,14 +1391,14 @@ namespace SWIFTFramework.Messages.Category5
 			def_263 = new Definition.SwiftTagSubItemDefinition("IdentificationOfSecurity", "Identification of Security");
 			def_263.Mandatory = false;
 			def_263.ChildDelimiter = "\r\n";
-			def_263.ChildOrder = Definition.ChildOrder.Infix;
+			def_263.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_264 = new Definition.SwiftTagSubItemDefinition("IdentificationOfSecurity_1", "Identification of Security");
 			def_263.AddElement(def_264);
 			def_262.AddElement(def_263);
 			def_265 = new Definition.SwiftTagSubItemDefinition("DescriptionOfSecurity", "Description of Security");
 			def_265.Mandatory = false;
 			def_265.ChildDelimiter = "\r\n";
-			def_265.ChildOrder = Definition.ChildOrder.Infix;
+			def_265.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_262.AddElement(def_265);
 			def_250.AddElement(def_262);
 			def_266 = new Definition.SwiftTagDefinition("EndOfBlock_D_16S", "End of Block");
@@ -1455,7 +1455,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_279.AddElement(def_280);
 			def_281 = new Definition.SwiftTagSubItemDefinition("NameAndAddress_95Q", "Name And Address");
 			def_281.ChildDelimiter = "\r\n";
-			def_281.ChildOrder = Definition.ChildOrder.Infix;
+			def_281.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
 			def_279.AddElement(def_281);
 			def_271.AddElement(def_279);
 			def_268.AddElement(def_271);

@@ -38,7 +38,7 @@ namespace SWIFTFramework.Messages.Category5 {
 		/// <summary>
 		/// Removes every tag of the given block; passing a block with no tags does nothing.
 		/// </summary>
-		public void RemoveSequenceC(SequenceCClass sequence) { foreach (Tags.SwiftTag tag in GetAllElementTags(sequence)) RemoveTag(tag); }
+		public void RemoveSequenceC(SequenceCClass sequence) { foreach (SwiftTag tag in GetAllElementTags(sequence)) RemoveTag(tag); }
 
 		// SEQUENCE D – OTHER PARTIES
 		[System.ComponentModel.Description("Other Parties")]
@@ -66,7 +66,7 @@ namespace SWIFTFramework.Messages.Category5 {
 		/// gets index 2.
 		/// </summary>
 		public SequenceDClass AddSequenceD() { return new SequenceDClass(this, this.SequenceD.Length, true); }
-		public void RemoveSequenceD(SequenceDClass sequence) { foreach (Tags.SwiftTag tag in GetAllElementTags(sequence)) RemoveTag(tag); }
+		public void RemoveSequenceD(SequenceDClass sequence) { foreach (SwiftTag tag in GetAllElementTags(sequence)) RemoveTag(tag); }
 
 		// SEQUENCE E – REPO DETAILS
 		[System.ComponentModel.Description("Repo Details")]
@@ -80,7 +80,7 @@ namespace SWIFTFramework.Messages.Category5 {
 			} 
 		}
 		public SequenceEClass AddSequenceE() { SequenceEClass sequence = SequenceE; if (sequence == null) sequence = new SequenceEClass(this, 0, true); return sequence; }
-		public void RemoveSequenceE(SequenceEClass sequence) { foreach (Tags.SwiftTag tag in GetAllElementTags(sequence)) RemoveTag(tag); }
+		public void RemoveSequenceE(SequenceEClass sequence) { foreach (SwiftTag tag in GetAllElementTags(sequence)) RemoveTag(tag); }
 		
 		internal override Definition.SwiftMessageDefinition GetSwiftMessageDefinition() { return def_message; }
 	}

@@ -3,16 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Security.Cryptography;
 using System.Linq;
-using SWIFTFramework.Types;
-using SWIFTFramework.Collections;
-using SWIFTFramework.Helper;
-using SWIFTFramework.Schema;
-using SWIFTFramework.Factory;
-using SWIFTFramework.Tags;
-using SWIFTFramework.Exceptions;
-using SWIFTFramework.AuthenticationFramework;
-using SWIFTFramework.Logging;
-using SWIFTFramework.AcknowledgementFramework.Types;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category5

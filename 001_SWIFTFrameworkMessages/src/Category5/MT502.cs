@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Text.RegularExpressions;
-using SWIFTFramework.Exceptions.MessageParse;
-using SWIFTFramework.Attributes.MessageParse;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Attributes.Message;
-using SWIFTFramework.Elements;
-using SWIFTFramework.Exceptions;
 
 namespace SWIFTFramework.Messages.Category5
 {

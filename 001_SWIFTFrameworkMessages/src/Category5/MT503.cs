@@ -1,4 +1,3 @@
-using SWIFTFramework.Results;
 using SWIFTFramework.Definition;
 using System;
 using System.Collections.Generic;

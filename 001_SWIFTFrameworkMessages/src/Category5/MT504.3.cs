@@ -1,5 +1,4 @@
 using System;
-using SWIFTFramework.Messages.Generic;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category5

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.ComponentModel;
-using SWIFTFramework.Tags.Category5;
 
 namespace SWIFTFramework.Messages.Category5
 {

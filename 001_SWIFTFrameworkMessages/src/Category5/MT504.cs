@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 using System.Timers;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Definition.Enumerations;
-using SWIFTFramework.IO.Helper;
-using SWIFTFramework.Validators;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -701,8 +701,8 @@ namespace SWIFTFramework.Messages.Category5
          def_131.AddElement(def_166);
     def_120.AddElement(def_131);
          //End Of Block
-         def_168 = new SwiftTagDefinition("EndOfBlock_B1a_16R", "End Of Block");
-         // Closes SETDET. The tag is :16S, even though the definition name ends in 16R.
+         def_168 = new SwiftTagDefinition("EndOfBlock_B1a_16S", "End Of Block");
+         // Closes SETDET.
          def_168.TagName = ":16S:SETDET";
          def_168.ChildDelimiter = "\r\n";
          def_168.MandatoryButCanBeEmpty = true;

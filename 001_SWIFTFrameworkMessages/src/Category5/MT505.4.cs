@@ -1723,10 +1723,10 @@ namespace SWIFTFramework.Messages.Category5
                     }
 
                     //---------------------------------------------------------------
-                    // Field:  EndOfBlock (16R)
+                    // Field:  EndOfBlock (16S)
                     //   A, A1, A2, A3, B, B1, B2, B3
                     // Description: End Of Block
-                    // Format:  16R 16c
+                    // Format:  16S 16c
                     //          8c
                     // 
                     // Qualifier: EndOfBlock16
@@ -1736,15 +1736,15 @@ namespace SWIFTFramework.Messages.Category5
                     // One
                     //---------------------------------------------------------------
                     [Description("End Of Block")]
-                    public Tag16R EndOfBlock_B1a_16R
+                    public Tag16S EndOfBlock_B1a_16S
                     {
-                        get { return new Tag16R(this, 0, def_168); }
+                        get { return new Tag16S(this, 0, def_168); }
                     }
 
                     [Description("End Of Block")]
-                    public Tag16R Tag16R_EndOfBlock_B1a
+                    public Tag16S Tag16S_EndOfBlock_B1a
                     {
-                        get { return this.EndOfBlock_B1a_16R; }
+                        get { return this.EndOfBlock_B1a_16S; }
                     }
 
                     //---------------------------------------------------------------

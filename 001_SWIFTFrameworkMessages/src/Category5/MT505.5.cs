@@ -1,15 +1,6 @@
-using SWIFTFramework.Attributes;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Definition.SwiftFields.Type.SwiftDescriptiveCode;
-using SWIFTFramework.Definition.SwiftFields.Type.SwiftDescriptiveCode.Option50;
-using SWIFTFramework.Definition.SwiftFields.Type.SwiftDescriptiveCode.Option50.Position;
-using SWIFTFramework.Definition.SwiftFields.Type.SwiftNumericCode;
-using SWIFTFramework.Definition.SwiftFields.Type.SwiftNumericCode.Option8;
-using SWIFTFramework.Definition.SwiftFields.Type.SwiftNumericCode.Option8.Position;
-using SWIFTFramework.Message;
 using System.Collections.Generic;
 using System.ComponentModel;
-using MT505_Definition = SWIFTFramework.Definition.MT505;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,6 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Elements;
-using SWIFTFramework.Elements.Patterns;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Facade;
 using System;
 using System.ComponentModel;
 

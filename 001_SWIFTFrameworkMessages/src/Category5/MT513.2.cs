@@ -3,7 +3,6 @@ namespace SWIFTFramework.Messages.Category5
     using System.Linq;
     using System.ComponentModel;
     using System.Collections.Generic;
-    using static SWIFTFramework.Utilities.Helpers;
 
     public partial class MT513 : SwiftMessage
     {

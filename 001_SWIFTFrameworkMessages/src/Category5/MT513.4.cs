@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SWIFTFramework.Tags;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category5

@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
-using SWIFTFramework.Common;
 using SWIFTFramework.Definition;
-using SWIFTFramework.SwiftBaseClasses;
-using SWIFTFramework.Messages.GenericMessages;
-using SWIFTFramework.Tags;
 
 namespace SWIFTFramework.Messages.Category5 {
     public partial class MT513 : SwiftMessage {

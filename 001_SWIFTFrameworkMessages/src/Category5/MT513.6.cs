@@ -1,6 +1,5 @@
 using SWIFTFramework.Definition;
 using System.ComponentModel;
-using SWIFTFramework.Messages.SwiftType;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using SWIFTFramework.Definition;
 using SWIFTFramework;
-using SWIFTFramework.Definition.Collections.CategorySeven;
-using SWIFTFramework.Definition.Collections.CategorySeven.Tags;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Messages.Components;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,4 +1,3 @@
-using SWIFTFramework.Base;
 using SWIFTFramework.Definition;
 using System;
 using System.Collections.Generic;

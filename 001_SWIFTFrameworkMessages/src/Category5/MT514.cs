@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using SWIFTFramework.Definition;
 using SWIFTFramework.Messages;
-using SWIFTFramework.Serialization;
 
 namespace SWIFTFramework.Messages.Category5
 {

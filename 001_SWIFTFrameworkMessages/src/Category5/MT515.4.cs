@@ -1,6 +1,4 @@
 using System;
-using SWIFTFramework.Format;
-using SWIFTFramework.Format.Subformat;
 using System.Collections.Generic;
 using System.ComponentModel;
 using SWIFTFramework.Definition;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Fields;
 
 namespace SWIFTFramework.Messages.Category5;
 public partial class MT515 : SwiftMessage

@@ -1,4 +1,3 @@
-using SWIFTFramework.Attributes;
 using SWIFTFramework.Definition;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -128,15 +127,6 @@ namespace SWIFTFramework.Messages.Category5
 			public Tag16S EndOfBlock_E_16S { get { return new Tag16S(this, 0, MT515.def_527); } }
 			[Description("End Of Block")]
 			public Tag16S Tag16S_EndOfBlock_E  { get { return EndOfBlock_E_16S; } }
-			public class Tag95S : SwiftTagWrapper
-			{
-				internal Tag95S(SwiftElement parent, int index, SwiftDefinitionElement definition) : base(parent, index, definition) { }
-				/// <summary>
-				/// Reads go through getValue, but writes always name "95S", so a value set here is
-				/// stored under that tag.
-				/// </summary>
-				public string Value { get { return getValue(); } set { setValue("95S", value); } }
-			}
 		}
 		#endregion
 

@@ -1,6 +1,5 @@
 using System;
 using SWIFTFramework;
-using SWIFTFramework.Base;
 using SWIFTFramework.Definition;
 using System.ComponentModel;
 

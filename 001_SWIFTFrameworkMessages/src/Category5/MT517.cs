@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Interfaces;
 
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Parser;
 
 namespace SWIFTFramework.Messages.Category5
 {

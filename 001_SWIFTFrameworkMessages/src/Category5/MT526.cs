@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using SWIFTFramework;
-using SWIFTFramework.Common;
 using SWIFTFramework.Messages;
 using SWIFTFramework.Definition;
 

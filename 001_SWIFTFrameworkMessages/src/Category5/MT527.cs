@@ -1275,13 +1275,13 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R StartOfBlock_A_16R
+            public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_A_16R
             {
                 get
                 {
                     // Always returns a wrapper at index 0, whether or not the tag exists in the
                     // message. Presence must be checked through the wrapper.
-                    return new SWIFTFramework.Messages.Tag16R(this, 0, def_1);
+                    return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_1);
                 }
             }
 
@@ -1289,7 +1289,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R Tag16R_StartOfBlock_A
+            public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_A
             {
                 get
                 {
@@ -1303,11 +1303,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Page Number/Continuation Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Page Number/Continuation Indicator")]
-            public SWIFTFramework.Messages.Tag28E PageNumberContinuationIndicator_A_28E
+            public SWIFTFramework.Messages.Category5.Tag28E PageNumberContinuationIndicator_A_28E
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag28E(this, 0, def_3);
+                    return new SWIFTFramework.Messages.Category5.Tag28E(this, 0, def_3);
                 }
             }
 
@@ -1315,7 +1315,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Page Number/Continuation Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Page Number/Continuation Indicator")]
-            public SWIFTFramework.Messages.Tag28E Tag28E_PageNumberContinuationIndicator_A
+            public SWIFTFramework.Messages.Category5.Tag28E Tag28E_PageNumberContinuationIndicator_A
             {
                 get
                 {
@@ -1327,7 +1327,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Reference
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Reference")]
-            public SWIFTFramework.Messages.Tag20C[] Reference_A_20C
+            public SWIFTFramework.Messages.Category5.Tag20C[] Reference_A_20C
             {
                 get
                 {
@@ -1335,11 +1335,11 @@ namespace SWIFTFramework.Messages.Category5
                     // no matching tag.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag20C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag20C>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag20C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag20C>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag20C t = new SWIFTFramework.Messages.Tag20C(this, ctr, def_6);
+                        SWIFTFramework.Messages.Category5.Tag20C t = new SWIFTFramework.Messages.Category5.Tag20C(this, ctr, def_6);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1355,7 +1355,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Reference
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Reference")]
-            public SWIFTFramework.Messages.Tag20C[] Tag20C_Reference_A
+            public SWIFTFramework.Messages.Category5.Tag20C[] Tag20C_Reference_A
             {
                 get
                 {
@@ -1367,16 +1367,16 @@ namespace SWIFTFramework.Messages.Category5
             /// Appends a 20C at index equal to the current count, for example at index 1 when one
             /// exists, and sets its Value to the empty string.
             /// </summary>
-            public SWIFTFramework.Messages.Tag20C AddReference_A_20C()
+            public SWIFTFramework.Messages.Category5.Tag20C AddReference_A_20C()
             {
-                return new SWIFTFramework.Messages.Tag20C(this, this.Reference_A_20C.Length, def_6) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag20C(this, this.Reference_A_20C.Length, def_6) { Value = string.Empty };
             }
 
             /// <summary>
             /// Removes the single underlying tag. Wrappers for later indices keep their old index,
             /// so re-read Reference_A_20C afterwards.
             /// </summary>
-            public void RemoveReference_A_20C(SWIFTFramework.Messages.Tag20C tag)
+            public void RemoveReference_A_20C(SWIFTFramework.Messages.Category5.Tag20C tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1385,11 +1385,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Function of the Message
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Function of the Message")]
-            public SWIFTFramework.Messages.Tag23G FunctionOfTheMessage_A_23G
+            public SWIFTFramework.Messages.Category5.Tag23G FunctionOfTheMessage_A_23G
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag23G(this, 0, def_9);
+                    return new SWIFTFramework.Messages.Category5.Tag23G(this, 0, def_9);
                 }
             }
 
@@ -1397,7 +1397,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Function of the Message
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Function of the Message")]
-            public SWIFTFramework.Messages.Tag23G Tag23G_FunctionOfTheMessage_A
+            public SWIFTFramework.Messages.Category5.Tag23G Tag23G_FunctionOfTheMessage_A
             {
                 get
                 {
@@ -1409,7 +1409,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Date/Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date/Time")]
-            public SWIFTFramework.Messages.Tag98A[] Date_A_98A
+            public SWIFTFramework.Messages.Category5.Tag98A[] Date_A_98A
             {
                 get
                 {
@@ -1417,11 +1417,11 @@ namespace SWIFTFramework.Messages.Category5
                     // with no tag.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag98A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag98A>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag98A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag98A>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag98A t = new SWIFTFramework.Messages.Tag98A(this, ctr, def_14);
+                        SWIFTFramework.Messages.Category5.Tag98A t = new SWIFTFramework.Messages.Category5.Tag98A(this, ctr, def_14);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1437,7 +1437,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Date/Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date/Time")]
-            public SWIFTFramework.Messages.Tag98A[] Tag98A_Date_A
+            public SWIFTFramework.Messages.Category5.Tag98A[] Tag98A_Date_A
             {
                 get
                 {
@@ -1449,12 +1449,12 @@ namespace SWIFTFramework.Messages.Category5
             /// The new 98A goes at index Date_A_98A.Length, that is after the existing ones, and
             /// starts with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag98A AddDate_A_98A()
+            public SWIFTFramework.Messages.Category5.Tag98A AddDate_A_98A()
             {
-                return new SWIFTFramework.Messages.Tag98A(this, this.Date_A_98A.Length, def_14) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag98A(this, this.Date_A_98A.Length, def_14) { Value = string.Empty };
             }
 
-            public void RemoveDate_A_98A(SWIFTFramework.Messages.Tag98A tag)
+            public void RemoveDate_A_98A(SWIFTFramework.Messages.Category5.Tag98A tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1463,7 +1463,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Date/Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date/Time")]
-            public SWIFTFramework.Messages.Tag98C[] DateTime_A_98C
+            public SWIFTFramework.Messages.Category5.Tag98C[] DateTime_A_98C
             {
                 get
                 {
@@ -1471,11 +1471,11 @@ namespace SWIFTFramework.Messages.Category5
                     // stops.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag98C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag98C>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag98C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag98C>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag98C t = new SWIFTFramework.Messages.Tag98C(this, ctr, def_17);
+                        SWIFTFramework.Messages.Category5.Tag98C t = new SWIFTFramework.Messages.Category5.Tag98C(this, ctr, def_17);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1491,7 +1491,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Date/Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date/Time")]
-            public SWIFTFramework.Messages.Tag98C[] Tag98C_DateTime_A
+            public SWIFTFramework.Messages.Category5.Tag98C[] Tag98C_DateTime_A
             {
                 get
                 {
@@ -1502,12 +1502,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 98C after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag98C AddDateTime_A_98C()
+            public SWIFTFramework.Messages.Category5.Tag98C AddDateTime_A_98C()
             {
-                return new SWIFTFramework.Messages.Tag98C(this, this.DateTime_A_98C.Length, def_17) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag98C(this, this.DateTime_A_98C.Length, def_17) { Value = string.Empty };
             }
 
-            public void RemoveDateTime_A_98C(SWIFTFramework.Messages.Tag98C tag)
+            public void RemoveDateTime_A_98C(SWIFTFramework.Messages.Category5.Tag98C tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1516,18 +1516,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Trade Date/Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Trade Date/Time")]
-            public SWIFTFramework.Messages.Tag98E[] DateTime_A_98E
+            public SWIFTFramework.Messages.Category5.Tag98E[] DateTime_A_98E
             {
                 get
                 {
                     // Probes 98E tags by index, starting at 0.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag98E> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag98E>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag98E> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag98E>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag98E t = new SWIFTFramework.Messages.Tag98E(this, ctr, def_22);
+                        SWIFTFramework.Messages.Category5.Tag98E t = new SWIFTFramework.Messages.Category5.Tag98E(this, ctr, def_22);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1543,7 +1543,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Trade Date/Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Trade Date/Time")]
-            public SWIFTFramework.Messages.Tag98E[] Tag98E_DateTime_A
+            public SWIFTFramework.Messages.Category5.Tag98E[] Tag98E_DateTime_A
             {
                 get
                 {
@@ -1554,12 +1554,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 98E at the current count, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag98E AddDateTime_A_98E()
+            public SWIFTFramework.Messages.Category5.Tag98E AddDateTime_A_98E()
             {
-                return new SWIFTFramework.Messages.Tag98E(this, this.DateTime_A_98E.Length, def_22) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag98E(this, this.DateTime_A_98E.Length, def_22) { Value = string.Empty };
             }
 
-            public void RemoveDateTime_A_98E(SWIFTFramework.Messages.Tag98E tag)
+            public void RemoveDateTime_A_98E(SWIFTFramework.Messages.Category5.Tag98E tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1568,18 +1568,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22H[] Indicator_A_22H
+            public SWIFTFramework.Messages.Category5.Tag22H[] Indicator_A_22H
             {
                 get
                 {
                     // Probes 22H indicators of block A from index 0.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag22H> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag22H>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22H> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22H>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag22H t = new SWIFTFramework.Messages.Tag22H(this, ctr, def_33);
+                        SWIFTFramework.Messages.Category5.Tag22H t = new SWIFTFramework.Messages.Category5.Tag22H(this, ctr, def_33);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1595,7 +1595,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22H[] Tag22H_Indicator_A
+            public SWIFTFramework.Messages.Category5.Tag22H[] Tag22H_Indicator_A
             {
                 get
                 {
@@ -1606,12 +1606,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 22H indicator after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag22H AddIndicator_A_22H()
+            public SWIFTFramework.Messages.Category5.Tag22H AddIndicator_A_22H()
             {
-                return new SWIFTFramework.Messages.Tag22H(this, this.Indicator_A_22H.Length, def_33) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag22H(this, this.Indicator_A_22H.Length, def_33) { Value = string.Empty };
             }
 
-            public void RemoveIndicator_A_22H(SWIFTFramework.Messages.Tag22H tag)
+            public void RemoveIndicator_A_22H(SWIFTFramework.Messages.Category5.Tag22H tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1620,18 +1620,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22F[] Indicator_A_22F
+            public SWIFTFramework.Messages.Category5.Tag22F[] Indicator_A_22F
             {
                 get
                 {
                     // Probes 22F indicators of block A by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag22F> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag22F>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22F> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22F>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag22F t = new SWIFTFramework.Messages.Tag22F(this, ctr, def_36);
+                        SWIFTFramework.Messages.Category5.Tag22F t = new SWIFTFramework.Messages.Category5.Tag22F(this, ctr, def_36);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1647,7 +1647,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22F[] Tag22F_Indicator_A
+            public SWIFTFramework.Messages.Category5.Tag22F[] Tag22F_Indicator_A
             {
                 get
                 {
@@ -1658,12 +1658,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 22F after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag22F AddIndicator_A_22F()
+            public SWIFTFramework.Messages.Category5.Tag22F AddIndicator_A_22F()
             {
-                return new SWIFTFramework.Messages.Tag22F(this, this.Indicator_A_22F.Length, def_36) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag22F(this, this.Indicator_A_22F.Length, def_36) { Value = string.Empty };
             }
 
-            public void RemoveIndicator_A_22F(SWIFTFramework.Messages.Tag22F tag)
+            public void RemoveIndicator_A_22F(SWIFTFramework.Messages.Category5.Tag22F tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1672,18 +1672,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Number Identification
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Number Identification")]
-            public SWIFTFramework.Messages.Tag13B[] NumberIdentification_A_13B
+            public SWIFTFramework.Messages.Category5.Tag13B[] NumberIdentification_A_13B
             {
                 get
                 {
                     // Probes 13B number identifications of block A by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag13B> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag13B>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag13B> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag13B>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag13B t = new SWIFTFramework.Messages.Tag13B(this, ctr, def_40);
+                        SWIFTFramework.Messages.Category5.Tag13B t = new SWIFTFramework.Messages.Category5.Tag13B(this, ctr, def_40);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1699,7 +1699,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Number Identification
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Number Identification")]
-            public SWIFTFramework.Messages.Tag13B[] Tag13B_NumberIdentification_A
+            public SWIFTFramework.Messages.Category5.Tag13B[] Tag13B_NumberIdentification_A
             {
                 get
                 {
@@ -1710,12 +1710,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 13B at index NumberIdentification_A_13B.Length, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag13B AddNumberIdentification_A_13B()
+            public SWIFTFramework.Messages.Category5.Tag13B AddNumberIdentification_A_13B()
             {
-                return new SWIFTFramework.Messages.Tag13B(this, this.NumberIdentification_A_13B.Length, def_40) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag13B(this, this.NumberIdentification_A_13B.Length, def_40) { Value = string.Empty };
             }
 
-            public void RemoveNumberIdentification_A_13B(SWIFTFramework.Messages.Tag13B tag)
+            public void RemoveNumberIdentification_A_13B(SWIFTFramework.Messages.Category5.Tag13B tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1725,17 +1725,17 @@ namespace SWIFTFramework.Messages.Category5
             /// is empty too.
             /// </summary>
             [System.ComponentModel.DescriptionAttribute("")]
-            public SWIFTFramework.Messages.Tag25D Status_A_25D
+            public SWIFTFramework.Messages.Category5.Tag25D Status_A_25D
             {
                 get
                 {
                     // Single 25D at index 0. The wrapper is returned even when the tag is absent.
-                    return new SWIFTFramework.Messages.Tag25D(this, 0, def_44);
+                    return new SWIFTFramework.Messages.Category5.Tag25D(this, 0, def_44);
                 }
             }
 
             [System.ComponentModel.DescriptionAttribute("")]
-            public SWIFTFramework.Messages.Tag25D Tag25D_Status_A
+            public SWIFTFramework.Messages.Category5.Tag25D Tag25D_Status_A
             {
                 get
                 {
@@ -1794,18 +1794,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Narrative
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Narrative")]
-            public SWIFTFramework.Messages.Tag70E[] Narrative_A_70E
+            public SWIFTFramework.Messages.Category5.Tag70E[] Narrative_A_70E
             {
                 get
                 {
                     // Probes 70E narratives by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag70E> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag70E>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag70E> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag70E>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag70E t = new SWIFTFramework.Messages.Tag70E(this, ctr, def_77);
+                        SWIFTFramework.Messages.Category5.Tag70E t = new SWIFTFramework.Messages.Category5.Tag70E(this, ctr, def_77);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -1821,7 +1821,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Narrative
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Narrative")]
-            public SWIFTFramework.Messages.Tag70E[] Tag70E_Narrative_A
+            public SWIFTFramework.Messages.Category5.Tag70E[] Tag70E_Narrative_A
             {
                 get
                 {
@@ -1832,12 +1832,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 70E narrative after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag70E AddNarrative_A_70E()
+            public SWIFTFramework.Messages.Category5.Tag70E AddNarrative_A_70E()
             {
-                return new SWIFTFramework.Messages.Tag70E(this, this.Narrative_A_70E.Length, def_77) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag70E(this, this.Narrative_A_70E.Length, def_77) { Value = string.Empty };
             }
 
-            public void RemoveNarrative_A_70E(SWIFTFramework.Messages.Tag70E tag)
+            public void RemoveNarrative_A_70E(SWIFTFramework.Messages.Category5.Tag70E tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -1893,11 +1893,11 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S EndOfBlock_A_16S
+            public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_A_16S
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16S(this, 0, def_96);
+                    return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_96);
                 }
             }
 
@@ -1905,7 +1905,7 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S Tag16S_EndOfBlock_A
+            public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_A
             {
                 get
                 {
@@ -1937,11 +1937,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///Start Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-                public SWIFTFramework.Messages.Tag16R StartOfBlock_A1_16R
+                public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_A1_16R
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag16R(this, 0, def_49);
+                        return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_49);
                     }
                 }
 
@@ -1949,7 +1949,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Start Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-                public SWIFTFramework.Messages.Tag16R Tag16R_StartOfBlock_A1
+                public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_A1
                 {
                     get
                     {
@@ -1961,7 +1961,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party")]
-                public SWIFTFramework.Messages.Tag95P[] Party_A1_95P
+                public SWIFTFramework.Messages.Category5.Tag95P[] Party_A1_95P
                 {
                     get
                     {
@@ -1969,11 +1969,11 @@ namespace SWIFTFramework.Messages.Category5
                         // tags are looked up through this wrapper.
                         int ctr = -1;
                         int count;
-                        System.Collections.Generic.List<SWIFTFramework.Messages.Tag95P> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag95P>();
+                        System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95P> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95P>();
                         do
                         {
                             ctr = (ctr + 1);
-                            SWIFTFramework.Messages.Tag95P t = new SWIFTFramework.Messages.Tag95P(this, ctr, def_52);
+                            SWIFTFramework.Messages.Category5.Tag95P t = new SWIFTFramework.Messages.Category5.Tag95P(this, ctr, def_52);
                             count = this.GetAllElementTags(t).Count;
                             if ((count > 0))
                             {
@@ -1989,7 +1989,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party")]
-                public SWIFTFramework.Messages.Tag95P[] Tag95P_Party_A1
+                public SWIFTFramework.Messages.Category5.Tag95P[] Tag95P_Party_A1
                 {
                     get
                     {
@@ -2000,12 +2000,12 @@ namespace SWIFTFramework.Messages.Category5
                 /// <summary>
                 /// Appends a 95P in this block after the existing ones, with an empty Value.
                 /// </summary>
-                public SWIFTFramework.Messages.Tag95P AddParty_A1_95P()
+                public SWIFTFramework.Messages.Category5.Tag95P AddParty_A1_95P()
                 {
-                    return new SWIFTFramework.Messages.Tag95P(this, this.Party_A1_95P.Length, def_52) { Value = string.Empty };
+                    return new SWIFTFramework.Messages.Category5.Tag95P(this, this.Party_A1_95P.Length, def_52) { Value = string.Empty };
                 }
 
-                public void RemoveParty_A1_95P(SWIFTFramework.Messages.Tag95P tag)
+                public void RemoveParty_A1_95P(SWIFTFramework.Messages.Category5.Tag95P tag)
                 {
                     this.RemoveTag(tag.GetTag());
                 }
@@ -2014,18 +2014,18 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party")]
-                public SWIFTFramework.Messages.Tag95Q[] Party_A1_95Q
+                public SWIFTFramework.Messages.Category5.Tag95Q[] Party_A1_95Q
                 {
                     get
                     {
                         // Probes 95Q parties of this block by index.
                         int ctr = -1;
                         int count;
-                        System.Collections.Generic.List<SWIFTFramework.Messages.Tag95Q> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag95Q>();
+                        System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95Q> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95Q>();
                         do
                         {
                             ctr = (ctr + 1);
-                            SWIFTFramework.Messages.Tag95Q t = new SWIFTFramework.Messages.Tag95Q(this, ctr, def_55);
+                            SWIFTFramework.Messages.Category5.Tag95Q t = new SWIFTFramework.Messages.Category5.Tag95Q(this, ctr, def_55);
                             count = this.GetAllElementTags(t).Count;
                             if ((count > 0))
                             {
@@ -2041,7 +2041,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party")]
-                public SWIFTFramework.Messages.Tag95Q[] Tag95Q_Party_A1
+                public SWIFTFramework.Messages.Category5.Tag95Q[] Tag95Q_Party_A1
                 {
                     get
                     {
@@ -2052,12 +2052,12 @@ namespace SWIFTFramework.Messages.Category5
                 /// <summary>
                 /// Appends a 95Q after the existing ones, with an empty Value.
                 /// </summary>
-                public SWIFTFramework.Messages.Tag95Q AddParty_A1_95Q()
+                public SWIFTFramework.Messages.Category5.Tag95Q AddParty_A1_95Q()
                 {
-                    return new SWIFTFramework.Messages.Tag95Q(this, this.Party_A1_95Q.Length, def_55) { Value = string.Empty };
+                    return new SWIFTFramework.Messages.Category5.Tag95Q(this, this.Party_A1_95Q.Length, def_55) { Value = string.Empty };
                 }
 
-                public void RemoveParty_A1_95Q(SWIFTFramework.Messages.Tag95Q tag)
+                public void RemoveParty_A1_95Q(SWIFTFramework.Messages.Category5.Tag95Q tag)
                 {
                     this.RemoveTag(tag.GetTag());
                 }
@@ -2066,18 +2066,18 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party")]
-                public SWIFTFramework.Messages.Tag95R[] Party_A1_95R
+                public SWIFTFramework.Messages.Category5.Tag95R[] Party_A1_95R
                 {
                     get
                     {
                         // Probes 95R parties of this block by index.
                         int ctr = -1;
                         int count;
-                        System.Collections.Generic.List<SWIFTFramework.Messages.Tag95R> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag95R>();
+                        System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95R> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95R>();
                         do
                         {
                             ctr = (ctr + 1);
-                            SWIFTFramework.Messages.Tag95R t = new SWIFTFramework.Messages.Tag95R(this, ctr, def_58);
+                            SWIFTFramework.Messages.Category5.Tag95R t = new SWIFTFramework.Messages.Category5.Tag95R(this, ctr, def_58);
                             count = this.GetAllElementTags(t).Count;
                             if ((count > 0))
                             {
@@ -2093,7 +2093,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party")]
-                public SWIFTFramework.Messages.Tag95R[] Tag95R_Party_A1
+                public SWIFTFramework.Messages.Category5.Tag95R[] Tag95R_Party_A1
                 {
                     get
                     {
@@ -2104,12 +2104,12 @@ namespace SWIFTFramework.Messages.Category5
                 /// <summary>
                 /// Appends a 95R after the existing ones, with an empty Value.
                 /// </summary>
-                public SWIFTFramework.Messages.Tag95R AddParty_A1_95R()
+                public SWIFTFramework.Messages.Category5.Tag95R AddParty_A1_95R()
                 {
-                    return new SWIFTFramework.Messages.Tag95R(this, this.Party_A1_95R.Length, def_58) { Value = string.Empty };
+                    return new SWIFTFramework.Messages.Category5.Tag95R(this, this.Party_A1_95R.Length, def_58) { Value = string.Empty };
                 }
 
-                public void RemoveParty_A1_95R(SWIFTFramework.Messages.Tag95R tag)
+                public void RemoveParty_A1_95R(SWIFTFramework.Messages.Category5.Tag95R tag)
                 {
                     this.RemoveTag(tag.GetTag());
                 }
@@ -2118,13 +2118,13 @@ namespace SWIFTFramework.Messages.Category5
                 ///Account
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Account")]
-                public SWIFTFramework.Messages.Tag97A Account_A1_97A
+                public SWIFTFramework.Messages.Category5.Tag97A Account_A1_97A
                 {
                     get
                     {
                         // The 97A and 97B accessors belong to a single choice. Only one of them
                         // should carry a value, and both still return wrappers.
-                        return new SWIFTFramework.Messages.Tag97A(this, 0, def_63);
+                        return new SWIFTFramework.Messages.Category5.Tag97A(this, 0, def_63);
                     }
                 }
 
@@ -2132,7 +2132,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Account
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Account")]
-                public SWIFTFramework.Messages.Tag97A Tag97A_Account_A1
+                public SWIFTFramework.Messages.Category5.Tag97A Tag97A_Account_A1
                 {
                     get
                     {
@@ -2144,11 +2144,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///Account
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Account")]
-                public SWIFTFramework.Messages.Tag97B Account_A1_97B
+                public SWIFTFramework.Messages.Category5.Tag97B Account_A1_97B
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag97B(this, 0, def_66);
+                        return new SWIFTFramework.Messages.Category5.Tag97B(this, 0, def_66);
                     }
                 }
 
@@ -2156,7 +2156,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Account
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Account")]
-                public SWIFTFramework.Messages.Tag97B Tag97B_Account_A1
+                public SWIFTFramework.Messages.Category5.Tag97B Tag97B_Account_A1
                 {
                     get
                     {
@@ -2168,11 +2168,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party Capacity Indicator 
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party Capacity Indicator ")]
-                public SWIFTFramework.Messages.Tag22F Indicator_A1_22F
+                public SWIFTFramework.Messages.Category5.Tag22F Indicator_A1_22F
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag22F(this, 0, def_71);
+                        return new SWIFTFramework.Messages.Category5.Tag22F(this, 0, def_71);
                     }
                 }
 
@@ -2180,7 +2180,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Party Capacity Indicator 
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Party Capacity Indicator ")]
-                public SWIFTFramework.Messages.Tag22F Tag22F_Indicator_A1
+                public SWIFTFramework.Messages.Category5.Tag22F Tag22F_Indicator_A1
                 {
                     get
                     {
@@ -2192,11 +2192,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///End Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("End Of Block")]
-                public SWIFTFramework.Messages.Tag16S EndOfBlock_A1_16S
+                public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_A1_16S
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag16S(this, 0, def_75);
+                        return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_75);
                     }
                 }
 
@@ -2204,7 +2204,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///End Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("End Of Block")]
-                public SWIFTFramework.Messages.Tag16S Tag16S_EndOfBlock_A1
+                public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_A1
                 {
                     get
                     {
@@ -2237,11 +2237,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///Start Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-                public SWIFTFramework.Messages.Tag16R StartOfBlock_A2_16R
+                public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_A2_16R
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag16R(this, 0, def_81);
+                        return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_81);
                     }
                 }
 
@@ -2249,7 +2249,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Start Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-                public SWIFTFramework.Messages.Tag16R Tag16R_StartOfBlock_A2
+                public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_A2
                 {
                     get
                     {
@@ -2261,13 +2261,13 @@ namespace SWIFTFramework.Messages.Category5
                 ///Number Identification
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Number Identification")]
-                public SWIFTFramework.Messages.Tag13A NumberIdentification_A2_13A
+                public SWIFTFramework.Messages.Category5.Tag13A NumberIdentification_A2_13A
                 {
                     get
                     {
                         // 13A and 13B are alternatives in one choice. Both accessors always return
                         // a wrapper at index 0.
-                        return new SWIFTFramework.Messages.Tag13A(this, 0, def_84);
+                        return new SWIFTFramework.Messages.Category5.Tag13A(this, 0, def_84);
                     }
                 }
 
@@ -2275,7 +2275,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Number Identification
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Number Identification")]
-                public SWIFTFramework.Messages.Tag13A Tag13A_NumberIdentification_A2
+                public SWIFTFramework.Messages.Category5.Tag13A Tag13A_NumberIdentification_A2
                 {
                     get
                     {
@@ -2287,11 +2287,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///Number Identification
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Number Identification")]
-                public SWIFTFramework.Messages.Tag13B NumberIdentification_A2_13B
+                public SWIFTFramework.Messages.Category5.Tag13B NumberIdentification_A2_13B
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag13B(this, 0, def_87);
+                        return new SWIFTFramework.Messages.Category5.Tag13B(this, 0, def_87);
                     }
                 }
 
@@ -2299,7 +2299,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Number Identification
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Number Identification")]
-                public SWIFTFramework.Messages.Tag13B Tag13B_NumberIdentification_A2
+                public SWIFTFramework.Messages.Category5.Tag13B Tag13B_NumberIdentification_A2
                 {
                     get
                     {
@@ -2311,11 +2311,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///Reference
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Reference")]
-                public SWIFTFramework.Messages.Tag20C Reference_A2_20C
+                public SWIFTFramework.Messages.Category5.Tag20C Reference_A2_20C
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag20C(this, 0, def_91);
+                        return new SWIFTFramework.Messages.Category5.Tag20C(this, 0, def_91);
                     }
                 }
 
@@ -2323,7 +2323,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///Reference
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("Reference")]
-                public SWIFTFramework.Messages.Tag20C Tag20C_Reference_A2
+                public SWIFTFramework.Messages.Category5.Tag20C Tag20C_Reference_A2
                 {
                     get
                     {
@@ -2335,11 +2335,11 @@ namespace SWIFTFramework.Messages.Category5
                 ///End Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("End Of Block")]
-                public SWIFTFramework.Messages.Tag16S EndOfBlock_A2_16S
+                public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_A2_16S
                 {
                     get
                     {
-                        return new SWIFTFramework.Messages.Tag16S(this, 0, def_94);
+                        return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_94);
                     }
                 }
 
@@ -2347,7 +2347,7 @@ namespace SWIFTFramework.Messages.Category5
                 ///End Of Block
                 ///</summary>
                 [System.ComponentModel.DescriptionAttribute("End Of Block")]
-                public SWIFTFramework.Messages.Tag16S Tag16S_EndOfBlock_A2
+                public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_A2
                 {
                     get
                     {
@@ -2380,12 +2380,12 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R StartOfBlock_B_16R
+            public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_B_16R
             {
                 get
                 {
                     // Single-occurrence tags in block B are read at index 0 only.
-                    return new SWIFTFramework.Messages.Tag16R(this, 0, def_99);
+                    return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_99);
                 }
             }
 
@@ -2393,7 +2393,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R Tag16R_StartOfBlock_B
+            public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_B
             {
                 get
                 {
@@ -2405,11 +2405,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Place
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Place")]
-            public SWIFTFramework.Messages.Tag94B Place_B_94B
+            public SWIFTFramework.Messages.Category5.Tag94B Place_B_94B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag94B(this, 0, def_101);
+                    return new SWIFTFramework.Messages.Category5.Tag94B(this, 0, def_101);
                 }
             }
 
@@ -2417,7 +2417,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Place
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Place")]
-            public SWIFTFramework.Messages.Tag94B Tag94B_Place_B
+            public SWIFTFramework.Messages.Category5.Tag94B Tag94B_Place_B
             {
                 get
                 {
@@ -2429,11 +2429,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Concentration Limit Flag
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Concentration Limit Flag")]
-            public SWIFTFramework.Messages.Tag17B Flag_B_17B
+            public SWIFTFramework.Messages.Category5.Tag17B Flag_B_17B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag17B(this, 0, def_107);
+                    return new SWIFTFramework.Messages.Category5.Tag17B(this, 0, def_107);
                 }
             }
 
@@ -2441,7 +2441,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Concentration Limit Flag
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Concentration Limit Flag")]
-            public SWIFTFramework.Messages.Tag17B Tag17B_Flag_B
+            public SWIFTFramework.Messages.Category5.Tag17B Tag17B_Flag_B
             {
                 get
                 {
@@ -2453,11 +2453,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Number Count
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Number Count")]
-            public SWIFTFramework.Messages.Tag99B NumberCount_B_99B
+            public SWIFTFramework.Messages.Category5.Tag99B NumberCount_B_99B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag99B(this, 0, def_110);
+                    return new SWIFTFramework.Messages.Category5.Tag99B(this, 0, def_110);
                 }
             }
 
@@ -2465,7 +2465,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Number Count
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Number Count")]
-            public SWIFTFramework.Messages.Tag99B Tag99B_NumberCount_B
+            public SWIFTFramework.Messages.Category5.Tag99B Tag99B_NumberCount_B
             {
                 get
                 {
@@ -2477,13 +2477,13 @@ namespace SWIFTFramework.Messages.Category5
             ///Date Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date Time")]
-            public SWIFTFramework.Messages.Tag98A Date_B_98A
+            public SWIFTFramework.Messages.Category5.Tag98A Date_B_98A
             {
                 get
                 {
                     // 98A, 98B and 98C are alternatives of the required date choice. Only one is
                     // expected to hold a value.
-                    return new SWIFTFramework.Messages.Tag98A(this, 0, def_114);
+                    return new SWIFTFramework.Messages.Category5.Tag98A(this, 0, def_114);
                 }
             }
 
@@ -2491,7 +2491,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Date Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date Time")]
-            public SWIFTFramework.Messages.Tag98A Tag98A_Date_B
+            public SWIFTFramework.Messages.Category5.Tag98A Tag98A_Date_B
             {
                 get
                 {
@@ -2503,11 +2503,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Date Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date Time")]
-            public SWIFTFramework.Messages.Tag98B DateCode_B_98B
+            public SWIFTFramework.Messages.Category5.Tag98B DateCode_B_98B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag98B(this, 0, def_117);
+                    return new SWIFTFramework.Messages.Category5.Tag98B(this, 0, def_117);
                 }
             }
 
@@ -2515,7 +2515,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Date Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date Time")]
-            public SWIFTFramework.Messages.Tag98B Tag98B_DateCode_B
+            public SWIFTFramework.Messages.Category5.Tag98B Tag98B_DateCode_B
             {
                 get
                 {
@@ -2527,11 +2527,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Date Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date Time")]
-            public SWIFTFramework.Messages.Tag98C DateTime_B_98C
+            public SWIFTFramework.Messages.Category5.Tag98C DateTime_B_98C
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag98C(this, 0, def_121);
+                    return new SWIFTFramework.Messages.Category5.Tag98C(this, 0, def_121);
                 }
             }
 
@@ -2539,7 +2539,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Date Time
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Date Time")]
-            public SWIFTFramework.Messages.Tag98C Tag98C_DateTime_B
+            public SWIFTFramework.Messages.Category5.Tag98C Tag98C_DateTime_B
             {
                 get
                 {
@@ -2551,18 +2551,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Amount
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Amount")]
-            public SWIFTFramework.Messages.Tag19A[] Amount_B_19A
+            public SWIFTFramework.Messages.Category5.Tag19A[] Amount_B_19A
             {
                 get
                 {
                     // Probes 19A amounts in block B by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag19A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag19A>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag19A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag19A>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag19A t = new SWIFTFramework.Messages.Tag19A(this, ctr, def_126);
+                        SWIFTFramework.Messages.Category5.Tag19A t = new SWIFTFramework.Messages.Category5.Tag19A(this, ctr, def_126);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -2578,7 +2578,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Amount
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Amount")]
-            public SWIFTFramework.Messages.Tag19A[] Tag19A_Amount_B
+            public SWIFTFramework.Messages.Category5.Tag19A[] Tag19A_Amount_B
             {
                 get
                 {
@@ -2589,12 +2589,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 19A after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag19A AddAmount_B_19A()
+            public SWIFTFramework.Messages.Category5.Tag19A AddAmount_B_19A()
             {
-                return new SWIFTFramework.Messages.Tag19A(this, this.Amount_B_19A.Length, def_126) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag19A(this, this.Amount_B_19A.Length, def_126) { Value = string.Empty };
             }
 
-            public void RemoveAmount_B_19A(SWIFTFramework.Messages.Tag19A tag)
+            public void RemoveAmount_B_19A(SWIFTFramework.Messages.Category5.Tag19A tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -2603,18 +2603,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Rate
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Rate")]
-            public SWIFTFramework.Messages.Tag92A[] Rate_B_92A
+            public SWIFTFramework.Messages.Category5.Tag92A[] Rate_B_92A
             {
                 get
                 {
                     // Probes 92A rates by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag92A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag92A>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag92A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag92A>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag92A t = new SWIFTFramework.Messages.Tag92A(this, ctr, def_130);
+                        SWIFTFramework.Messages.Category5.Tag92A t = new SWIFTFramework.Messages.Category5.Tag92A(this, ctr, def_130);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -2630,7 +2630,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Rate
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Rate")]
-            public SWIFTFramework.Messages.Tag92A[] Tag92A_Rate_B
+            public SWIFTFramework.Messages.Category5.Tag92A[] Tag92A_Rate_B
             {
                 get
                 {
@@ -2641,12 +2641,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 92A rate after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag92A AddRate_B_92A()
+            public SWIFTFramework.Messages.Category5.Tag92A AddRate_B_92A()
             {
-                return new SWIFTFramework.Messages.Tag92A(this, this.Rate_B_92A.Length, def_130) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag92A(this, this.Rate_B_92A.Length, def_130) { Value = string.Empty };
             }
 
-            public void RemoveRate_B_92A(SWIFTFramework.Messages.Tag92A tag)
+            public void RemoveRate_B_92A(SWIFTFramework.Messages.Category5.Tag92A tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -2655,18 +2655,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Rate
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Rate")]
-            public SWIFTFramework.Messages.Tag92C[] Rate_B_92C
+            public SWIFTFramework.Messages.Category5.Tag92C[] Rate_B_92C
             {
                 get
                 {
                     // Probes 92C rates by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag92C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag92C>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag92C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag92C>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag92C t = new SWIFTFramework.Messages.Tag92C(this, ctr, def_133);
+                        SWIFTFramework.Messages.Category5.Tag92C t = new SWIFTFramework.Messages.Category5.Tag92C(this, ctr, def_133);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -2682,7 +2682,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Rate
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Rate")]
-            public SWIFTFramework.Messages.Tag92C[] Tag92C_Rate_B
+            public SWIFTFramework.Messages.Category5.Tag92C[] Tag92C_Rate_B
             {
                 get
                 {
@@ -2693,12 +2693,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 92C after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag92C AddRate_B_92C()
+            public SWIFTFramework.Messages.Category5.Tag92C AddRate_B_92C()
             {
-                return new SWIFTFramework.Messages.Tag92C(this, this.Rate_B_92C.Length, def_133) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag92C(this, this.Rate_B_92C.Length, def_133) { Value = string.Empty };
             }
 
-            public void RemoveRate_B_92C(SWIFTFramework.Messages.Tag92C tag)
+            public void RemoveRate_B_92C(SWIFTFramework.Messages.Category5.Tag92C tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -2707,18 +2707,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22F[] Indicator_B_22F
+            public SWIFTFramework.Messages.Category5.Tag22F[] Indicator_B_22F
             {
                 get
                 {
                     // Probes 22F indicators of block B by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag22F> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag22F>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22F> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22F>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag22F t = new SWIFTFramework.Messages.Tag22F(this, ctr, def_138);
+                        SWIFTFramework.Messages.Category5.Tag22F t = new SWIFTFramework.Messages.Category5.Tag22F(this, ctr, def_138);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -2734,7 +2734,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22F[] Tag22F_Indicator_B
+            public SWIFTFramework.Messages.Category5.Tag22F[] Tag22F_Indicator_B
             {
                 get
                 {
@@ -2745,12 +2745,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 22F after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag22F AddIndicator_B_22F()
+            public SWIFTFramework.Messages.Category5.Tag22F AddIndicator_B_22F()
             {
-                return new SWIFTFramework.Messages.Tag22F(this, this.Indicator_B_22F.Length, def_138) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag22F(this, this.Indicator_B_22F.Length, def_138) { Value = string.Empty };
             }
 
-            public void RemoveIndicator_B_22F(SWIFTFramework.Messages.Tag22F tag)
+            public void RemoveIndicator_B_22F(SWIFTFramework.Messages.Category5.Tag22F tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -2759,18 +2759,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22H[] Indicator_B_22H
+            public SWIFTFramework.Messages.Category5.Tag22H[] Indicator_B_22H
             {
                 get
                 {
                     // Probes 22H indicators of block B by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag22H> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag22H>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22H> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag22H>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag22H t = new SWIFTFramework.Messages.Tag22H(this, ctr, def_142);
+                        SWIFTFramework.Messages.Category5.Tag22H t = new SWIFTFramework.Messages.Category5.Tag22H(this, ctr, def_142);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -2786,7 +2786,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Indicator
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Indicator")]
-            public SWIFTFramework.Messages.Tag22H[] Tag22H_Indicator_B
+            public SWIFTFramework.Messages.Category5.Tag22H[] Tag22H_Indicator_B
             {
                 get
                 {
@@ -2797,12 +2797,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 22H after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag22H AddIndicator_B_22H()
+            public SWIFTFramework.Messages.Category5.Tag22H AddIndicator_B_22H()
             {
-                return new SWIFTFramework.Messages.Tag22H(this, this.Indicator_B_22H.Length, def_142) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag22H(this, this.Indicator_B_22H.Length, def_142) { Value = string.Empty };
             }
 
-            public void RemoveIndicator_B_22H(SWIFTFramework.Messages.Tag22H tag)
+            public void RemoveIndicator_B_22H(SWIFTFramework.Messages.Category5.Tag22H tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -2811,11 +2811,11 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S EndOfBlock_B_16S
+            public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_B_16S
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16S(this, 0, def_145);
+                    return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_145);
                 }
             }
 
@@ -2823,7 +2823,7 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S Tag16S_EndOfBlock_B
+            public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_B
             {
                 get
                 {
@@ -2855,11 +2855,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R StartOfBlock_C_16R
+            public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_C_16R
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16R(this, 0, def_148);
+                    return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_148);
                 }
             }
 
@@ -2867,7 +2867,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R Tag16R_StartOfBlock_C
+            public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_C
             {
                 get
                 {
@@ -2882,7 +2882,7 @@ namespace SWIFTFramework.Messages.Category5
             public Tag22H Indicator_C_22H
             {
                 // Tag22H here resolves to the nested SequenceCClass.Tag22H, not to
-                // SWIFTFramework.Messages.Tag22H, so it exposes only a raw Value string.
+                // SWIFTFramework.Messages.Category5.Tag22H, so it exposes only a raw Value string.
                 get
                 {
                     return new Tag22H(this, 0, def_150);
@@ -2905,11 +2905,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Identification of the Financial Instrument
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Identification of the Financial Instrument")]
-            public SWIFTFramework.Messages.Tag35B IdentificationOfFinancialInstrument_C_35B
+            public SWIFTFramework.Messages.Category5.Tag35B IdentificationOfFinancialInstrument_C_35B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag35B(this, 0, def_153);
+                    return new SWIFTFramework.Messages.Category5.Tag35B(this, 0, def_153);
                 }
             }
 
@@ -2917,7 +2917,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Identification of the Financial Instrument
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Identification of the Financial Instrument")]
-            public SWIFTFramework.Messages.Tag35B Tag35B_IdentificationOfFinancialInstrument_C
+            public SWIFTFramework.Messages.Category5.Tag35B Tag35B_IdentificationOfFinancialInstrument_C
             {
                 get
                 {
@@ -2929,11 +2929,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Quantity of Securities
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Quantity of Securities")]
-            public SWIFTFramework.Messages.Tag36B QuantityOfFinancialInstrument_C_36B
+            public SWIFTFramework.Messages.Category5.Tag36B QuantityOfFinancialInstrument_C_36B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag36B(this, 0, def_157);
+                    return new SWIFTFramework.Messages.Category5.Tag36B(this, 0, def_157);
                 }
             }
 
@@ -2941,7 +2941,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Quantity of Securities
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Quantity of Securities")]
-            public SWIFTFramework.Messages.Tag36B Tag36B_QuantityOfFinancialInstrument_C
+            public SWIFTFramework.Messages.Category5.Tag36B Tag36B_QuantityOfFinancialInstrument_C
             {
                 get
                 {
@@ -2953,11 +2953,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Collateral Flag
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Collateral Flag")]
-            public SWIFTFramework.Messages.Tag17B Flag_C_17B
+            public SWIFTFramework.Messages.Category5.Tag17B Flag_C_17B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag17B(this, 0, def_162);
+                    return new SWIFTFramework.Messages.Category5.Tag17B(this, 0, def_162);
                 }
             }
 
@@ -2965,7 +2965,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Collateral Flag
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Collateral Flag")]
-            public SWIFTFramework.Messages.Tag17B Tag17B_Flag_C
+            public SWIFTFramework.Messages.Category5.Tag17B Tag17B_Flag_C
             {
                 get
                 {
@@ -2977,11 +2977,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Safekeeping Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Safekeeping Account")]
-            public SWIFTFramework.Messages.Tag97A Account_C_97A
+            public SWIFTFramework.Messages.Category5.Tag97A Account_C_97A
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag97A(this, 0, def_166);
+                    return new SWIFTFramework.Messages.Category5.Tag97A(this, 0, def_166);
                 }
             }
 
@@ -2989,7 +2989,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Safekeeping Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Safekeeping Account")]
-            public SWIFTFramework.Messages.Tag97A Tag97A_Account_C
+            public SWIFTFramework.Messages.Category5.Tag97A Tag97A_Account_C
             {
                 get
                 {
@@ -3001,11 +3001,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Safekeeping Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Safekeeping Account")]
-            public SWIFTFramework.Messages.Tag97B Account_C_97B
+            public SWIFTFramework.Messages.Category5.Tag97B Account_C_97B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag97B(this, 0, def_169);
+                    return new SWIFTFramework.Messages.Category5.Tag97B(this, 0, def_169);
                 }
             }
 
@@ -3013,7 +3013,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Safekeeping Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Safekeeping Account")]
-            public SWIFTFramework.Messages.Tag97B Tag97B_Account_C
+            public SWIFTFramework.Messages.Category5.Tag97B Tag97B_Account_C
             {
                 get
                 {
@@ -3025,11 +3025,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Client’s Securities Movement Reference
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Client’s Securities Movement Reference")]
-            public SWIFTFramework.Messages.Tag20C Reference_C_20C
+            public SWIFTFramework.Messages.Category5.Tag20C Reference_C_20C
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag20C(this, 0, def_174);
+                    return new SWIFTFramework.Messages.Category5.Tag20C(this, 0, def_174);
                 }
             }
 
@@ -3037,7 +3037,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Client’s Securities Movement Reference
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Client’s Securities Movement Reference")]
-            public SWIFTFramework.Messages.Tag20C Tag20C_Reference_C
+            public SWIFTFramework.Messages.Category5.Tag20C Tag20C_Reference_C
             {
                 get
                 {
@@ -3049,11 +3049,11 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S EndOfBlock_C_16S
+            public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_C_16S
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16S(this, 0, def_177);
+                    return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_177);
                 }
             }
 
@@ -3061,7 +3061,7 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S Tag16S_EndOfBlock_C
+            public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_C
             {
                 get
                 {
@@ -3119,11 +3119,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R StartOfBlock_D_16R
+            public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_D_16R
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16R(this, 0, def_180);
+                    return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_180);
                 }
             }
 
@@ -3131,7 +3131,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Start Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start Of Block")]
-            public SWIFTFramework.Messages.Tag16R Tag16R_StartOfBlock_D
+            public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_D
             {
                 get
                 {
@@ -3169,12 +3169,12 @@ namespace SWIFTFramework.Messages.Category5
             ///Cash Amount
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Cash Amount")]
-            public SWIFTFramework.Messages.Tag19A Amount_D_19A
+            public SWIFTFramework.Messages.Category5.Tag19A Amount_D_19A
             {
                 get
                 {
                     // The cash amount is a single tag here, unlike the repeating 19A of block B.
-                    return new SWIFTFramework.Messages.Tag19A(this, 0, def_185);
+                    return new SWIFTFramework.Messages.Category5.Tag19A(this, 0, def_185);
                 }
             }
 
@@ -3182,7 +3182,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Cash Amount
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Cash Amount")]
-            public SWIFTFramework.Messages.Tag19A Tag19A_Amount_D
+            public SWIFTFramework.Messages.Category5.Tag19A Tag19A_Amount_D
             {
                 get
                 {
@@ -3194,11 +3194,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Collateral Flag
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Collateral Flag")]
-            public SWIFTFramework.Messages.Tag17B Flag_D_17B
+            public SWIFTFramework.Messages.Category5.Tag17B Flag_D_17B
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag17B(this, 0, def_188);
+                    return new SWIFTFramework.Messages.Category5.Tag17B(this, 0, def_188);
                 }
             }
 
@@ -3206,7 +3206,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Collateral Flag
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Collateral Flag")]
-            public SWIFTFramework.Messages.Tag17B Tag17B_Flag_D
+            public SWIFTFramework.Messages.Category5.Tag17B Tag17B_Flag_D
             {
                 get
                 {
@@ -3218,18 +3218,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Account")]
-            public SWIFTFramework.Messages.Tag97A[] Account_D_97A
+            public SWIFTFramework.Messages.Category5.Tag97A[] Account_D_97A
             {
                 get
                 {
                     // Probes 97A accounts of this cash movement by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag97A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag97A>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag97A> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag97A>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag97A t = new SWIFTFramework.Messages.Tag97A(this, ctr, def_192);
+                        SWIFTFramework.Messages.Category5.Tag97A t = new SWIFTFramework.Messages.Category5.Tag97A(this, ctr, def_192);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -3245,7 +3245,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Account")]
-            public SWIFTFramework.Messages.Tag97A[] Tag97A_Account_D
+            public SWIFTFramework.Messages.Category5.Tag97A[] Tag97A_Account_D
             {
                 get
                 {
@@ -3256,12 +3256,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 97A after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag97A AddAccount_D_97A()
+            public SWIFTFramework.Messages.Category5.Tag97A AddAccount_D_97A()
             {
-                return new SWIFTFramework.Messages.Tag97A(this, this.Account_D_97A.Length, def_192) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag97A(this, this.Account_D_97A.Length, def_192) { Value = string.Empty };
             }
 
-            public void RemoveAccount_D_97A(SWIFTFramework.Messages.Tag97A tag)
+            public void RemoveAccount_D_97A(SWIFTFramework.Messages.Category5.Tag97A tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -3270,18 +3270,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Account")]
-            public SWIFTFramework.Messages.Tag97E[] Account_D_97E
+            public SWIFTFramework.Messages.Category5.Tag97E[] Account_D_97E
             {
                 get
                 {
                     // Probes 97E accounts by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag97E> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag97E>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag97E> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag97E>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag97E t = new SWIFTFramework.Messages.Tag97E(this, ctr, def_195);
+                        SWIFTFramework.Messages.Category5.Tag97E t = new SWIFTFramework.Messages.Category5.Tag97E(this, ctr, def_195);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -3297,7 +3297,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Account
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Account")]
-            public SWIFTFramework.Messages.Tag97E[] Tag97E_Account_D
+            public SWIFTFramework.Messages.Category5.Tag97E[] Tag97E_Account_D
             {
                 get
                 {
@@ -3308,12 +3308,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 97E after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag97E AddAccount_D_97E()
+            public SWIFTFramework.Messages.Category5.Tag97E AddAccount_D_97E()
             {
-                return new SWIFTFramework.Messages.Tag97E(this, this.Account_D_97E.Length, def_195) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag97E(this, this.Account_D_97E.Length, def_195) { Value = string.Empty };
             }
 
-            public void RemoveAccount_D_97E(SWIFTFramework.Messages.Tag97E tag)
+            public void RemoveAccount_D_97E(SWIFTFramework.Messages.Category5.Tag97E tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -3322,11 +3322,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Client’s Cash Movement Reference
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Client’s Cash Movement Reference")]
-            public SWIFTFramework.Messages.Tag20C Reference_D_20C
+            public SWIFTFramework.Messages.Category5.Tag20C Reference_D_20C
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag20C(this, 0, def_198);
+                    return new SWIFTFramework.Messages.Category5.Tag20C(this, 0, def_198);
                 }
             }
 
@@ -3334,7 +3334,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Client’s Cash Movement Reference
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Client’s Cash Movement Reference")]
-            public SWIFTFramework.Messages.Tag20C Tag20C_Reference_D
+            public SWIFTFramework.Messages.Category5.Tag20C Tag20C_Reference_D
             {
                 get
                 {
@@ -3346,11 +3346,11 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S EndOfBlock_D_16S
+            public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_D_16S
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16S(this, 0, def_201);
+                    return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_201);
                 }
             }
 
@@ -3358,7 +3358,7 @@ namespace SWIFTFramework.Messages.Category5
             ///End Of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End Of Block")]
-            public SWIFTFramework.Messages.Tag16S Tag16S_EndOfBlock_D
+            public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_D
             {
                 get
                 {
@@ -3416,11 +3416,11 @@ namespace SWIFTFramework.Messages.Category5
             ///Start of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start of Block")]
-            public SWIFTFramework.Messages.Tag16R StartOfBlock_E_16R
+            public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_E_16R
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16R(this, 0, def_204);
+                    return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_204);
                 }
             }
 
@@ -3428,7 +3428,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Start of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Start of Block")]
-            public SWIFTFramework.Messages.Tag16R Tag16R_StartOfBlock_E
+            public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_E
             {
                 get
                 {
@@ -3440,7 +3440,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Place
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Place")]
-            public SWIFTFramework.Messages.Tag95C[] Party_E_95C
+            public SWIFTFramework.Messages.Category5.Tag95C[] Party_E_95C
             {
                 get
                 {
@@ -3448,11 +3448,11 @@ namespace SWIFTFramework.Messages.Category5
                     // are probed from 0.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag95C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag95C>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95C> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95C>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag95C t = new SWIFTFramework.Messages.Tag95C(this, ctr, def_207);
+                        SWIFTFramework.Messages.Category5.Tag95C t = new SWIFTFramework.Messages.Category5.Tag95C(this, ctr, def_207);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -3468,7 +3468,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Place
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Place")]
-            public SWIFTFramework.Messages.Tag95C[] Tag95C_Party_E
+            public SWIFTFramework.Messages.Category5.Tag95C[] Tag95C_Party_E
             {
                 get
                 {
@@ -3479,12 +3479,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 95C after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag95C AddParty_E_95C()
+            public SWIFTFramework.Messages.Category5.Tag95C AddParty_E_95C()
             {
-                return new SWIFTFramework.Messages.Tag95C(this, this.Party_E_95C.Length, def_207) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag95C(this, this.Party_E_95C.Length, def_207) { Value = string.Empty };
             }
 
-            public void RemoveParty_E_95C(SWIFTFramework.Messages.Tag95C tag)
+            public void RemoveParty_E_95C(SWIFTFramework.Messages.Category5.Tag95C tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -3493,18 +3493,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Party
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Party")]
-            public SWIFTFramework.Messages.Tag95P[] Party_E_95P
+            public SWIFTFramework.Messages.Category5.Tag95P[] Party_E_95P
             {
                 get
                 {
                     // Probes 95P parties of block E by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag95P> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag95P>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95P> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95P>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag95P t = new SWIFTFramework.Messages.Tag95P(this, ctr, def_210);
+                        SWIFTFramework.Messages.Category5.Tag95P t = new SWIFTFramework.Messages.Category5.Tag95P(this, ctr, def_210);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -3520,7 +3520,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Party
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Party")]
-            public SWIFTFramework.Messages.Tag95P[] Tag95P_Party_E
+            public SWIFTFramework.Messages.Category5.Tag95P[] Tag95P_Party_E
             {
                 get
                 {
@@ -3531,12 +3531,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 95P after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag95P AddParty_E_95P()
+            public SWIFTFramework.Messages.Category5.Tag95P AddParty_E_95P()
             {
-                return new SWIFTFramework.Messages.Tag95P(this, this.Party_E_95P.Length, def_210) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag95P(this, this.Party_E_95P.Length, def_210) { Value = string.Empty };
             }
 
-            public void RemoveParty_E_95P(SWIFTFramework.Messages.Tag95P tag)
+            public void RemoveParty_E_95P(SWIFTFramework.Messages.Category5.Tag95P tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -3545,18 +3545,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Party
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Party")]
-            public SWIFTFramework.Messages.Tag95R[] Party_E_95R
+            public SWIFTFramework.Messages.Category5.Tag95R[] Party_E_95R
             {
                 get
                 {
                     // Probes 95R parties of block E by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag95R> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag95R>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95R> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95R>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag95R t = new SWIFTFramework.Messages.Tag95R(this, ctr, def_213);
+                        SWIFTFramework.Messages.Category5.Tag95R t = new SWIFTFramework.Messages.Category5.Tag95R(this, ctr, def_213);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -3572,7 +3572,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Party
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Party")]
-            public SWIFTFramework.Messages.Tag95R[] Tag95R_Party_E
+            public SWIFTFramework.Messages.Category5.Tag95R[] Tag95R_Party_E
             {
                 get
                 {
@@ -3583,12 +3583,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 95R after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag95R AddParty_E_95R()
+            public SWIFTFramework.Messages.Category5.Tag95R AddParty_E_95R()
             {
-                return new SWIFTFramework.Messages.Tag95R(this, this.Party_E_95R.Length, def_213) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag95R(this, this.Party_E_95R.Length, def_213) { Value = string.Empty };
             }
 
-            public void RemoveParty_E_95R(SWIFTFramework.Messages.Tag95R tag)
+            public void RemoveParty_E_95R(SWIFTFramework.Messages.Category5.Tag95R tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -3597,18 +3597,18 @@ namespace SWIFTFramework.Messages.Category5
             ///Party
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Party")]
-            public SWIFTFramework.Messages.Tag95Q[] Party_E_95Q
+            public SWIFTFramework.Messages.Category5.Tag95Q[] Party_E_95Q
             {
                 get
                 {
                     // Probes 95Q parties of block E by index.
                     int ctr = -1;
                     int count;
-                    System.Collections.Generic.List<SWIFTFramework.Messages.Tag95Q> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Tag95Q>();
+                    System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95Q> list = new System.Collections.Generic.List<SWIFTFramework.Messages.Category5.Tag95Q>();
                     do
                     {
                         ctr = (ctr + 1);
-                        SWIFTFramework.Messages.Tag95Q t = new SWIFTFramework.Messages.Tag95Q(this, ctr, def_217);
+                        SWIFTFramework.Messages.Category5.Tag95Q t = new SWIFTFramework.Messages.Category5.Tag95Q(this, ctr, def_217);
                         count = this.GetAllElementTags(t).Count;
                         if ((count > 0))
                         {
@@ -3624,7 +3624,7 @@ namespace SWIFTFramework.Messages.Category5
             ///Party
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("Party")]
-            public SWIFTFramework.Messages.Tag95Q[] Tag95Q_Party_E
+            public SWIFTFramework.Messages.Category5.Tag95Q[] Tag95Q_Party_E
             {
                 get
                 {
@@ -3635,12 +3635,12 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 95Q after the existing ones, with an empty Value.
             /// </summary>
-            public SWIFTFramework.Messages.Tag95Q AddParty_E_95Q()
+            public SWIFTFramework.Messages.Category5.Tag95Q AddParty_E_95Q()
             {
-                return new SWIFTFramework.Messages.Tag95Q(this, this.Party_E_95Q.Length, def_217) { Value = string.Empty };
+                return new SWIFTFramework.Messages.Category5.Tag95Q(this, this.Party_E_95Q.Length, def_217) { Value = string.Empty };
             }
 
-            public void RemoveParty_E_95Q(SWIFTFramework.Messages.Tag95Q tag)
+            public void RemoveParty_E_95Q(SWIFTFramework.Messages.Category5.Tag95Q tag)
             {
                 this.RemoveTag(tag.GetTag());
             }
@@ -3649,11 +3649,11 @@ namespace SWIFTFramework.Messages.Category5
             ///End of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End of Block")]
-            public SWIFTFramework.Messages.Tag16S EndOfBlock_E_16S
+            public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_E_16S
             {
                 get
                 {
-                    return new SWIFTFramework.Messages.Tag16S(this, 0, def_220);
+                    return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_220);
                 }
             }
 
@@ -3661,7 +3661,7 @@ namespace SWIFTFramework.Messages.Category5
             ///End of Block
             ///</summary>
             [System.ComponentModel.DescriptionAttribute("End of Block")]
-            public SWIFTFramework.Messages.Tag16S Tag16S_EndOfBlock_E
+            public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_E
             {
                 get
                 {

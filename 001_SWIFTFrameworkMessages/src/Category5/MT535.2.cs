@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Messages.Fields;
-using SWIFTFramework.Services;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,4 +1,3 @@
-using SWIFTFramework.Domain;
 namespace SWIFTFramework.Messages.Category5
 {	
 	/// <summary>

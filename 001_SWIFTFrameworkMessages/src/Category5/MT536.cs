@@ -2,7 +2,6 @@ using System;
 
 namespace SWIFTFramework.Messages.Category5 {
     
-    using SWIFTFramework.Fields;
     using SWIFTFramework.Definition;
     
     

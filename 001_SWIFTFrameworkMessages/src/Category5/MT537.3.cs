@@ -1,10 +1,4 @@
-using SWIFTFramework.Builders;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Enumerations;
-using SWIFTFramework.Extensions;
-using SWIFTFramework.Sturctures;
-using SWIFTFramework.Validation.Helpers;
-using SWIFTFramework.Validation.Messages;
 
 
 namespace SWIFTFramework.Messages.Category5
@@ -12,7 +6,7 @@ namespace SWIFTFramework.Messages.Category5
     /// <summary>
     /// This class holds the MT537 message layout. Its only member builds the full definition tree.
     /// </summary>
-    public class MT537 : SwiftMessage
+    public partial class MT537 : SwiftMessage
     {
         #region Initialization
         

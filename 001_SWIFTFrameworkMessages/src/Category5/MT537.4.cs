@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using SWIFTFramework.Definition;
 using System.ComponentModel;
-using SWIFTFramework.Tags;
-using SWIFTFramework.Enums;
-using SWIFTFramework.Services;
 namespace SWIFTFramework.Messages.Category5
 {
 	public partial class MT537 : SwiftMessage

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Validations;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1142,7 +1142,7 @@ namespace SWIFTFramework.Messages.Category5
 				public void RemoveSequenceC3a(SequenceC3aClass sequence)
 				{
 					// Takes all the block's tags first and then removes them one at a time.
-					SwiftTag[] allElementTags = GetAllElementTags(sequence);
+					List<SwiftTag> allElementTags = GetAllElementTags(sequence);
 					foreach (SwiftTag tag in allElementTags)
 						RemoveTag(tag);
 				}
@@ -1910,7 +1910,7 @@ namespace SWIFTFramework.Messages.Category5
 			public void RemoveSequenceD1(SequenceD1Class sequence)
 			{
 				// Takes all of the block's tags first, then removes each one.
-				SwiftTag[] allElementTags = GetAllElementTags(sequence);
+				List<SwiftTag> allElementTags = GetAllElementTags(sequence);
 				foreach (SwiftTag tag in allElementTags)
 					RemoveTag(tag);
 			}

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.ComponentModel;
 using System.Collections.Generic;
-using SWIFTFramework.Library;
 using SWIFTFramework.Messages;
 using SWIFTFramework.Definition;
 

@@ -2,10 +2,7 @@ namespace SWIFTFramework.Messages.Category5
 {
     using System.Collections.Generic;
     using System.ComponentModel;
-    using SWIFTFramework.Attributes;
-    using SWIFTFramework.Attributes.Presence;
     using SWIFTFramework.Definition;
-    using SWIFTFramework.Dictionaries;
     
     
     public partial class MT537 : SWIFTFramework.SwiftMessage
@@ -99,11 +96,11 @@ namespace SWIFTFramework.Messages.Category5
                                     /// definition.
                                     /// </summary>
                                     [Description("Additional Information Narrative")]
-                                    public SWIFTFramework.Messages.Category5.MT537.Tag70E Narrative_D1a1B1_70E
+                                    public SWIFTFramework.Messages.Category5.Tag70E Narrative_D1a1B1_70E
                                     {
                                         get
                                         {
-                                            return new MT537.Tag70E(this, 0, def_688);
+                                            return new Tag70E(this, 0, def_688);
                                         }
                                     }
                                     
@@ -112,7 +109,7 @@ namespace SWIFTFramework.Messages.Category5
                                     /// for the same tag.
                                     /// </summary>
                                     [Description("Additional Information Narrative")]
-                                    public SWIFTFramework.Messages.Category5.MT537.Tag70E Tag70E_Narrative_D1a1B1
+                                    public SWIFTFramework.Messages.Category5.Tag70E Tag70E_Narrative_D1a1B1
                                     {
                                         get
                                         {
@@ -124,11 +121,11 @@ namespace SWIFTFramework.Messages.Category5
                                     /// Closing tag of this block, always at position 0.
                                     /// </summary>
                                     [Description("End of Block")]
-                                    public SWIFTFramework.Messages.Category5.MT537.Tag16S EndOfBlock_D1a1B1_16S
+                                    public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_D1a1B1_16S
                                     {
                                         get
                                         {
-                                            return new MT537.Tag16S(this, 0, def_691);
+                                            return new Tag16S(this, 0, def_691);
                                         }
                                     }
                                     
@@ -136,7 +133,7 @@ namespace SWIFTFramework.Messages.Category5
                                     /// Alias of EndOfBlock_D1a1B1_16S.
                                     /// </summary>
                                     [Description("End of Block")]
-                                    public SWIFTFramework.Messages.Category5.MT537.Tag16S Tag16S_EndOfBlock_D1a1B1
+                                    public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_D1a1B1
                                     {
                                         get
                                         {
@@ -223,11 +220,11 @@ namespace SWIFTFramework.Messages.Category5
                                         /// The status code is read at position 0 only.
                                         /// </summary>
                                         [Description("Status Code")]
-                                        public SWIFTFramework.Messages.Category5.MT537.Tag25D StatusCode_D1a1B1a_25D
+                                        public SWIFTFramework.Messages.Category5.Tag25D StatusCode_D1a1B1a_25D
                                         {
                                             get
                                             {
-                                                return new MT537.Tag25D(this, 0, def_670);
+                                                return new Tag25D(this, 0, def_670);
                                             }
                                         }
                                         
@@ -235,7 +232,7 @@ namespace SWIFTFramework.Messages.Category5
                                         /// Alias of StatusCode_D1a1B1a_25D.
                                         /// </summary>
                                         [Description("Status Code")]
-                                        public SWIFTFramework.Messages.Category5.MT537.Tag25D Tag25D_StatusCode_D1a1B1a
+                                        public SWIFTFramework.Messages.Category5.Tag25D Tag25D_StatusCode_D1a1B1a
                                         {
                                             get
                                             {
@@ -302,11 +299,11 @@ namespace SWIFTFramework.Messages.Category5
                                         /// Closing tag of the status block, always at position 0.
                                         /// </summary>
                                         [Description("End of Block")]
-                                        public SWIFTFramework.Messages.Category5.MT537.Tag16S EndOfBlock_D1a1B1a_16S
+                                        public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_D1a1B1a_16S
                                         {
                                             get
                                             {
-                                                return new MT537.Tag16S(this, 0, def_686);
+                                                return new Tag16S(this, 0, def_686);
                                             }
                                         }
                                         
@@ -314,7 +311,7 @@ namespace SWIFTFramework.Messages.Category5
                                         /// Alias of EndOfBlock_D1a1B1a_16S.
                                         /// </summary>
                                         [Description("End of Block")]
-                                        public SWIFTFramework.Messages.Category5.MT537.Tag16S Tag16S_EndOfBlock_D1a1B1a
+                                        public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_D1a1B1a
                                         {
                                             get
                                             {
@@ -396,11 +393,11 @@ namespace SWIFTFramework.Messages.Category5
                                             /// The reason code is read at position 0 only.
                                             /// </summary>
                                             [Description("Reason Code")]
-                                            public SWIFTFramework.Messages.Category5.MT537.Tag24B ReasonCode_D1a1B1a1_24B
+                                            public SWIFTFramework.Messages.Category5.Tag24B ReasonCode_D1a1B1a1_24B
                                             {
                                                 get
                                                 {
-                                                    return new MT537.Tag24B(this, 0, def_677);
+                                                    return new Tag24B(this, 0, def_677);
                                                 }
                                             }
                                             
@@ -408,7 +405,7 @@ namespace SWIFTFramework.Messages.Category5
                                             /// Alias of ReasonCode_D1a1B1a1_24B.
                                             /// </summary>
                                             [Description("Reason Code")]
-                                            public SWIFTFramework.Messages.Category5.MT537.Tag24B Tag24B_ReasonCode_D1a1B1a1
+                                            public SWIFTFramework.Messages.Category5.Tag24B Tag24B_ReasonCode_D1a1B1a1
                                             {
                                                 get
                                                 {
@@ -420,11 +417,11 @@ namespace SWIFTFramework.Messages.Category5
                                             /// The reason narrative is read at position 0 only.
                                             /// </summary>
                                             [Description("Reason Narrative")]
-                                            public SWIFTFramework.Messages.Category5.MT537.Tag70D Narrative_D1a1B1a1_70D
+                                            public SWIFTFramework.Messages.Category5.Tag70D Narrative_D1a1B1a1_70D
                                             {
                                                 get
                                                 {
-                                                    return new MT537.Tag70D(this, 0, def_681);
+                                                    return new Tag70D(this, 0, def_681);
                                                 }
                                             }
                                             
@@ -432,7 +429,7 @@ namespace SWIFTFramework.Messages.Category5
                                             /// Alias of Narrative_D1a1B1a1_70D.
                                             /// </summary>
                                             [Description("Reason Narrative")]
-                                            public SWIFTFramework.Messages.Category5.MT537.Tag70D Tag70D_Narrative_D1a1B1a1
+                                            public SWIFTFramework.Messages.Category5.Tag70D Tag70D_Narrative_D1a1B1a1
                                             {
                                                 get
                                                 {
@@ -444,11 +441,11 @@ namespace SWIFTFramework.Messages.Category5
                                             /// Closing tag of the reason block.
                                             /// </summary>
                                             [Description("End of Block")]
-                                            public SWIFTFramework.Messages.Category5.MT537.Tag16S EndOfBlock_D1a1B1a1_16S
+                                            public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_D1a1B1a1_16S
                                             {
                                                 get
                                                 {
-                                                    return new MT537.Tag16S(this, 0, def_684);
+                                                    return new Tag16S(this, 0, def_684);
                                                 }
                                             }
                                             
@@ -456,7 +453,7 @@ namespace SWIFTFramework.Messages.Category5
                                             /// Alias of EndOfBlock_D1a1B1a1_16S.
                                             /// </summary>
                                             [Description("End of Block")]
-                                            public SWIFTFramework.Messages.Category5.MT537.Tag16S Tag16S_EndOfBlock_D1a1B1a1
+                                            public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_D1a1B1a1
                                             {
                                                 get
                                                 {
@@ -522,11 +519,11 @@ namespace SWIFTFramework.Messages.Category5
             /// Opening tag of the party block, using the message-level Tag16R wrapper.
             /// </summary>
             [Description("Start of Block")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag16R StartOfBlock_E_16R
+            public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_E_16R
             {
                 get
                 {
-                    return new MT537.Tag16R(this, 0, def_716);
+                    return new Tag16R(this, 0, def_716);
                 }
             }
             
@@ -534,7 +531,7 @@ namespace SWIFTFramework.Messages.Category5
             /// Alias of StartOfBlock_E_16R.
             /// </summary>
             [Description("Start of Block")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag16R Tag16R_StartOfBlock_E
+            public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_E
             {
                 get
                 {
@@ -547,19 +544,19 @@ namespace SWIFTFramework.Messages.Category5
             /// hides the entries after it, and no 95P parties gives an empty array.
             /// </summary>
             [Description("Party")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag95P[] Party_E_95P
+            public SWIFTFramework.Messages.Category5.Tag95P[] Party_E_95P
             {
                 get
                 {
                     int index = -1;
                     int c;
-                    System.Collections.Generic.List<MT537.Tag95P> _retVal = new System.Collections.Generic.List<MT537.Tag95P>();
+                    System.Collections.Generic.List<Tag95P> _retVal = new System.Collections.Generic.List<Tag95P>();
                     do
                     {
                         index++;
                         // Wrapping a position does not create a tag; only the count decides
                         // whether it is present.
-                        MT537.Tag95P tag = new MT537.Tag95P(this, index, def_719);
+                        Tag95P tag = new Tag95P(this, index, def_719);
                         c = this.GetAllElementTags(tag).Count;
                         if ((c > 0))
                         {
@@ -575,7 +572,7 @@ namespace SWIFTFramework.Messages.Category5
             /// Alias of Party_E_95P. It rebuilds the array on each read.
             /// </summary>
             [Description("Party")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag95P[] Tag95P_Party_E
+            public SWIFTFramework.Messages.Category5.Tag95P[] Tag95P_Party_E
             {
                 get
                 {
@@ -587,9 +584,9 @@ namespace SWIFTFramework.Messages.Category5
             /// Appends a 95P party at the index equal to the current count, for example index 2
             /// when two are present.
             /// </summary>
-            public MT537.Tag95P AddParty_E_95P()
+            public Tag95P AddParty_E_95P()
             {
-                MT537.Tag95P tag = new MT537.Tag95P(this, Party_E_95P.Length, def_719);
+                Tag95P tag = new Tag95P(this, Party_E_95P.Length, def_719);
                 // Writing an empty value is what makes the entry count as present. Without it, the
                 // next read would stop before this index and the next add would reuse the same
                 // position.
@@ -601,7 +598,7 @@ namespace SWIFTFramework.Messages.Category5
             /// Removes only the tag wrapped by the given object. Other 95P parties keep their
             /// stored tags.
             /// </summary>
-            public void RemoveParty_E_95P(MT537.Tag95P tag)
+            public void RemoveParty_E_95P(Tag95P tag)
             {
                 RemoveTag(tag.GetTag());
             }
@@ -611,17 +608,17 @@ namespace SWIFTFramework.Messages.Category5
             /// or 95Q entries.
             /// </summary>
             [Description("Party")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag95R[] Party_E_95R
+            public SWIFTFramework.Messages.Category5.Tag95R[] Party_E_95R
             {
                 get
                 {
                     int index = -1;
                     int c;
-                    System.Collections.Generic.List<MT537.Tag95R> _retVal = new System.Collections.Generic.List<MT537.Tag95R>();
+                    System.Collections.Generic.List<Tag95R> _retVal = new System.Collections.Generic.List<Tag95R>();
                     do
                     {
                         index++;
-                        MT537.Tag95R tag = new MT537.Tag95R(this, index, def_722);
+                        Tag95R tag = new Tag95R(this, index, def_722);
                         c = this.GetAllElementTags(tag).Count;
                         if ((c > 0))
                         {
@@ -637,7 +634,7 @@ namespace SWIFTFramework.Messages.Category5
             /// Alias of Party_E_95R.
             /// </summary>
             [Description("Party")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag95R[] Tag95R_Party_E
+            public SWIFTFramework.Messages.Category5.Tag95R[] Tag95R_Party_E
             {
                 get
                 {
@@ -648,9 +645,9 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 95R party after the present ones, at the index equal to the current count.
             /// </summary>
-            public MT537.Tag95R AddParty_E_95R()
+            public Tag95R AddParty_E_95R()
             {
-                MT537.Tag95R tag = new MT537.Tag95R(this, Party_E_95R.Length, def_722);
+                Tag95R tag = new Tag95R(this, Party_E_95R.Length, def_722);
                 // The empty value stores the tag, so later reads and adds see it.
                 tag.Value = string.Empty;
                 return tag;
@@ -659,7 +656,7 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Removes the single tag behind the given wrapper.
             /// </summary>
-            public void RemoveParty_E_95R(MT537.Tag95R tag)
+            public void RemoveParty_E_95R(Tag95R tag)
             {
                 RemoveTag(tag.GetTag());
             }
@@ -668,17 +665,17 @@ namespace SWIFTFramework.Messages.Category5
             /// Same scan for the 95Q format. It stops at the first index without a tag.
             /// </summary>
             [Description("Party")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag95Q[] Party_E_95Q
+            public SWIFTFramework.Messages.Category5.Tag95Q[] Party_E_95Q
             {
                 get
                 {
                     int index = -1;
                     int c;
-                    System.Collections.Generic.List<MT537.Tag95Q> _retVal = new System.Collections.Generic.List<MT537.Tag95Q>();
+                    System.Collections.Generic.List<Tag95Q> _retVal = new System.Collections.Generic.List<Tag95Q>();
                     do
                     {
                         index++;
-                        MT537.Tag95Q tag = new MT537.Tag95Q(this, index, def_726);
+                        Tag95Q tag = new Tag95Q(this, index, def_726);
                         c = this.GetAllElementTags(tag).Count;
                         if ((c > 0))
                         {
@@ -694,7 +691,7 @@ namespace SWIFTFramework.Messages.Category5
             /// Alias of Party_E_95Q.
             /// </summary>
             [Description("Party")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag95Q[] Tag95Q_Party_E
+            public SWIFTFramework.Messages.Category5.Tag95Q[] Tag95Q_Party_E
             {
                 get
                 {
@@ -705,9 +702,9 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Appends a 95Q party at the index equal to the current count.
             /// </summary>
-            public MT537.Tag95Q AddParty_E_95Q()
+            public Tag95Q AddParty_E_95Q()
             {
-                MT537.Tag95Q tag = new MT537.Tag95Q(this, Party_E_95Q.Length, def_726);
+                Tag95Q tag = new Tag95Q(this, Party_E_95Q.Length, def_726);
                 // Stores the tag at once so the new index is taken.
                 tag.Value = string.Empty;
                 return tag;
@@ -716,7 +713,7 @@ namespace SWIFTFramework.Messages.Category5
             /// <summary>
             /// Removes the single tag behind the given wrapper.
             /// </summary>
-            public void RemoveParty_E_95Q(MT537.Tag95Q tag)
+            public void RemoveParty_E_95Q(Tag95Q tag)
             {
                 RemoveTag(tag.GetTag());
             }
@@ -725,11 +722,11 @@ namespace SWIFTFramework.Messages.Category5
             /// Closing tag of the party block, always at position 0.
             /// </summary>
             [Description("End of Block")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag16S EndOfBlock_E_16S
+            public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_E_16S
             {
                 get
                 {
-                    return new MT537.Tag16S(this, 0, def_729);
+                    return new Tag16S(this, 0, def_729);
                 }
             }
             
@@ -737,7 +734,7 @@ namespace SWIFTFramework.Messages.Category5
             /// Alias of EndOfBlock_E_16S.
             /// </summary>
             [Description("End of Block")]
-            public SWIFTFramework.Messages.Category5.MT537.Tag16S Tag16S_EndOfBlock_E
+            public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_E
             {
                 get
                 {

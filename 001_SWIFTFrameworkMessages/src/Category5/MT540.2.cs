@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Exceptions;
 
 namespace SWIFTFramework.Messages.Category5
 {
@@ -37,7 +36,7 @@ namespace SWIFTFramework.Messages.Category5
             {
                 // Each read builds a new wrapper over the same message, so changes through it go
                 // to the message, not to the wrapper.
-                return new SequenceAClass(this, 0);
+                return new SequenceAClass(this, 0, false);
             }
         }
 
@@ -49,7 +48,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                return new SequenceBClass(this, 0);
+                return new SequenceBClass(this, 0, false);
             }
         }
 
@@ -61,7 +60,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                return new SequenceCClass(this, 0);
+                return new SequenceCClass(this, 0, false);
             }
         }
 
@@ -73,7 +72,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                var sequence = new SequenceDClass(this, 0);
+                var sequence = new SequenceDClass(this, 0, false);
 
                 // The sequence object is always built; it counts as present only if at least one
                 // tag belongs to it, so an absent optional sequence reads as null.
@@ -117,7 +116,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                return new SequenceEClass(this, 0);
+                return new SequenceEClass(this, 0, false);
             }
         }
 
@@ -137,7 +136,7 @@ namespace SWIFTFramework.Messages.Category5
                 do
                 {
                     instanceIndex++;
-                    var sequence = new SequenceFClass(this, instanceIndex);
+                    var sequence = new SequenceFClass(this, instanceIndex, false);
 
                     elementCount = GetAllElementTags(sequence).Count;
 

@@ -1,11 +1,5 @@
 using System;
 using System.Collections.Generic;
-using SWIFTFramework.SwiftFlow;
-using SWIFTFramework.Message.SwiftBlockCollections;
-using SWIFTFramework.Message;
-using SWIFTFramework.SWIFTFlow.Validation;
-using SWIFTFramework.SwiftBlock03;
-using SWIFTFramework.SwiftBlock03.SwiftBlock03TagCollections;
 
 namespace SWIFTFramework.Messages.Category5
 {

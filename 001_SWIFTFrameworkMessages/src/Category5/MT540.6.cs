@@ -1,8 +1,4 @@
-using SWIFTFramework.Attribute;
-using SWIFTFramework.Constant.Enum;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Library;
-using SWIFTFramework.Message;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -2,10 +2,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Exceptions;
 using System.Linq;
-using SwiftHeaders = SWIFTFramework.Headers;
-using SWIFTRules = SWIFTFramework.Rules;
 
 #pragma warning disable CS0618
 

@@ -1,9 +1,5 @@
 namespace SWIFTFramework.Messages.Category5 {
-  using SWIFTFramework.Code.Date;
-  using SWIFTFramework.Core;
   using SWIFTFramework.Definition;
-  using SWIFTFramework.Models;
-  using SWIFTFramework.Registry;
   public partial class MT540 : SwiftMessage {
     /// <summary>
     /// Holds the definition of the whole message. The field is static, so every MT540 instance

@@ -2,17 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.ComponentModel;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Elements;
 
 namespace SWIFTFramework.Messages.Category5
 {
     public partial class MT541 : SwiftMessage
     {
-        /// <summary>
-        /// Returned by GetSwiftMessageDefinition; nothing shown here assigns it.
-        /// </summary>
-        private static SwiftMessageDefinition def_message;
-
         public MT541() :
             base(true)
         { }

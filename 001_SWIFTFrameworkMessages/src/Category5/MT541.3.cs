@@ -7,7 +7,7 @@ namespace SWIFTFramework.Messages.Category5
 	/// sub-item definitions. The order in which elements are added is the order in which tags are
 	/// expected in the message. Moving an AddElement call changes the expected field order.
 	/// </summary>
-	public class MT541 : SwiftMessage
+	public partial class MT541 : SwiftMessage
 	{
 		/// <summary>
 		/// Builds the whole definition once into the inherited fields. The top-level sequences are

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Types;
 using System;
 using System.ComponentModel;
 using System.Linq;

@@ -1,7 +1,6 @@
 using SWIFTFramework;
 using SWIFTFramework.Definition;
 using System.Collections.Generic;
-using SWIFTFramework.Helper;
 using System.ComponentModel;
 
 namespace SWIFTFramework.Messages.Category5

@@ -2,8 +2,6 @@
 using System;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Definition.Types;
-using SWIFTFramework.Runtime;
 using SWIFTFramework.Messages;
 
 namespace SWIFTFramework.Messages.Category5

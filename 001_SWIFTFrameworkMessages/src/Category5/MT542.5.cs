@@ -1,11 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using SWIFTFramework.Parser.BlockMessageElement;
-using SWIFTFramework.Parser;
-using SWIFTFramework.Parser.Tag;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Helpers;
 namespace SWIFTFramework.Messages.Category5
 {
 /// <summary>

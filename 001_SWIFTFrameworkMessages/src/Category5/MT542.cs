@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Rules;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,11 +1,7 @@
-using SWIFTFramework.Attribute;
-using SWIFTFramework.Base;
 using SWIFTFramework.Definition;
 using SWIFTFramework.Messages.Category2;
 using SWIFTFramework.Messages.Category3;
 using SWIFTFramework.Messages.Category5;
-using SWIFTFramework.Rules;
-using SWIFTFramework.Tags;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

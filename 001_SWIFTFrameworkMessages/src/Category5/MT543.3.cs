@@ -1,5 +1,4 @@
 using System;
-using SWIFTFramework.Common;
 using SWIFTFramework.Definition;
 
 

@@ -1,4 +1,3 @@
-using SWIFTFramework.Tags;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using SWIFTFramework.Serialization;
 using SWIFTFramework.Definition;
 using System.ComponentModel;
 

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Parsing;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,6 +1,5 @@
 using SWIFTFramework;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Messages.Field;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

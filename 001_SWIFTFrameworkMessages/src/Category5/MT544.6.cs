@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using SWIFTFramework.Support;
 using SWIFTFramework.Validation;
 using SWIFTFramework.Definition;
 

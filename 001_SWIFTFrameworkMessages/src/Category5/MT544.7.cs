@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using SWIFTFramework.Definition;
-using SWIFTFramework.AdditionalClasses;
 
 namespace SWIFTFramework.Messages.Category5
 {

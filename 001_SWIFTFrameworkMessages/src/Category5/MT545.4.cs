@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Collections.Generic;
-using SWIFTFramework.Constraints;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category5

@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Collections.Generic;
 using System.Linq;
-using SWIFTFramework.Baseclasses;
-using SWIFTFramework.Communication;
-using SWIFTFramework.Communication.FIN;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Enumerations;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Linq;
-using SWIFTFramework.Structures;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Validator;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -1,7 +1,6 @@
 #nullable enable
 
 using SWIFTFramework;
-using SWIFTFramework.Attributes;
 using SWIFTFramework.Definition;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Cache;
 using System.Linq.Expressions;
 using System.ComponentModel;
 

@@ -1,4 +1,3 @@
-using SWIFTFramework.Core;
 using SWIFTFramework.Messages;
 using System.Collections.Generic;
 using SWIFTFramework.Definition;

@@ -1,4 +1,3 @@
-using SWIFTFramework.Common;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category5

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using SWIFTFramework.Common;
-using SWIFTFramework.Common.Parser;
 using SWIFTFramework.Definition;
 using SWIFTFramework.Validation;
-using SWIFTFramework.Validation.Validators;
 namespace SWIFTFramework.Messages.Category5
 {
     public partial class MT548 : SwiftMessage

@@ -458,7 +458,7 @@ namespace SWIFTFramework.Messages.Category5
             def_11.ChildDelimiter = "\r\n";
             // The subfunction uses Infix order with a line-break delimiter, so its parts are
             // joined by CRLF with no delimiter before or after them.
-            def_11.ChildOrder = Definition.ChildOrder.Infix;
+            def_11.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_12 = new Definition.SwiftTagSubItemDefinition("Subfunction_1", "Sub Function");
             def_11.AddElement(def_12);
             def_9.AddElement(def_11);
@@ -505,12 +505,12 @@ namespace SWIFTFramework.Messages.Category5
             // be left out.
             def_24 = new Definition.SwiftTagSubItemDefinition("DateTimeDecimalsAndUTCIndicator", "Preparation Date/Time");
             def_24.ChildDelimiter = "/";
-            def_24.ChildOrder = Definition.ChildOrder.Infix;
+            def_24.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_25 = new Definition.SwiftTagSubItemDefinition("DateTimeDecimals", "Preparation Date/Time");
             // The comma applies only between the date-time and its decimals, because of Infix
             // order within this node.
             def_25.ChildDelimiter = ",";
-            def_25.ChildOrder = Definition.ChildOrder.Infix;
+            def_25.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_26 = new Definition.SwiftTagSubItemDefinition("DateTime", "Date\\Time");
             def_27 = new Definition.SwiftTagSubItemDefinition("Date", "Date");
             def_26.AddElement(def_27);
@@ -559,7 +559,7 @@ namespace SWIFTFramework.Messages.Category5
             def_36.AddElement(def_37);
             def_38 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_38.ChildDelimiter = "\r\n";
-            def_38.ChildOrder = Definition.ChildOrder.Infix;
+            def_38.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_36.AddElement(def_38);
             def_39 = new Definition.SwiftTagSubItemDefinition("Indicator", "Indicator");
             def_36.AddElement(def_39);
@@ -576,7 +576,7 @@ namespace SWIFTFramework.Messages.Category5
             def_40.AddElement(def_41);
             def_42 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_42.ChildDelimiter = "\r\n";
-            def_42.ChildOrder = Definition.ChildOrder.Infix;
+            def_42.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_40.AddElement(def_42);
             def_43 = new Definition.SwiftTagSubItemDefinition("Number_13B", "Number");
             def_40.AddElement(def_43);
@@ -616,7 +616,7 @@ namespace SWIFTFramework.Messages.Category5
             // A 95Q name and address is multi-line text joined by CRLF.
             def_53 = new Definition.SwiftTagSubItemDefinition("NameAndAddress_95Q", "Name And Address");
             def_53.ChildDelimiter = "\r\n";
-            def_53.ChildOrder = Definition.ChildOrder.Infix;
+            def_53.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_51.AddElement(def_53);
             def_47.AddElement(def_51);
             def_54 = new Definition.SwiftTagDefinition("Party_A1_95R", "Party");
@@ -652,7 +652,7 @@ namespace SWIFTFramework.Messages.Category5
             def_62.AddElement(def_63);
             def_64 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_64.ChildDelimiter = "\r\n";
-            def_64.ChildOrder = Definition.ChildOrder.Infix;
+            def_64.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_62.AddElement(def_64);
             def_65 = new Definition.SwiftTagSubItemDefinition("AccountTypeCode", "Account Type Code");
             def_62.AddElement(def_65);
@@ -692,7 +692,7 @@ namespace SWIFTFramework.Messages.Category5
             def_72.AddElement(def_73);
             def_74 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_74.ChildDelimiter = "\r\n";
-            def_74.ChildOrder = Definition.ChildOrder.Infix;
+            def_74.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_72.AddElement(def_74);
             def_75 = new Definition.SwiftTagSubItemDefinition("StatusCode", "Status Code");
             def_72.AddElement(def_75);
@@ -717,7 +717,7 @@ namespace SWIFTFramework.Messages.Category5
             def_79.AddElement(def_80);
             def_81 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_81.ChildDelimiter = "\r\n";
-            def_81.ChildOrder = Definition.ChildOrder.Infix;
+            def_81.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_79.AddElement(def_81);
             def_82 = new Definition.SwiftTagSubItemDefinition("ReasonCode", "Reason Code");
             def_79.AddElement(def_82);
@@ -731,7 +731,7 @@ namespace SWIFTFramework.Messages.Category5
             def_83.AddElement(def_84);
             def_85 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
             def_85.ChildDelimiter = "\r\n";
-            def_85.ChildOrder = Definition.ChildOrder.Infix;
+            def_85.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_83.AddElement(def_85);
             def_76.AddElement(def_83);
             def_86 = new Definition.SwiftTagDefinition("EndOfBlock_A2a_16S", "End Of Block");
@@ -789,7 +789,7 @@ namespace SWIFTFramework.Messages.Category5
             def_97.AddElement(def_98);
             def_99 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
             def_99.ChildDelimiter = "\r\n";
-            def_99.ChildOrder = Definition.ChildOrder.Infix;
+            def_99.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_97.AddElement(def_99);
             def_96.AddElement(def_97);
             def_100 = new Definition.SwiftTagDefinition("Narrative_A_70E", "Narrative");
@@ -800,7 +800,7 @@ namespace SWIFTFramework.Messages.Category5
             def_100.AddElement(def_101);
             def_102 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
             def_102.ChildDelimiter = "\r\n";
-            def_102.ChildOrder = Definition.ChildOrder.Infix;
+            def_102.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_100.AddElement(def_102);
             def_96.AddElement(def_100);
             def_0.AddElement(def_96);
@@ -834,7 +834,7 @@ namespace SWIFTFramework.Messages.Category5
             def_110.AddElement(def_111);
             def_112 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source Scheme");
             def_112.ChildDelimiter = "\r\n";
-            def_112.ChildOrder = Definition.ChildOrder.Infix;
+            def_112.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_110.AddElement(def_112);
             def_113 = new Definition.SwiftTagSubItemDefinition("Number_13B", "Number");
             def_110.AddElement(def_113);
@@ -908,7 +908,7 @@ namespace SWIFTFramework.Messages.Category5
             def_131.AddElement(def_132);
             def_133 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_133.ChildDelimiter = "\r\n";
-            def_133.ChildOrder = Definition.ChildOrder.Infix;
+            def_133.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_131.AddElement(def_133);
             def_134 = new Definition.SwiftTagSubItemDefinition("DateCode", "Date Code");
             def_131.AddElement(def_134);
@@ -959,7 +959,7 @@ namespace SWIFTFramework.Messages.Category5
             def_147.AddElement(def_148);
             def_149 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_149.ChildDelimiter = "\r\n";
-            def_149.ChildOrder = Definition.ChildOrder.Infix;
+            def_149.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_147.AddElement(def_149);
             def_150 = new Definition.SwiftTagSubItemDefinition("RateName", "Rate Name");
             def_147.AddElement(def_150);
@@ -977,7 +977,7 @@ namespace SWIFTFramework.Messages.Category5
             def_152.AddElement(def_153);
             def_154 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_154.ChildDelimiter = "\r\n";
-            def_154.ChildOrder = Definition.ChildOrder.Infix;
+            def_154.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_152.AddElement(def_154);
             // This Indicator subitem has an empty description, unlike its counterparts.
             def_155 = new Definition.SwiftTagSubItemDefinition("Indicator", "");
@@ -1035,14 +1035,14 @@ namespace SWIFTFramework.Messages.Category5
             // line.
             def_168.Mandatory = false;
             def_168.ChildDelimiter = "\r\n";
-            def_168.ChildOrder = Definition.ChildOrder.Infix;
+            def_168.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_169 = new Definition.SwiftTagSubItemDefinition("IdentificationOfSecurity_1", "Identification Of Security");
             def_168.AddElement(def_169);
             def_167.AddElement(def_168);
             def_170 = new Definition.SwiftTagSubItemDefinition("DescriptionOfSecurity", "Description Of Security");
             def_170.Mandatory = false;
             def_170.ChildDelimiter = "\r\n";
-            def_170.ChildOrder = Definition.ChildOrder.Infix;
+            def_170.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_167.AddElement(def_170);
             def_161.AddElement(def_167);
             // 36B puts the quantity type code and the quantity after "//", separated by one slash:
@@ -1054,7 +1054,7 @@ namespace SWIFTFramework.Messages.Category5
             def_171.AddElement(def_172);
             def_173 = new Definition.SwiftTagSubItemDefinition("QuantityOfFinancialInstrument", "Quantity Type Code and Quantity");
             def_173.ChildDelimiter = "/";
-            def_173.ChildOrder = Definition.ChildOrder.Infix;
+            def_173.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_174 = new Definition.SwiftTagSubItemDefinition("QuantityTypeCode", "Quantity Type Code");
             def_173.AddElement(def_174);
             def_175 = new Definition.SwiftTagSubItemDefinition("Quantity", "Quantity");
@@ -1069,7 +1069,7 @@ namespace SWIFTFramework.Messages.Category5
             def_176.AddElement(def_177);
             def_178 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_178.ChildDelimiter = "\r\n";
-            def_178.ChildOrder = Definition.ChildOrder.Infix;
+            def_178.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_176.AddElement(def_178);
             def_179 = new Definition.SwiftTagSubItemDefinition("StatusCode", "StatusCode");
             def_176.AddElement(def_179);
@@ -1102,7 +1102,7 @@ namespace SWIFTFramework.Messages.Category5
             def_187.AddElement(def_188);
             def_189 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_189.ChildDelimiter = "\r\n";
-            def_189.ChildOrder = Definition.ChildOrder.Infix;
+            def_189.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_187.AddElement(def_189);
             def_190 = new Definition.SwiftTagSubItemDefinition("AccountTypeCode", "Account Type Code");
             def_187.AddElement(def_190);
@@ -1139,7 +1139,7 @@ namespace SWIFTFramework.Messages.Category5
             def_198.AddElement(def_199);
             def_200 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
             def_200.ChildDelimiter = "\r\n";
-            def_200.ChildOrder = Definition.ChildOrder.Infix;
+            def_200.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_198.AddElement(def_200);
             def_161.AddElement(def_198);
             def_201 = new Definition.SwiftTagDefinition("EndOfBlock_C_16S", "End of Block");
@@ -1198,7 +1198,7 @@ namespace SWIFTFramework.Messages.Category5
             def_215.AddElement(def_216);
             def_217 = new Definition.SwiftTagSubItemDefinition("DataSource", "Data Source");
             def_217.ChildDelimiter = "\r\n";
-            def_217.ChildOrder = Definition.ChildOrder.Infix;
+            def_217.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_215.AddElement(def_217);
             def_218 = new Definition.SwiftTagSubItemDefinition("StatusCode", "Status Code");
             def_215.AddElement(def_218);
@@ -1241,7 +1241,7 @@ namespace SWIFTFramework.Messages.Category5
             def_229.AddElement(def_230);
             def_231 = new Definition.SwiftTagSubItemDefinition("Narrative", "Narrative");
             def_231.ChildDelimiter = "\r\n";
-            def_231.ChildOrder = Definition.ChildOrder.Infix;
+            def_231.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_229.AddElement(def_231);
             def_203.AddElement(def_229);
             def_232 = new Definition.SwiftTagDefinition("EndOfBlock_D_16S", "End of Block");
@@ -1298,7 +1298,7 @@ namespace SWIFTFramework.Messages.Category5
             def_245.AddElement(def_246);
             def_247 = new Definition.SwiftTagSubItemDefinition("NameAndAddress_95Q", "Name And Address");
             def_247.ChildDelimiter = "\r\n";
-            def_247.ChildOrder = Definition.ChildOrder.Infix;
+            def_247.ChildOrder = SWIFTFramework.Definition.ChildOrder.Infix;
             def_245.AddElement(def_247);
             def_237.AddElement(def_245);
             def_234.AddElement(def_237);

@@ -12,7 +12,7 @@ namespace SWIFTFramework.Messages.Category5
         /// Creates a new, empty message of this type.
         /// </summary>
         public MT564() :
-            base(_create: true)
+            base(true)
         {
         }
         /// <summary>
@@ -31,7 +31,7 @@ namespace SWIFTFramework.Messages.Category5
             {
                 // Sequence A is mandatory, so it is returned even when the message holds no tags
                 // for it yet.
-                SequenceAClass sqc = new SequenceAClass(this, 0, _create: false);
+                SequenceAClass sqc = new SequenceAClass(this, 0, false);
                 return sqc;
             }
         }
@@ -43,7 +43,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                SequenceBClass sqc = new SequenceBClass(this, 0, _create: false);
+                SequenceBClass sqc = new SequenceBClass(this, 0, false);
                 return sqc;
             }
         }
@@ -55,7 +55,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                SequenceCClass sqc = new SequenceCClass(this, 0, _create: false);
+                SequenceCClass sqc = new SequenceCClass(this, 0, false);
                 // An optional sequence counts as absent when none of its tags are in the message,
                 // and the getter then returns null instead of an empty view.
                 if (GetAllElementTags(sqc).Count() > 0)
@@ -70,7 +70,7 @@ namespace SWIFTFramework.Messages.Category5
             // single-occurrence section.
             var sqc = this.SequenceC;
             if (sqc == null)
-                sqc = new SequenceCClass(this, 0, _create: true);
+                sqc = new SequenceCClass(this, 0, true);
             return sqc;
         }
         
@@ -92,7 +92,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                SequenceDClass sqc = new SequenceDClass(this, 0, _create: false);
+                SequenceDClass sqc = new SequenceDClass(this, 0, false);
                 if (GetAllElementTags(sqc).Count() > 0)
                     return sqc;
                 return null;
@@ -103,7 +103,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             var sqc = this.SequenceD;
             if (sqc == null)
-                sqc = new SequenceDClass(this, 0, _create: true);
+                sqc = new SequenceDClass(this, 0, true);
             return sqc;
         }
         
@@ -129,7 +129,7 @@ namespace SWIFTFramework.Messages.Category5
                 do
                 {
                     ctr++;
-                    SequenceEClass sqc = new SequenceEClass(this, ctr, _create: false);
+                    SequenceEClass sqc = new SequenceEClass(this, ctr, false);
                     tagCtr = GetAllElementTags(sqc).Count();
                     if (tagCtr > 0)
                         list.Add(sqc);
@@ -142,7 +142,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             // The new option takes the index just past the last one found, so it lands after the
             // existing options rather than replacing one.
-            return new SequenceEClass(this, SequenceE.Length, _create: true);
+            return new SequenceEClass(this, SequenceE.Length, true);
         }
         
         /// <summary>
@@ -163,7 +163,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             get
             {
-                SequenceFClass sqc = new SequenceFClass(this, 0, _create: false);
+                SequenceFClass sqc = new SequenceFClass(this, 0, false);
                 if (GetAllElementTags(sqc).Count() > 0)
                     return sqc;
                 return null;
@@ -174,7 +174,7 @@ namespace SWIFTFramework.Messages.Category5
         {
             var sqc = this.SequenceF;
             if (sqc == null)
-                sqc = new SequenceFClass(this, 0, _create: true);
+                sqc = new SequenceFClass(this, 0, true);
             return sqc;
         }
         

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Exceptions;
 using System;
 
 namespace SWIFTFramework.Messages.Category5

@@ -1,5 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Types;
 using SWIFTFramework.Validation;
 using System;
 using System.Collections.Generic;

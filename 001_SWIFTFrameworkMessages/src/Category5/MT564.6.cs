@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SWIFTFramework.Attributes;
-using SWIFTFramework.Configuration;
 using SWIFTFramework.Definition;
 using SWIFTFramework.Validation;
 
@@ -12,13 +10,6 @@ namespace SWIFTFramework.Messages.Category5
     {
         public partial class SequenceEClass : SwiftTagSequence
         {
-            /// <summary>
-            /// Collects every occurrence by probing index 0, 1, 2, ... and stopping at the first
-            /// index that has no element tags behind it, so a gap in the indices ends the scan
-            /// early. Each read builds a new array of fresh wrappers, and an empty result is a
-            /// zero-length array, never null.
-            /// </summary>
-            public Tag70E[] Narrative_E_70E { get { var x = new List<Tag70E>(); int i=-1; int c;do { i++; Tag70E t = new Tag70E(this, i, def_963); c=GetAllElementTags(t).Count; if (c>0) x.Add(t); } while(c>0); return x.ToArray(); }}   
             /// <summary>
             /// The new occurrence goes at index Length, one past the last one found, so it extends
             /// the run the getter scans. Setting Value to an empty string is what creates the tag.
@@ -442,12 +433,6 @@ namespace SWIFTFramework.Messages.Category5
                       [System.ComponentModel.Description("Method of Interest Computation Indicator")]
                       public Tag22F Tag22F_Indicator_E1a { get { return Indicator_E1a_22F; }}
             
-                      /// <summary>
-                      /// Repeating classification type; the getter stops at the first missing index
-                      /// and has no Add or Remove pair in this class.
-                      /// </summary>
-                      [System.ComponentModel.Description("Classification Type")]
-                      public Tag12A[] TypeOfFinancialInstrument_E1a_12A { get { var x = new List<Tag12A>(); int i=-1; int c;do { i++; Tag12A t = new Tag12A(this, i, def_597); c=GetAllElementTags(t).Count; if (c>0) x.Add(t); } while(c>0); return x.ToArray(); }}
             
                       [System.ComponentModel.Description("Classification Type")]
                       public Tag12A[] Tag12A_TypeOfFinancialInstrument_E1a {get{ return TypeOfFinancialInstrument_E1a_12A; }}

@@ -19,6 +19,7 @@ namespace SWIFTFramework.Messages.Category5
                     /// runs again on every read, so callers that loop should keep the array and not
                     /// re-read the property.
                     /// </summary>
+                    [Description("Classification Type")]
                     public Tag12A[] TypeOfFinancialInstrument_E1a_12A
                     {
                         get

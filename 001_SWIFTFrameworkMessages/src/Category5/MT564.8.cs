@@ -29,11 +29,11 @@ namespace SWIFTFramework.Messages.Category5
 						// With no entries the result is an empty array.
 						int i = -1;
 						int count;
-						List<MT564.Tag90K> _90Ks = new List<MT564.Tag90K>();
+						List<Tag90K> _90Ks = new List<Tag90K>();
 						do
 						{
 							i++;
-							MT564.Tag90K tag = new MT564.Tag90K(this, i, MT564.def_955);
+							Tag90K tag = new Tag90K(this, i, MT564.def_955);
 							// Only the tag count matters here. A wrapper is built for every probed
 							// index, including the final empty one, which is then dropped.
 							count = GetAllElementTags(tag).Count;
@@ -77,11 +77,11 @@ namespace SWIFTFramework.Messages.Category5
 					{
 						int i = -1;
 						int count;
-						List<MT564.Tag90L> _90Ls = new List<MT564.Tag90L>();
+						List<Tag90L> _90Ls = new List<Tag90L>();
 						do
 						{
 							i++;
-							MT564.Tag90L tag = new MT564.Tag90L(this, i, MT564.def_958);
+							Tag90L tag = new Tag90L(this, i, MT564.def_958);
 							count = GetAllElementTags(tag).Count;
 							if( count>0 )
 								_90Ls.Add( tag ); 
@@ -203,11 +203,11 @@ namespace SWIFTFramework.Messages.Category5
 					// narrative entries.
 					int i = -1;
 					int count;
-					List<MT564.Tag70E> _70Es = new List<MT564.Tag70E>();
+					List<Tag70E> _70Es = new List<Tag70E>();
 					do
 					{
 						i++;
-						MT564.Tag70E tag = new MT564.Tag70E(this, i, MT564.def_971);
+						Tag70E tag = new Tag70E(this, i, MT564.def_971);
 						count = GetAllElementTags(tag).Count;
 						if( count>0 )
 							_70Es.Add( tag ); 
@@ -242,13 +242,13 @@ namespace SWIFTFramework.Messages.Category5
 				{
 					int i = -1;
 					int count;
-					List<MT564.Tag95L> _95Ls = new List<MT564.Tag95L>();
+					List<Tag95L> _95Ls = new List<Tag95L>();
 					do
 					{
 						i++;
 						// Each party option keeps its own index run, so index 0 of 95L and index 0
 						// of 95P are separate entries.
-						MT564.Tag95L tag = new MT564.Tag95L(this, i, MT564.def_975);
+						Tag95L tag = new Tag95L(this, i, MT564.def_975);
 						count = GetAllElementTags(tag).Count;
 						if( count>0 )
 							_95Ls.Add( tag ); 
@@ -282,11 +282,11 @@ namespace SWIFTFramework.Messages.Category5
 				{
 					int i = -1;
 					int count;
-					List<MT564.Tag95P> _95Ps = new List<MT564.Tag95P>();
+					List<Tag95P> _95Ps = new List<Tag95P>();
 					do
 					{
 						i++;
-						MT564.Tag95P tag = new MT564.Tag95P(this, i, MT564.def_978);
+						Tag95P tag = new Tag95P(this, i, MT564.def_978);
 						count = GetAllElementTags(tag).Count;
 						if( count>0 )
 							_95Ps.Add( tag ); 
@@ -362,11 +362,11 @@ namespace SWIFTFramework.Messages.Category5
 				{
 					int i = -1;
 					int count;
-					List<MT564.Tag95Q> _95Qs = new List<MT564.Tag95Q>();
+					List<Tag95Q> _95Qs = new List<Tag95Q>();
 					do
 					{
 						i++;
-						MT564.Tag95Q tag = new MT564.Tag95Q(this, i, MT564.def_986);
+						Tag95Q tag = new Tag95Q(this, i, MT564.def_986);
 						count = GetAllElementTags(tag).Count;
 						if( count>0 )
 							_95Qs.Add( tag ); 

@@ -6,21 +6,13 @@ using SWIFTFramework.Messages.Category2;
 using SWIFTFramework.Messages.Category4;
 using SWIFTFramework.Messages.Category5;
 using SWIFTFramework.Messages.Category9;
-using SWIFTFramework.Messages.MessageItem;
-using SWIFTFramework.Messages.SwiftBlock.Apl;
-using SWIFTFramework.Messages.SwiftBlock.Block1;
-using SWIFTFramework.Messages.SwiftBlock.Block2;
-using SWIFTFramework.Messages.SwiftBlock.Block3;
-using SWIFTFramework.Messages.SwiftBlock.Block4;
-using SWIFTFramework.Messages.SwiftBlock.Block5;
-using SWIFTFramework.Messages.SwiftBlock.Narrative;
 
 
 namespace SWIFTFramework.Messages.Category5
 {
 #pragma warning disable
 
-	public partial class MT564 : global::SWIFTFramework.Messages.SwiftMessage
+	public partial class MT564 : global::SWIFTFramework.SwiftMessage
 	{
 
 		//			************************

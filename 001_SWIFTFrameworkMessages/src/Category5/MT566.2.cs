@@ -1,5 +1,4 @@
 using System;
-using SWIFTFramework.Base;
 using SWIFTFramework.Definition;
 using System.ComponentModel;
 

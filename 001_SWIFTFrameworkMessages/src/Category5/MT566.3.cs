@@ -1,15 +1,10 @@
 using System;
-using System.Text.Json.Nodes;
-using SWIFTFramework.Common;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Factory;
-using SWIFTFramework.Validation.ValidationExtensions;
-using SWIFTFramework.Validation.ValidationResult;
 
 
 namespace SWIFTFramework.Messages.Category5
 {
-    public class MT566 : SwiftMessage
+    public partial class MT566 : SwiftMessage
     {
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
-using System.Text.Json.Serialization;
 using SWIFTFramework;
 using SWIFTFramework.Definition;
 using static SWIFTFramework.Definition.SwiftMessageDefinition;
@@ -13,11 +12,6 @@ namespace SWIFTFramework.Messages.Category5
 	/// </summary>
 	public partial class MT575 : SwiftMessage
 	{
-		/// <summary>
-		/// Returned by GetSwiftMessageDefinition. It is never assigned in this part of the class.
-		/// </summary>
-		static SWIFTFramework.Definition.SwiftMessageDefinition def_message;
-
 		/// <summary>
 		/// Constructor for new MT575 instance
 		/// </summary>

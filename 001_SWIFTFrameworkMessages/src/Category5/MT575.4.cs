@@ -2,11 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Xml.Serialization;
-using SWIFTFramework.Parser;
-using SWIFTFramework.Utils;
-using SWIFTFramework.Enums;
-using SWIFTFramework.Value;
-using SWIFTFramework.Validator;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category5;
@@ -41,7 +36,7 @@ public partial class MT575 : SwiftMessage
                     /// rather than reading it again inside a loop.
                     /// </summary>
                     [Description("Indicator")]
-                    public Tag22H[] Indicator_B1a2_22H { get {   int i = -1;  int l; List<Tag22H> list = new List<Tag22H>();  do {   i++;  Tag22H field = new Tag22H(this, i, MT575.def_167);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag22H[] Indicator_B1a2_22H { get {   int i = -1;  int l; List<Tag22H> list = new List<Tag22H>();  do {   i++;  Tag22H @field = new Tag22H(this, i, MT575.def_167);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     /// <summary>
                     /// Alias of Indicator_B1a2_22H under a second naming scheme. It runs the same
                     /// scan, so it does the same work on each read.
@@ -63,7 +58,7 @@ public partial class MT575 : SwiftMessage
                     /// </summary>
                     public void RemoveIndicator_B1a2_22H(Tag22H tag) { RemoveTag(tag.GetTag()); }
                     [Description("Indicator")]
-                    public Tag22F[] Indicator_B1a2_22F { get {   int i = -1;  int l; List<Tag22F> list = new List<Tag22F>();  do {   i++;  Tag22F field = new Tag22F(this, i, MT575.def_170);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag22F[] Indicator_B1a2_22F { get {   int i = -1;  int l; List<Tag22F> list = new List<Tag22F>();  do {   i++;  Tag22F @field = new Tag22F(this, i, MT575.def_170);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Indicator")]
                     public Tag22F[] Tag22F_Indicator_B1a2 { get => Indicator_B1a2_22F; }
                     public Tag22F AddIndicator_B1a2_22F() { return new Tag22F(this, Indicator_B1a2_22F.Length, MT575.def_170){ Value=string.Empty}; }
@@ -150,7 +145,7 @@ public partial class MT575 : SwiftMessage
                     /// and stops at the first empty slot. Each read makes new wrapper objects.
                     /// </summary>
                     [Description("Amount")]
-                    public Tag19A[] Amount_B1a3_19A { get {   int i = -1;  int l; List<Tag19A> list = new List<Tag19A>();  do {   i++;  Tag19A field = new Tag19A(this, i, MT575.def_204);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag19A[] Amount_B1a3_19A { get {   int i = -1;  int l; List<Tag19A> list = new List<Tag19A>();  do {   i++;  Tag19A @field = new Tag19A(this, i, MT575.def_204);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Amount")]
                     public Tag19A[] Tag19A_Amount_B1a3 { get => Amount_B1a3_19A; }
                     /// <summary>
@@ -173,14 +168,14 @@ public partial class MT575 : SwiftMessage
                     [Description("Identification of the Financial Instrument")]
                     public Tag35B Tag35B_IdentificationOfFinancialInstrument_B1a3 { get => IdentificationOfFinancialInstrument_B1a3_35B; }
                     [Description("Indicator")]
-                    public Tag22H[] Indicator_B1a3_22H { get {   int i = -1;  int l; List<Tag22H> list = new List<Tag22H>();  do {   i++;  Tag22H field = new Tag22H(this, i, MT575.def_220);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag22H[] Indicator_B1a3_22H { get {   int i = -1;  int l; List<Tag22H> list = new List<Tag22H>();  do {   i++;  Tag22H @field = new Tag22H(this, i, MT575.def_220);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Indicator")]
                     public Tag22H[] Tag22H_Indicator_B1a3 { get => Indicator_B1a3_22H; }
                     public Tag22H AddIndicator_B1a3_22H() { return new Tag22H(this, Indicator_B1a3_22H.Length, MT575.def_220){ Value=string.Empty}; }
 
                     public void RemoveIndicator_B1a3_22H(Tag22H tag) { RemoveTag(tag.GetTag()); }
                     [Description("Indicator")]
-                    public Tag22F[] Indicator_B1a3_22F { get {   int i = -1;  int l; List<Tag22F> list = new List<Tag22F>();  do {   i++;  Tag22F field = new Tag22F(this, i, MT575.def_223);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag22F[] Indicator_B1a3_22F { get {   int i = -1;  int l; List<Tag22F> list = new List<Tag22F>();  do {   i++;  Tag22F @field = new Tag22F(this, i, MT575.def_223);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Indicator")]
                     public Tag22F[] Tag22F_Indicator_B1a3 { get => Indicator_B1a3_22F; }
                     public Tag22F AddIndicator_B1a3_22F() { return new Tag22F(this, Indicator_B1a3_22F.Length, MT575.def_223){ Value=string.Empty}; }
@@ -192,21 +187,21 @@ public partial class MT575 : SwiftMessage
                     /// single value.
                     /// </summary>
                     [Description("Date/Time ")]
-                    public Tag98A[] Date_B1a3_98A { get {   int i = -1;  int l; List<Tag98A> list = new List<Tag98A>();  do {   i++;  Tag98A field = new Tag98A(this, i, MT575.def_228);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag98A[] Date_B1a3_98A { get {   int i = -1;  int l; List<Tag98A> list = new List<Tag98A>();  do {   i++;  Tag98A @field = new Tag98A(this, i, MT575.def_228);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Date/Time ")]
                     public Tag98A[] Tag98A_Date_B1a3 { get => Date_B1a3_98A; }
                     public Tag98A AddDate_B1a3_98A() { return new Tag98A(this, Date_B1a3_98A.Length, MT575.def_228){ Value=string.Empty}; }
 
                     public void RemoveDate_B1a3_98A(Tag98A tag) { RemoveTag(tag.GetTag()); }
                     [Description("Date/Time.")]
-                    public Tag98B[] DateCode_B1a3_98B { get {   int i = -1;  int l; List<Tag98B> list = new List<Tag98B>();  do {   i++;  Tag98B field = new Tag98B(this, i, MT575.def_231);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag98B[] DateCode_B1a3_98B { get {   int i = -1;  int l; List<Tag98B> list = new List<Tag98B>();  do {   i++;  Tag98B @field = new Tag98B(this, i, MT575.def_231);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Date/Time.")]
                     public Tag98B[] Tag98B_DateCode_B1a3 { get => DateCode_B1a3_98B; }
                     public Tag98B AddDateCode_B1a3_98B() { return new Tag98B(this, DateCode_B1a3_98B.Length, MT575.def_231){ Value=string.Empty}; }
 
                     public void RemoveDateCode_B1a3_98B(Tag98B tag) { RemoveTag(tag.GetTag()); }
                     [Description("Date/Time ")]
-                    public Tag98C[] DateTime_B1a3_98C { get {   int i = -1;  int l; List<Tag98C> list = new List<Tag98C>();  do {   i++;  Tag98C field = new Tag98C(this, i, MT575.def_235);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag98C[] DateTime_B1a3_98C { get {   int i = -1;  int l; List<Tag98C> list = new List<Tag98C>();  do {   i++;  Tag98C @field = new Tag98C(this, i, MT575.def_235);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Date/Time ")]
                     public Tag98C[] Tag98C_DateTime_B1a3 { get => DateTime_B1a3_98C; }
                     public Tag98C AddDateTime_B1a3_98C() { return new Tag98C(this, DateTime_B1a3_98C.Length, MT575.def_235){ Value=string.Empty}; }
@@ -260,35 +255,35 @@ public partial class MT575 : SwiftMessage
                     /// format do not shift the indices of another.
                     /// </summary>
                     [Description("Party")]
-                    public Tag95C[] Party_B1a4_95C { get {   int i = -1;  int l; List<Tag95C> list = new List<Tag95C>();  do {   i++;  Tag95C field = new Tag95C(this, i, MT575.def_253);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag95C[] Party_B1a4_95C { get {   int i = -1;  int l; List<Tag95C> list = new List<Tag95C>();  do {   i++;  Tag95C @field = new Tag95C(this, i, MT575.def_253);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Party")]
                     public Tag95C[] Tag95C_Party_B1a4 { get => Party_B1a4_95C; }
                     public Tag95C AddParty_B1a4_95C() { return new Tag95C(this, Party_B1a4_95C.Length, MT575.def_253){ Value=string.Empty}; }
 
                     public void RemoveParty_B1a4_95C(Tag95C tag) { RemoveTag(tag.GetTag()); }
                     [Description("Party")]
-                    public Tag95P[] Party_B1a4_95P { get {   int i = -1;  int l; List<Tag95P> list = new List<Tag95P>();  do {   i++;  Tag95P field = new Tag95P(this, i, MT575.def_256);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag95P[] Party_B1a4_95P { get {   int i = -1;  int l; List<Tag95P> list = new List<Tag95P>();  do {   i++;  Tag95P @field = new Tag95P(this, i, MT575.def_256);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Party")]
                     public Tag95P[] Tag95P_Party_B1a4 { get => Party_B1a4_95P; }
                     public Tag95P AddParty_B1a4_95P() { return new Tag95P(this, Party_B1a4_95P.Length, MT575.def_256){ Value=string.Empty}; }
 
                     public void RemoveParty_B1a4_95P(Tag95P tag) { RemoveTag(tag.GetTag()); }
                     [Description("Party")]
-                    public Tag95Q[] Party_B1a4_95Q { get {   int i = -1;  int l; List<Tag95Q> list = new List<Tag95Q>();  do {   i++;  Tag95Q field = new Tag95Q(this, i, MT575.def_259);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag95Q[] Party_B1a4_95Q { get {   int i = -1;  int l; List<Tag95Q> list = new List<Tag95Q>();  do {   i++;  Tag95Q @field = new Tag95Q(this, i, MT575.def_259);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Party")]
                     public Tag95Q[] Tag95Q_Party_B1a4 { get => Party_B1a4_95Q; }
                     public Tag95Q AddParty_B1a4_95Q() { return new Tag95Q(this, Party_B1a4_95Q.Length, MT575.def_259){ Value=string.Empty}; }
 
                     public void RemoveParty_B1a4_95Q(Tag95Q tag) { RemoveTag(tag.GetTag()); }
                     [Description("Party")]
-                    public Tag95R[] Party_B1a4_95R { get {   int i = -1;  int l; List<Tag95R> list = new List<Tag95R>();  do {   i++;  Tag95R field = new Tag95R(this, i, MT575.def_262);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag95R[] Party_B1a4_95R { get {   int i = -1;  int l; List<Tag95R> list = new List<Tag95R>();  do {   i++;  Tag95R @field = new Tag95R(this, i, MT575.def_262);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Party")]
                     public Tag95R[] Tag95R_Party_B1a4 { get => Party_B1a4_95R; }
                     public Tag95R AddParty_B1a4_95R() { return new Tag95R(this, Party_B1a4_95R.Length, MT575.def_262){ Value=string.Empty}; }
 
                     public void RemoveParty_B1a4_95R(Tag95R tag) { RemoveTag(tag.GetTag()); }
                     [Description("Party")]
-                    public Tag95L[] Party_B1a4_95L { get {   int i = -1;  int l; List<Tag95L> list = new List<Tag95L>();  do {   i++;  Tag95L field = new Tag95L(this, i, MT575.def_266);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+                    public Tag95L[] Party_B1a4_95L { get {   int i = -1;  int l; List<Tag95L> list = new List<Tag95L>();  do {   i++;  Tag95L @field = new Tag95L(this, i, MT575.def_266);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
                     [Description("Party")]
                     public Tag95L[] Tag95L_Party_B1a4 { get => Party_B1a4_95L; }
                     public Tag95L AddParty_B1a4_95L() { return new Tag95L(this, Party_B1a4_95L.Length, MT575.def_266){ Value=string.Empty}; }
@@ -337,7 +332,7 @@ public partial class MT575 : SwiftMessage
         /// reading does not add tags, and the scan ends at the first index with no tags.
         /// </summary>
         [Description("Linkages")]
-        public SequenceC1Class[] SequenceC1 { get {   int i = -1;  int l; List<SequenceC1Class> list = new List<SequenceC1Class>();  do {   i++;  SequenceC1Class field = new SequenceC1Class(this, i, false);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+        public SequenceC1Class[] SequenceC1 { get {   int i = -1;  int l; List<SequenceC1Class> list = new List<SequenceC1Class>();  do {   i++;  SequenceC1Class @field = new SequenceC1Class(this, i, false);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
         /// <summary>
         /// Passing true builds the tags of a new C1 block at the next free index, equal to the
         /// current count.
@@ -435,21 +430,21 @@ public partial class MT575 : SwiftMessage
             /// block.
             /// </summary>
             [Description("Party")]
-            public Tag95P[] Party_C2_95P { get {   int i = -1;  int l; List<Tag95P> list = new List<Tag95P>();  do {   i++;  Tag95P field = new Tag95P(this, i, MT575.def_313);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+            public Tag95P[] Party_C2_95P { get {   int i = -1;  int l; List<Tag95P> list = new List<Tag95P>();  do {   i++;  Tag95P @field = new Tag95P(this, i, MT575.def_313);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
             [Description("Party")]
             public Tag95P[] Tag95P_Party_C2 { get => Party_C2_95P; }
             public Tag95P AddParty_C2_95P() { return new Tag95P(this, Party_C2_95P.Length, MT575.def_313){ Value=string.Empty}; }
 
             public void RemoveParty_C2_95P(Tag95P tag) { RemoveTag(tag.GetTag()); }
             [Description("Party")]
-            public Tag95R[] Party_C2_95R { get {   int i = -1;  int l; List<Tag95R> list = new List<Tag95R>();  do {   i++;  Tag95R field = new Tag95R(this, i, MT575.def_316);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+            public Tag95R[] Party_C2_95R { get {   int i = -1;  int l; List<Tag95R> list = new List<Tag95R>();  do {   i++;  Tag95R @field = new Tag95R(this, i, MT575.def_316);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
             [Description("Party")]
             public Tag95R[] Tag95R_Party_C2 { get => Party_C2_95R; }
             public Tag95R AddParty_C2_95R() { return new Tag95R(this, Party_C2_95R.Length, MT575.def_316){ Value=string.Empty}; }
 
             public void RemoveParty_C2_95R(Tag95R tag) { RemoveTag(tag.GetTag()); }
             [Description("Party")]
-            public Tag95L[] Party_C2_95L { get {   int i = -1;  int l; List<Tag95L> list = new List<Tag95L>();  do {   i++;  Tag95L field = new Tag95L(this, i, MT575.def_320);  l = GetAllElementTags(field).Count;  if (l > 0) list.Add(field);  } while (l > 0);  return list.ToArray();   } }
+            public Tag95L[] Party_C2_95L { get {   int i = -1;  int l; List<Tag95L> list = new List<Tag95L>();  do {   i++;  Tag95L @field = new Tag95L(this, i, MT575.def_320);  l = GetAllElementTags(@field).Count;  if (l > 0) list.Add(@field);  } while (l > 0);  return list.ToArray();   } }
             [Description("Party")]
             public Tag95L[] Tag95L_Party_C2 { get => Party_C2_95L; }
             public Tag95L AddParty_C2_95L() { return new Tag95L(this, Party_C2_95L.Length, MT575.def_320){ Value=string.Empty}; }

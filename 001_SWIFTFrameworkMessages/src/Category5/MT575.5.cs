@@ -4,7 +4,6 @@ using System.Linq;
 using SWIFTFramework;
 using SWIFTFramework.Messages;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Serializer;
 
 namespace SWIFTFramework.Messages.Category5
 {

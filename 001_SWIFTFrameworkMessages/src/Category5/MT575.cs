@@ -1,7 +1,4 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Extensions;
-using SWIFTFramework.Helpers;
-using static SWIFTFramework.Helpers.XmlHelper;
 
 namespace SWIFTFramework.Messages.Category5
 {

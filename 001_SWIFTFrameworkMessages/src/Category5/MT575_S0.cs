@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using SWIFTFramework.BaseClasses;
 using SWIFTFramework.Definition;
 using SwiftDefinitionElement = SWIFTFramework.Definition.SwiftDefinitionElement;
 using System.ComponentModel;

@@ -628,7 +628,7 @@ namespace SWIFTFramework.Messages.Category5
         {
         }
         
-        public MT576(SWIFTFramework.Messages.SwiftMessage message) : 
+        public MT576(SWIFTFramework.SwiftMessage message) : 
                 base(message)
         {
         }
@@ -1767,7 +1767,7 @@ namespace SWIFTFramework.Messages.Category5
         public class SequenceAClass : SwiftTagSequence
         {
             
-            internal SequenceAClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+            internal SequenceAClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                     base(parent, index, createTags)
             {
             }
@@ -2248,10 +2248,10 @@ namespace SWIFTFramework.Messages.Category5
             /// Thin wrapper whose setter tags writes with code "13A". It is reused by B1 and B2a
             /// through SequenceAClass.Tag13A, each with its own definition.
             /// </summary>
-            public class Tag13A : SWIFTFramework.Messages.SwiftTagWrapper
+            public class Tag13A : SWIFTFramework.SwiftTagWrapper
             {
                 
-                internal Tag13A(SWIFTFramework.Messages.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
+                internal Tag13A(SWIFTFramework.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
                         base(parent, index, definition)
                 {
                 }
@@ -2276,7 +2276,7 @@ namespace SWIFTFramework.Messages.Category5
             public class SequenceA1Class : SwiftTagSequence
             {
                 
-                internal SequenceA1Class(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+                internal SequenceA1Class(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                         base(parent, index, createTags)
                 {
                 }
@@ -2384,7 +2384,7 @@ namespace SWIFTFramework.Messages.Category5
         public class SequenceBClass : SwiftTagSequence
         {
             
-            internal SequenceBClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+            internal SequenceBClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                     base(parent, index, createTags)
             {
             }
@@ -2528,7 +2528,7 @@ namespace SWIFTFramework.Messages.Category5
             public class SequenceB1Class : SwiftTagSequence
             {
                 
-                internal SequenceB1Class(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+                internal SequenceB1Class(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                         base(parent, index, createTags)
                 {
                 }
@@ -3154,10 +3154,10 @@ namespace SWIFTFramework.Messages.Category5
                 /// <summary>
                 /// Wrapper whose setter writes field code "94B".
                 /// </summary>
-                public class Tag94B : SWIFTFramework.Messages.SwiftTagWrapper
+                public class Tag94B : SWIFTFramework.SwiftTagWrapper
                 {
                     
-                    internal Tag94B(SWIFTFramework.Messages.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
+                    internal Tag94B(SWIFTFramework.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
                             base(parent, index, definition)
                     {
                     }
@@ -3178,10 +3178,10 @@ namespace SWIFTFramework.Messages.Category5
                 /// <summary>
                 /// Wrapper whose setter writes field code "12A".
                 /// </summary>
-                public class Tag12A : SWIFTFramework.Messages.SwiftTagWrapper
+                public class Tag12A : SWIFTFramework.SwiftTagWrapper
                 {
                     
-                    internal Tag12A(SWIFTFramework.Messages.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
+                    internal Tag12A(SWIFTFramework.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
                             base(parent, index, definition)
                     {
                     }
@@ -3203,7 +3203,7 @@ namespace SWIFTFramework.Messages.Category5
             public class SequenceB2Class : SwiftTagSequence
             {
                 
-                internal SequenceB2Class(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+                internal SequenceB2Class(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                         base(parent, index, createTags)
                 {
                 }
@@ -3688,7 +3688,7 @@ namespace SWIFTFramework.Messages.Category5
                 public class SequenceB2aClass : SwiftTagSequence
                 {
                     
-                    internal SequenceB2aClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+                    internal SequenceB2aClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                             base(parent, index, createTags)
                     {
                     }
@@ -3795,7 +3795,7 @@ namespace SWIFTFramework.Messages.Category5
                 public class SequenceB2bClass : SwiftTagSequence
                 {
                     
-                    internal SequenceB2bClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+                    internal SequenceB2bClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                             base(parent, index, createTags)
                     {
                     }
@@ -3908,7 +3908,7 @@ namespace SWIFTFramework.Messages.Category5
                 public class SequenceB2cClass : SwiftTagSequence
                 {
                     
-                    internal SequenceB2cClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+                    internal SequenceB2cClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                             base(parent, index, createTags)
                     {
                     }
@@ -4363,10 +4363,10 @@ namespace SWIFTFramework.Messages.Category5
                     /// Wrapper whose setter writes field code "95S", which is used only in Trading
                     /// Parties.
                     /// </summary>
-                    public class Tag95S : SWIFTFramework.Messages.SwiftTagWrapper
+                    public class Tag95S : SWIFTFramework.SwiftTagWrapper
                     {
                         
-                        internal Tag95S(SWIFTFramework.Messages.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
+                        internal Tag95S(SWIFTFramework.SwiftElement parent, int index, SWIFTFramework.Definition.SwiftDefinitionElement definition) : 
                                 base(parent, index, definition)
                         {
                         }
@@ -4394,7 +4394,7 @@ namespace SWIFTFramework.Messages.Category5
         public class SequenceCClass : SwiftTagSequence
         {
             
-            internal SequenceCClass(SWIFTFramework.Messages.SwiftElement parent, int index, bool createTags) : 
+            internal SequenceCClass(SWIFTFramework.SwiftElement parent, int index, bool createTags) : 
                     base(parent, index, createTags)
             {
             }

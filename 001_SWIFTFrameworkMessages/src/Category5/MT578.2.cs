@@ -8,8 +8,6 @@ namespace SWIFTFramework.Messages.Category5
     /// </summary>
     public partial class MT578 : SwiftMessage
     {
-        private static SwiftMessageDefinition def_message;
-
         /// <summary>
         /// Initializes a new instance of the <see cref="MT578"/> class.
         /// </summary>

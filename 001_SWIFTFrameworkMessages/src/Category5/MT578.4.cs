@@ -1,6 +1,4 @@
-using SWIFTFramework.Block;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Field;
 
 namespace SWIFTFramework.Messages.Category5
 {

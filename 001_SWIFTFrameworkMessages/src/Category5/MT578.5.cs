@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Reflection.Emit;
 using SWIFTFramework;
-using SWIFTFramework.Container;
 using SWIFTFramework.Definition;
 using System.Runtime.CompilerServices;
 
@@ -142,12 +141,12 @@ namespace SWIFTFramework.Messages.Category5
                         // Each probe builds a wrapper for position i under def_198. The wrapper
                         // addresses its field by that position, so it only reaches this message's
                         // data through the parent passed in.
-                        Tag95P field = new Tag95P(this, i, def_198);
+                        Tag95P @field = new Tag95P(this, i, def_198);
                         // The loop ends at the first position that has no tags. With three Party
                         // fields at positions 0, 1 and 2, it makes four probes and returns three
                         // wrappers.
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     // The array is a snapshot taken at read time. Fields added or removed later do
                     // not show up in an array you already hold, so read the property again.
@@ -201,9 +200,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag95R> collection = new List<Tag95R>();
                     do {
                         i++;
-                        Tag95R field = new Tag95R(this, i, def_201);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag95R @field = new Tag95R(this, i, def_201);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -249,9 +248,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag95L> collection = new List<Tag95L>();
                     do {
                         i++;
-                        Tag95L field = new Tag95L(this, i, def_205);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag95L @field = new Tag95L(this, i, def_205);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -296,9 +295,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag97A> collection = new List<Tag97A>();
                     do {
                         i++;
-                        Tag97A field = new Tag97A(this, i, def_209);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag97A @field = new Tag97A(this, i, def_209);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -343,9 +342,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag97B> collection = new List<Tag97B>();
                     do {
                         i++;
-                        Tag97B field = new Tag97B(this, i, def_212);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag97B @field = new Tag97B(this, i, def_212);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -390,9 +389,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag97E> collection = new List<Tag97E>();
                     do {
                         i++;
-                        Tag97E field = new Tag97E(this, i, def_217);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag97E @field = new Tag97E(this, i, def_217);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -437,9 +436,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag94B> collection = new List<Tag94B>();
                     do {
                         i++;
-                        Tag94B field = new Tag94B(this, i, def_221);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag94B @field = new Tag94B(this, i, def_221);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -484,9 +483,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag94C> collection = new List<Tag94C>();
                     do {
                         i++;
-                        Tag94C field = new Tag94C(this, i, def_227);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag94C @field = new Tag94C(this, i, def_227);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -530,9 +529,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag94F> collection = new List<Tag94F>();
                     do {
                         i++;
-                        Tag94F field = new Tag94F(this, i, def_230);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag94F @field = new Tag94F(this, i, def_230);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -576,9 +575,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag94L> collection = new List<Tag94L>();
                     do {
                         i++;
-                        Tag94L field = new Tag94L(this, i, def_235);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag94L @field = new Tag94L(this, i, def_235);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -957,9 +956,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag22F> collection = new List<Tag22F>();
                     do {
                         i++;
-                        Tag22F field = new Tag22F(this, i, def_306);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag22F @field = new Tag22F(this, i, def_306);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -1003,9 +1002,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag20C> collection = new List<Tag20C>();
                     do {
                         i++;
-                        Tag20C field = new Tag20C(this, i, def_310);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag20C @field = new Tag20C(this, i, def_310);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -1049,9 +1048,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag92C> collection = new List<Tag92C>();
                     do {
                         i++;
-                        Tag92C field = new Tag92C(this, i, def_314);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag92C @field = new Tag92C(this, i, def_314);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -1095,9 +1094,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag92A> collection = new List<Tag92A>();
                     do {
                         i++;
-                        Tag92A field = new Tag92A(this, i, def_318);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag92A @field = new Tag92A(this, i, def_318);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -1158,9 +1157,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag19A> collection = new List<Tag19A>();
                     do {
                         i++;
-                        Tag19A field = new Tag19A(this, i, def_324);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag19A @field = new Tag19A(this, i, def_324);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -1272,9 +1271,9 @@ namespace SWIFTFramework.Messages.Category5
                     List<Tag22F> collection = new List<Tag22F>();
                     do {
                         i++;
-                        Tag22F field = new Tag22F(this, i, def_335);
-                        count = GetAllElementTags(field).Count;
-                        if (count > 0) collection.Add(field);
+                        Tag22F @field = new Tag22F(this, i, def_335);
+                        count = GetAllElementTags(@field).Count;
+                        if (count > 0) collection.Add(@field);
                     } while(count > 0);
                     return collection.ToArray();
                 }
@@ -1465,9 +1464,9 @@ namespace SWIFTFramework.Messages.Category5
                         List<Tag95C> collection = new List<Tag95C>();
                         do {
                             i++;
-                            Tag95C field = new Tag95C(this, i, def_343);
-                            count = GetAllElementTags(field).Count;
-                            if (count > 0) collection.Add(field);
+                            Tag95C @field = new Tag95C(this, i, def_343);
+                            count = GetAllElementTags(@field).Count;
+                            if (count > 0) collection.Add(@field);
                         } while(count > 0);
                         return collection.ToArray();
                     }
@@ -1514,9 +1513,9 @@ namespace SWIFTFramework.Messages.Category5
                         List<Tag95P> collection = new List<Tag95P>();
                         do {
                             i++;
-                            Tag95P field = new Tag95P(this, i, def_346);
-                            count = GetAllElementTags(field).Count;
-                            if (count > 0) collection.Add(field);
+                            Tag95P @field = new Tag95P(this, i, def_346);
+                            count = GetAllElementTags(@field).Count;
+                            if (count > 0) collection.Add(@field);
                         } while(count > 0);
                         return collection.ToArray();
                     }
@@ -1560,9 +1559,9 @@ namespace SWIFTFramework.Messages.Category5
                         List<Tag95R> collection = new List<Tag95R>();
                         do {
                             i++;
-                            Tag95R field = new Tag95R(this, i, def_349);
-                            count = GetAllElementTags(field).Count;
-                            if (count > 0) collection.Add(field);
+                            Tag95R @field = new Tag95R(this, i, def_349);
+                            count = GetAllElementTags(@field).Count;
+                            if (count > 0) collection.Add(@field);
                         } while(count > 0);
                         return collection.ToArray();
                     }
@@ -1606,9 +1605,9 @@ namespace SWIFTFramework.Messages.Category5
                         List<Tag95Q> collection = new List<Tag95Q>();
                         do {
                             i++;
-                            Tag95Q field = new Tag95Q(this, i, def_353);
-                            count = GetAllElementTags(field).Count;
-                            if (count > 0) collection.Add(field);
+                            Tag95Q @field = new Tag95Q(this, i, def_353);
+                            count = GetAllElementTags(@field).Count;
+                            if (count > 0) collection.Add(@field);
                         } while(count > 0);
                         return collection.ToArray();
                     }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.Json.Nodes;
 
 using System.ComponentModel;
 using SWIFTFramework.Definition;

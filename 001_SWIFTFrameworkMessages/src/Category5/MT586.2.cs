@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 
 using SWIFTFramework;
-using SWIFTFramework.Container;
 using SWIFTFramework.Definition;
 
 namespace SWIFTFramework.Messages.Category5

@@ -1,22 +1,6 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Fields.Field35;
-using SWIFTFramework.Fields.Field13;
-using SWIFTFramework.Fields.Field16;
-using SWIFTFramework.Fields.Field17;
-using SWIFTFramework.Fields.Field20;
-using SWIFTFramework.Fields.Field22;
-using SWIFTFramework.Fields.Field23;
-using SWIFTFramework.Fields.Field25;
-using SWIFTFramework.Fields.Field28;
-using SWIFTFramework.Fields.Field90;
-using SWIFTFramework.Fields.Field94;
-using SWIFTFramework.Fields.Field95;
-using SWIFTFramework.Fields.Field97;
-using SWIFTFramework.Fields.Field98;
-using SWIFTFramework.Fields.Field99;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.Json;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -18,15 +18,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Reason Code")]
-				public SWIFTFramework.Types.Tag24B ReasonCode_B2_24B {
+				public SWIFTFramework.Messages.Category5.Tag24B ReasonCode_B2_24B {
 					get {
 						// Always index 0, so only the first 24B occurrence in B2 can be reached
 						// through this property.
-						return new SWIFTFramework.Types.Tag24B(this, 0, def_117);
+						return new SWIFTFramework.Messages.Category5.Tag24B(this, 0, def_117);
 					}
 				}
 				[Description("Reason Code")]
-				public SWIFTFramework.Types.Tag24B Tag24B_ReasonCode_B2 {
+				public SWIFTFramework.Messages.Category5.Tag24B Tag24B_ReasonCode_B2 {
 					get {
 						return ReasonCode_B2_24B;
 					}
@@ -42,14 +42,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Reason Narrative")]
-				public SWIFTFramework.Types.Tag70D Narrative_B2_70D {
+				public SWIFTFramework.Messages.Category5.Tag70D Narrative_B2_70D {
 					get {
 						// Index 0 only, so this reads or writes the first 70D in B2.
-						return new SWIFTFramework.Types.Tag70D(this, 0, def_121);
+						return new SWIFTFramework.Messages.Category5.Tag70D(this, 0, def_121);
 					}
 				}
 				[Description("Reason Narrative")]
-				public SWIFTFramework.Types.Tag70D Tag70D_Narrative_B2 {
+				public SWIFTFramework.Messages.Category5.Tag70D Tag70D_Narrative_B2 {
 					get {
 						return Narrative_B2_70D;
 					}
@@ -65,15 +65,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("End Of Block")]
-				public SWIFTFramework.Types.Tag16S EndOfBlock_B2_16S {
+				public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_B2_16S {
 					get {
 						// Index 0, so this is the single end-of-block marker of this B2
 						// occurrence.
-						return new SWIFTFramework.Types.Tag16S(this, 0, def_124);
+						return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_124);
 					}
 				}
 				[Description("End Of Block")]
-				public SWIFTFramework.Types.Tag16S Tag16S_EndOfBlock_B2 {
+				public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_B2 {
 					get {
 						return EndOfBlock_B2_16S;
 					}
@@ -135,15 +135,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Start Of Block")]
-				public SWIFTFramework.Types.Tag16R StartOfBlock_B3_16R {
+				public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_B3_16R {
 					get {
 						// Index 0, so this is the single start-of-block marker of this B3
 						// occurrence.
-						return new SWIFTFramework.Types.Tag16R(this, 0, def_173);
+						return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_173);
 					}
 				}
 				[Description("Start Of Block")]
-				public SWIFTFramework.Types.Tag16R Tag16R_StartOfBlock_B3 {
+				public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_B3 {
 					get {
 						return StartOfBlock_B3_16R;
 					}
@@ -160,15 +160,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Place of Trade")]
-				public SWIFTFramework.Types.Tag94B Place_B3_94B {
+				public SWIFTFramework.Messages.Category5.Tag94B Place_B3_94B {
 					get {
 						// Only the first 94B in B3 is reachable here. Other B3 fields that may
 						// repeat are exposed as arrays.
-						return new SWIFTFramework.Types.Tag94B(this, 0, def_175);
+						return new SWIFTFramework.Messages.Category5.Tag94B(this, 0, def_175);
 					}
 				}
 				[Description("Place of Trade")]
-				public SWIFTFramework.Types.Tag94B Tag94B_Place_B3 {
+				public SWIFTFramework.Messages.Category5.Tag94B Tag94B_Place_B3 {
 					get {
 						return Place_B3_94B;
 					}
@@ -185,7 +185,7 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Indicator")]
-				public SWIFTFramework.Types.Tag22F[] Indicator_B3_22F {
+				public SWIFTFramework.Messages.Category5.Tag22F[] Indicator_B3_22F {
 					// Probes index 0, 1, 2 and so on, and stops at the first index for which
 					// GetAllElementTags finds no tags. An occurrence after a gap is therefore
 					// never returned. For example, with tags at 0 and 1 and none at 2, the loop
@@ -193,12 +193,12 @@ namespace SWIFTFramework.Messages.Category5 {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag22F> tags = new List<SWIFTFramework.Types.Tag22F>();
+						List<SWIFTFramework.Messages.Category5.Tag22F> tags = new List<SWIFTFramework.Messages.Category5.Tag22F>();
 						do{
 							index = index + 1;
 							// A wrapper is built for every probed index, including the last empty
 							// one. Only wrappers that have at least one tag are kept.
-							SWIFTFramework.Types.Tag22F value = new SWIFTFramework.Types.Tag22F(this, index, def_181);
+							SWIFTFramework.Messages.Category5.Tag22F value = new SWIFTFramework.Messages.Category5.Tag22F(this, index, def_181);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -210,21 +210,21 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Indicator")]
-				public SWIFTFramework.Types.Tag22F[] Tag22F_Indicator_B3 {
+				public SWIFTFramework.Messages.Category5.Tag22F[] Tag22F_Indicator_B3 {
 					get {
 						return Indicator_B3_22F;
 					}
 				}
-				public SWIFTFramework.Types.Tag22F AddIndicator_B3_22F() {
+				public SWIFTFramework.Messages.Category5.Tag22F AddIndicator_B3_22F() {
 					// The new index is the current count from a full scan, so the new entry lands
 					// directly after the last contiguous occurrence. With two existing entries it
 					// goes to index 2. Setting Value to string.Empty runs the setter, so the tag
 					// starts with an empty value.
-					return new SWIFTFramework.Types.Tag22F(this, Indicator_B3_22F.Length, def_181) {
+					return new SWIFTFramework.Messages.Category5.Tag22F(this, Indicator_B3_22F.Length, def_181) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveIndicator_B3_22F(SWIFTFramework.Types.Tag22F tag) {
+				public void RemoveIndicator_B3_22F(SWIFTFramework.Messages.Category5.Tag22F tag) {
 					// Removes only the single tag held by this wrapper. Any occurrences after it
 					// keep their indexes, and wrappers that were read earlier may then point at
 					// different positions.
@@ -290,14 +290,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Type of Financial Instrument")]
-				public SWIFTFramework.Types.Tag12C[] TypeOfFinancialInstrument_B3_12C {
+				public SWIFTFramework.Messages.Category5.Tag12C[] TypeOfFinancialInstrument_B3_12C {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag12C> tags = new List<SWIFTFramework.Types.Tag12C>();
+						List<SWIFTFramework.Messages.Category5.Tag12C> tags = new List<SWIFTFramework.Messages.Category5.Tag12C>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag12C value = new SWIFTFramework.Types.Tag12C(this, index, def_190);
+							SWIFTFramework.Messages.Category5.Tag12C value = new SWIFTFramework.Messages.Category5.Tag12C(this, index, def_190);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -307,17 +307,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Type of Financial Instrument")]
-				public SWIFTFramework.Types.Tag12C[] Tag12C_TypeOfFinancialInstrument_B3 {
+				public SWIFTFramework.Messages.Category5.Tag12C[] Tag12C_TypeOfFinancialInstrument_B3 {
 					get {
 						return TypeOfFinancialInstrument_B3_12C;
 					}
 				}
-				public SWIFTFramework.Types.Tag12C AddTypeOfFinancialInstrument_B3_12C() {
-					return new SWIFTFramework.Types.Tag12C(this, TypeOfFinancialInstrument_B3_12C.Length, def_190) {
+				public SWIFTFramework.Messages.Category5.Tag12C AddTypeOfFinancialInstrument_B3_12C() {
+					return new SWIFTFramework.Messages.Category5.Tag12C(this, TypeOfFinancialInstrument_B3_12C.Length, def_190) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveTypeOfFinancialInstrument_B3_12C(SWIFTFramework.Types.Tag12C tag) {
+				public void RemoveTypeOfFinancialInstrument_B3_12C(SWIFTFramework.Messages.Category5.Tag12C tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -331,14 +331,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Type of Financial Instrument")]
-				public SWIFTFramework.Types.Tag12B[] TypeOfFinancialInstrument_B3_12B {
+				public SWIFTFramework.Messages.Category5.Tag12B[] TypeOfFinancialInstrument_B3_12B {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag12B> tags = new List<SWIFTFramework.Types.Tag12B>();
+						List<SWIFTFramework.Messages.Category5.Tag12B> tags = new List<SWIFTFramework.Messages.Category5.Tag12B>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag12B value = new SWIFTFramework.Types.Tag12B(this, index, def_193);
+							SWIFTFramework.Messages.Category5.Tag12B value = new SWIFTFramework.Messages.Category5.Tag12B(this, index, def_193);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -348,17 +348,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Type of Financial Instrument")]
-				public SWIFTFramework.Types.Tag12B[] Tag12B_TypeOfFinancialInstrument_B3 {
+				public SWIFTFramework.Messages.Category5.Tag12B[] Tag12B_TypeOfFinancialInstrument_B3 {
 					get {
 						return TypeOfFinancialInstrument_B3_12B;
 					}
 				}
-				public SWIFTFramework.Types.Tag12B AddTypeOfFinancialInstrument_B3_12B() {
-					return new SWIFTFramework.Types.Tag12B(this, TypeOfFinancialInstrument_B3_12B.Length, def_193) {
+				public SWIFTFramework.Messages.Category5.Tag12B AddTypeOfFinancialInstrument_B3_12B() {
+					return new SWIFTFramework.Messages.Category5.Tag12B(this, TypeOfFinancialInstrument_B3_12B.Length, def_193) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveTypeOfFinancialInstrument_B3_12B(SWIFTFramework.Types.Tag12B tag) {
+				public void RemoveTypeOfFinancialInstrument_B3_12B(SWIFTFramework.Messages.Category5.Tag12B tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -373,14 +373,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Currency of Denomination")]
-				public SWIFTFramework.Types.Tag11A Currency_B3_11A {
+				public SWIFTFramework.Messages.Category5.Tag11A Currency_B3_11A {
 					get {
 						// Index 0, so this is a single currency per B3 occurrence.
-						return new SWIFTFramework.Types.Tag11A(this, 0, def_197);
+						return new SWIFTFramework.Messages.Category5.Tag11A(this, 0, def_197);
 					}
 				}
 				[Description("Currency of Denomination")]
-				public SWIFTFramework.Types.Tag11A Tag11A_Currency_B3 {
+				public SWIFTFramework.Messages.Category5.Tag11A Tag11A_Currency_B3 {
 					get {
 						return Currency_B3_11A;
 					}
@@ -401,14 +401,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Date ")]
-				public SWIFTFramework.Types.Tag98A[] Date_B3_98A {
+				public SWIFTFramework.Messages.Category5.Tag98A[] Date_B3_98A {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag98A> tags = new List<SWIFTFramework.Types.Tag98A>();
+						List<SWIFTFramework.Messages.Category5.Tag98A> tags = new List<SWIFTFramework.Messages.Category5.Tag98A>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag98A value = new SWIFTFramework.Types.Tag98A(this, index, def_200);
+							SWIFTFramework.Messages.Category5.Tag98A value = new SWIFTFramework.Messages.Category5.Tag98A(this, index, def_200);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -418,17 +418,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Date ")]
-				public SWIFTFramework.Types.Tag98A[] Tag98A_Date_B3 {
+				public SWIFTFramework.Messages.Category5.Tag98A[] Tag98A_Date_B3 {
 					get {
 						return Date_B3_98A;
 					}
 				}
-				public SWIFTFramework.Types.Tag98A AddDate_B3_98A() {
-					return new SWIFTFramework.Types.Tag98A(this, Date_B3_98A.Length, def_200) {
+				public SWIFTFramework.Messages.Category5.Tag98A AddDate_B3_98A() {
+					return new SWIFTFramework.Messages.Category5.Tag98A(this, Date_B3_98A.Length, def_200) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveDate_B3_98A(SWIFTFramework.Types.Tag98A tag) {
+				public void RemoveDate_B3_98A(SWIFTFramework.Messages.Category5.Tag98A tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -444,14 +444,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Number of Days Accrued")]
-				public SWIFTFramework.Types.Tag92A[] Rate_B3_92A {
+				public SWIFTFramework.Messages.Category5.Tag92A[] Rate_B3_92A {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag92A> tags = new List<SWIFTFramework.Types.Tag92A>();
+						List<SWIFTFramework.Messages.Category5.Tag92A> tags = new List<SWIFTFramework.Messages.Category5.Tag92A>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag92A value = new SWIFTFramework.Types.Tag92A(this, index, def_203);
+							SWIFTFramework.Messages.Category5.Tag92A value = new SWIFTFramework.Messages.Category5.Tag92A(this, index, def_203);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -461,17 +461,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Number of Days Accrued")]
-				public SWIFTFramework.Types.Tag92A[] Tag92A_Rate_B3 {
+				public SWIFTFramework.Messages.Category5.Tag92A[] Tag92A_Rate_B3 {
 					get {
 						return Rate_B3_92A;
 					}
 				}
-				public SWIFTFramework.Types.Tag92A AddRate_B3_92A() {
-					return new SWIFTFramework.Types.Tag92A(this, Rate_B3_92A.Length, def_203) {
+				public SWIFTFramework.Messages.Category5.Tag92A AddRate_B3_92A() {
+					return new SWIFTFramework.Messages.Category5.Tag92A(this, Rate_B3_92A.Length, def_203) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveRate_B3_92A(SWIFTFramework.Types.Tag92A tag) {
+				public void RemoveRate_B3_92A(SWIFTFramework.Messages.Category5.Tag92A tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -491,14 +491,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Number Identification")]
-				public SWIFTFramework.Types.Tag13A[] NumberIdentification_B3_13A {
+				public SWIFTFramework.Messages.Category5.Tag13A[] NumberIdentification_B3_13A {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag13A> tags = new List<SWIFTFramework.Types.Tag13A>();
+						List<SWIFTFramework.Messages.Category5.Tag13A> tags = new List<SWIFTFramework.Messages.Category5.Tag13A>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag13A value = new SWIFTFramework.Types.Tag13A(this, index, def_207);
+							SWIFTFramework.Messages.Category5.Tag13A value = new SWIFTFramework.Messages.Category5.Tag13A(this, index, def_207);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -508,17 +508,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Number Identification")]
-				public SWIFTFramework.Types.Tag13A[] Tag13A_NumberIdentification_B3 {
+				public SWIFTFramework.Messages.Category5.Tag13A[] Tag13A_NumberIdentification_B3 {
 					get {
 						return NumberIdentification_B3_13A;
 					}
 				}
-				public SWIFTFramework.Types.Tag13A AddNumberIdentification_B3_13A() {
-					return new SWIFTFramework.Types.Tag13A(this, NumberIdentification_B3_13A.Length, def_207) {
+				public SWIFTFramework.Messages.Category5.Tag13A AddNumberIdentification_B3_13A() {
+					return new SWIFTFramework.Messages.Category5.Tag13A(this, NumberIdentification_B3_13A.Length, def_207) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveNumberIdentification_B3_13A(SWIFTFramework.Types.Tag13A tag) {
+				public void RemoveNumberIdentification_B3_13A(SWIFTFramework.Messages.Category5.Tag13A tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -543,14 +543,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Number Identification")]
-				public SWIFTFramework.Types.Tag13B[] NumberIdentification_B3_13B {
+				public SWIFTFramework.Messages.Category5.Tag13B[] NumberIdentification_B3_13B {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag13B> tags = new List<SWIFTFramework.Types.Tag13B>();
+						List<SWIFTFramework.Messages.Category5.Tag13B> tags = new List<SWIFTFramework.Messages.Category5.Tag13B>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag13B value = new SWIFTFramework.Types.Tag13B(this, index, def_210);
+							SWIFTFramework.Messages.Category5.Tag13B value = new SWIFTFramework.Messages.Category5.Tag13B(this, index, def_210);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -560,17 +560,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Number Identification")]
-				public SWIFTFramework.Types.Tag13B[] Tag13B_NumberIdentification_B3 {
+				public SWIFTFramework.Messages.Category5.Tag13B[] Tag13B_NumberIdentification_B3 {
 					get {
 						return NumberIdentification_B3_13B;
 					}
 				}
-				public SWIFTFramework.Types.Tag13B AddNumberIdentification_B3_13B() {
-					return new SWIFTFramework.Types.Tag13B(this, NumberIdentification_B3_13B.Length, def_210) {
+				public SWIFTFramework.Messages.Category5.Tag13B AddNumberIdentification_B3_13B() {
+					return new SWIFTFramework.Messages.Category5.Tag13B(this, NumberIdentification_B3_13B.Length, def_210) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveNumberIdentification_B3_13B(SWIFTFramework.Types.Tag13B tag) {
+				public void RemoveNumberIdentification_B3_13B(SWIFTFramework.Messages.Category5.Tag13B tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -583,14 +583,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Activity Flag")]
-				public SWIFTFramework.Types.Tag17B[] Flag_B3_17B {
+				public SWIFTFramework.Messages.Category5.Tag17B[] Flag_B3_17B {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag17B> tags = new List<SWIFTFramework.Types.Tag17B>();
+						List<SWIFTFramework.Messages.Category5.Tag17B> tags = new List<SWIFTFramework.Messages.Category5.Tag17B>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag17B value = new SWIFTFramework.Types.Tag17B(this, index, def_214);
+							SWIFTFramework.Messages.Category5.Tag17B value = new SWIFTFramework.Messages.Category5.Tag17B(this, index, def_214);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -600,17 +600,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Activity Flag")]
-				public SWIFTFramework.Types.Tag17B[] Tag17B_Flag_B3 {
+				public SWIFTFramework.Messages.Category5.Tag17B[] Tag17B_Flag_B3 {
 					get {
 						return Flag_B3_17B;
 					}
 				}
-				public SWIFTFramework.Types.Tag17B AddFlag_B3_17B() {
-					return new SWIFTFramework.Types.Tag17B(this, Flag_B3_17B.Length, def_214) {
+				public SWIFTFramework.Messages.Category5.Tag17B AddFlag_B3_17B() {
+					return new SWIFTFramework.Messages.Category5.Tag17B(this, Flag_B3_17B.Length, def_214) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveFlag_B3_17B(SWIFTFramework.Types.Tag17B tag) {
+				public void RemoveFlag_B3_17B(SWIFTFramework.Messages.Category5.Tag17B tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -623,14 +623,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Deal Price")]
-				public SWIFTFramework.Types.Tag90A[] Price_B3_90A {
+				public SWIFTFramework.Messages.Category5.Tag90A[] Price_B3_90A {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag90A> tags = new List<SWIFTFramework.Types.Tag90A>();
+						List<SWIFTFramework.Messages.Category5.Tag90A> tags = new List<SWIFTFramework.Messages.Category5.Tag90A>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag90A value = new SWIFTFramework.Types.Tag90A(this, index, def_218);
+							SWIFTFramework.Messages.Category5.Tag90A value = new SWIFTFramework.Messages.Category5.Tag90A(this, index, def_218);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -640,17 +640,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Deal Price")]
-				public SWIFTFramework.Types.Tag90A[] Tag90A_Price_B3 {
+				public SWIFTFramework.Messages.Category5.Tag90A[] Tag90A_Price_B3 {
 					get {
 						return Price_B3_90A;
 					}
 				}
-				public SWIFTFramework.Types.Tag90A AddPrice_B3_90A() {
-					return new SWIFTFramework.Types.Tag90A(this, Price_B3_90A.Length, def_218) {
+				public SWIFTFramework.Messages.Category5.Tag90A AddPrice_B3_90A() {
+					return new SWIFTFramework.Messages.Category5.Tag90A(this, Price_B3_90A.Length, def_218) {
 						Value = string.Empty
 					};
 				}
-				public void RemovePrice_B3_90A(SWIFTFramework.Types.Tag90A tag) {
+				public void RemovePrice_B3_90A(SWIFTFramework.Messages.Category5.Tag90A tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -663,14 +663,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Deal Price")]
-				public SWIFTFramework.Types.Tag90B[] Price_B3_90B {
+				public SWIFTFramework.Messages.Category5.Tag90B[] Price_B3_90B {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag90B> tags = new List<SWIFTFramework.Types.Tag90B>();
+						List<SWIFTFramework.Messages.Category5.Tag90B> tags = new List<SWIFTFramework.Messages.Category5.Tag90B>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag90B value = new SWIFTFramework.Types.Tag90B(this, index, def_223);
+							SWIFTFramework.Messages.Category5.Tag90B value = new SWIFTFramework.Messages.Category5.Tag90B(this, index, def_223);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -680,17 +680,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Deal Price")]
-				public SWIFTFramework.Types.Tag90B[] Tag90B_Price_B3 {
+				public SWIFTFramework.Messages.Category5.Tag90B[] Tag90B_Price_B3 {
 					get {
 						return Price_B3_90B;
 					}
 				}
-				public SWIFTFramework.Types.Tag90B AddPrice_B3_90B() {
-					return new SWIFTFramework.Types.Tag90B(this, Price_B3_90B.Length, def_223) {
+				public SWIFTFramework.Messages.Category5.Tag90B AddPrice_B3_90B() {
+					return new SWIFTFramework.Messages.Category5.Tag90B(this, Price_B3_90B.Length, def_223) {
 						Value = string.Empty
 					};
 				}
-				public void RemovePrice_B3_90B(SWIFTFramework.Types.Tag90B tag) {
+				public void RemovePrice_B3_90B(SWIFTFramework.Messages.Category5.Tag90B tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -703,14 +703,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Quantity Of Financial Instrument")]
-				public SWIFTFramework.Types.Tag36B[] QuantityOfFinancialInstrument_B3_36B {
+				public SWIFTFramework.Messages.Category5.Tag36B[] QuantityOfFinancialInstrument_B3_36B {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag36B> tags = new List<SWIFTFramework.Types.Tag36B>();
+						List<SWIFTFramework.Messages.Category5.Tag36B> tags = new List<SWIFTFramework.Messages.Category5.Tag36B>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag36B value = new SWIFTFramework.Types.Tag36B(this, index, def_230);
+							SWIFTFramework.Messages.Category5.Tag36B value = new SWIFTFramework.Messages.Category5.Tag36B(this, index, def_230);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -720,17 +720,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Quantity Of Financial Instrument")]
-				public SWIFTFramework.Types.Tag36B[] Tag36B_QuantityOfFinancialInstrument_B3 {
+				public SWIFTFramework.Messages.Category5.Tag36B[] Tag36B_QuantityOfFinancialInstrument_B3 {
 					get {
 						return QuantityOfFinancialInstrument_B3_36B;
 					}
 				}
-				public SWIFTFramework.Types.Tag36B AddQuantityOfFinancialInstrument_B3_36B() {
-					return new SWIFTFramework.Types.Tag36B(this, QuantityOfFinancialInstrument_B3_36B.Length, def_230) {
+				public SWIFTFramework.Messages.Category5.Tag36B AddQuantityOfFinancialInstrument_B3_36B() {
+					return new SWIFTFramework.Messages.Category5.Tag36B(this, QuantityOfFinancialInstrument_B3_36B.Length, def_230) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveQuantityOfFinancialInstrument_B3_36B(SWIFTFramework.Types.Tag36B tag) {
+				public void RemoveQuantityOfFinancialInstrument_B3_36B(SWIFTFramework.Messages.Category5.Tag36B tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -744,14 +744,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Identification Of Financial Instrument")]
-				public SWIFTFramework.Types.Tag35B[] IdentificationOfFinancialInstrument_B3_35B {
+				public SWIFTFramework.Messages.Category5.Tag35B[] IdentificationOfFinancialInstrument_B3_35B {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag35B> tags = new List<SWIFTFramework.Types.Tag35B>();
+						List<SWIFTFramework.Messages.Category5.Tag35B> tags = new List<SWIFTFramework.Messages.Category5.Tag35B>();
 						do{
 							index = index + 1;
-							SWIFTFramework.Types.Tag35B value = new SWIFTFramework.Types.Tag35B(this, index, def_235);
+							SWIFTFramework.Messages.Category5.Tag35B value = new SWIFTFramework.Messages.Category5.Tag35B(this, index, def_235);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -761,17 +761,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Identification Of Financial Instrument")]
-				public SWIFTFramework.Types.Tag35B[] Tag35B_IdentificationOfFinancialInstrument_B3 {
+				public SWIFTFramework.Messages.Category5.Tag35B[] Tag35B_IdentificationOfFinancialInstrument_B3 {
 					get {
 						return IdentificationOfFinancialInstrument_B3_35B;
 					}
 				}
-				public SWIFTFramework.Types.Tag35B AddIdentificationOfFinancialInstrument_B3_35B() {
-					return new SWIFTFramework.Types.Tag35B(this, IdentificationOfFinancialInstrument_B3_35B.Length, def_235) {
+				public SWIFTFramework.Messages.Category5.Tag35B AddIdentificationOfFinancialInstrument_B3_35B() {
+					return new SWIFTFramework.Messages.Category5.Tag35B(this, IdentificationOfFinancialInstrument_B3_35B.Length, def_235) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveIdentificationOfFinancialInstrument_B3_35B(SWIFTFramework.Types.Tag35B tag) {
+				public void RemoveIdentificationOfFinancialInstrument_B3_35B(SWIFTFramework.Messages.Category5.Tag35B tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -787,14 +787,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Financial Instrument Attribute Narrative")]
-				public SWIFTFramework.Types.Tag70E Narrative_B3_70E {
+				public SWIFTFramework.Messages.Category5.Tag70E Narrative_B3_70E {
 					get {
 						// Index 0, so only the first 70E narrative in B3 can be reached.
-						return new SWIFTFramework.Types.Tag70E(this, 0, def_239);
+						return new SWIFTFramework.Messages.Category5.Tag70E(this, 0, def_239);
 					}
 				}
 				[Description("Financial Instrument Attribute Narrative")]
-				public SWIFTFramework.Types.Tag70E Tag70E_Narrative_B3 {
+				public SWIFTFramework.Messages.Category5.Tag70E Tag70E_Narrative_B3 {
 					get {
 						return Narrative_B3_70E;
 					}
@@ -810,15 +810,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("End Of Block")]
-				public SWIFTFramework.Types.Tag16S EndOfBlock_B3_16S {
+				public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_B3_16S {
 					get {
 						// Index 0, so this is the single end-of-block marker of this B3
 						// occurrence.
-						return new SWIFTFramework.Types.Tag16S(this, 0, def_242);
+						return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_242);
 					}
 				}
 				[Description("End Of Block")]
-				public SWIFTFramework.Types.Tag16S Tag16S_EndOfBlock_B3 {
+				public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_B3 {
 					get {
 						return EndOfBlock_B3_16S;
 					}
@@ -860,14 +860,14 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Start Of Block")]
-					public SWIFTFramework.Types.Tag16R StartOfBlock_B4a_16R {
+					public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_B4a_16R {
 						get {
 							// Index 0, so this is the start marker of this B4a occurrence only.
-							return new SWIFTFramework.Types.Tag16R(this, 0, def_289);
+							return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_289);
 						}
 					}
 					[Description("Start Of Block")]
-					public SWIFTFramework.Types.Tag16R Tag16R_StartOfBlock_B4a {
+					public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_B4a {
 						get {
 							return StartOfBlock_B4a_16R;
 						}
@@ -884,14 +884,14 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Lot Number")]
-					public SWIFTFramework.Types.Tag13B NumberIdentification_B4a_13B {
+					public SWIFTFramework.Messages.Category5.Tag13B NumberIdentification_B4a_13B {
 						get {
 							// Index 0, so one lot number per B4a occurrence.
-							return new SWIFTFramework.Types.Tag13B(this, 0, def_291);
+							return new SWIFTFramework.Messages.Category5.Tag13B(this, 0, def_291);
 						}
 					}
 					[Description("Lot Number")]
-					public SWIFTFramework.Types.Tag13B Tag13B_NumberIdentification_B4a {
+					public SWIFTFramework.Messages.Category5.Tag13B Tag13B_NumberIdentification_B4a {
 						get {
 							return NumberIdentification_B4a_13B;
 						}
@@ -908,14 +908,14 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Quantity Of Financial Instrument")]
-					public SWIFTFramework.Types.Tag36B QuantityOfFinancialInstrument_B4a_36B {
+					public SWIFTFramework.Messages.Category5.Tag36B QuantityOfFinancialInstrument_B4a_36B {
 						get {
 							// Index 0, so one lot quantity per B4a occurrence.
-							return new SWIFTFramework.Types.Tag36B(this, 0, def_295);
+							return new SWIFTFramework.Messages.Category5.Tag36B(this, 0, def_295);
 						}
 					}
 					[Description("Quantity Of Financial Instrument")]
-					public SWIFTFramework.Types.Tag36B Tag36B_QuantityOfFinancialInstrument_B4a {
+					public SWIFTFramework.Messages.Category5.Tag36B Tag36B_QuantityOfFinancialInstrument_B4a {
 						get {
 							return QuantityOfFinancialInstrument_B4a_36B;
 						}
@@ -934,15 +934,15 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("lot Date/Time")]
-					public SWIFTFramework.Types.Tag98A Date_B4a_98A {
+					public SWIFTFramework.Messages.Category5.Tag98A Date_B4a_98A {
 						get {
 							// The 98A, 98C and 98E date fields are separate properties. Each one
 							// reads its own first occurrence.
-							return new SWIFTFramework.Types.Tag98A(this, 0, def_301);
+							return new SWIFTFramework.Messages.Category5.Tag98A(this, 0, def_301);
 						}
 					}
 					[Description("lot Date/Time")]
-					public SWIFTFramework.Types.Tag98A Tag98A_Date_B4a {
+					public SWIFTFramework.Messages.Category5.Tag98A Tag98A_Date_B4a {
 						get {
 							return Date_B4a_98A;
 						}
@@ -958,13 +958,13 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Lot Date/Time")]
-					public SWIFTFramework.Types.Tag98C DateTime_B4a_98C {
+					public SWIFTFramework.Messages.Category5.Tag98C DateTime_B4a_98C {
 						get {
-							return new SWIFTFramework.Types.Tag98C(this, 0, def_304);
+							return new SWIFTFramework.Messages.Category5.Tag98C(this, 0, def_304);
 						}
 					}
 					[Description("Lot Date/Time")]
-					public SWIFTFramework.Types.Tag98C Tag98C_DateTime_B4a {
+					public SWIFTFramework.Messages.Category5.Tag98C Tag98C_DateTime_B4a {
 						get {
 							return DateTime_B4a_98C;
 						}
@@ -981,13 +981,13 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Lot Date/Time")]
-					public SWIFTFramework.Types.Tag98E DateTime_B4a_98E {
+					public SWIFTFramework.Messages.Category5.Tag98E DateTime_B4a_98E {
 						get {
-							return new SWIFTFramework.Types.Tag98E(this, 0, def_309);
+							return new SWIFTFramework.Messages.Category5.Tag98E(this, 0, def_309);
 						}
 					}
 					[Description("Lot Date/Time")]
-					public SWIFTFramework.Types.Tag98E Tag98E_DateTime_B4a {
+					public SWIFTFramework.Messages.Category5.Tag98E Tag98E_DateTime_B4a {
 						get {
 							return DateTime_B4a_98E;
 						}
@@ -1003,15 +1003,15 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Lot Price")]
-					public SWIFTFramework.Types.Tag90A LotPrice_B4a_90A {
+					public SWIFTFramework.Messages.Category5.Tag90A LotPrice_B4a_90A {
 						get {
 							// The 90A and 90B prices are separate properties, each at index 0.
 							// Both can be set on the same lot.
-							return new SWIFTFramework.Types.Tag90A(this, 0, def_320);
+							return new SWIFTFramework.Messages.Category5.Tag90A(this, 0, def_320);
 						}
 					}
 					[Description("Lot Price")]
-					public SWIFTFramework.Types.Tag90A Tag90A_LotPrice_B4a {
+					public SWIFTFramework.Messages.Category5.Tag90A Tag90A_LotPrice_B4a {
 						get {
 							return LotPrice_B4a_90A;
 						}
@@ -1026,13 +1026,13 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Lot Price")]
-					public SWIFTFramework.Types.Tag90B LotPrice_B4a_90B {
+					public SWIFTFramework.Messages.Category5.Tag90B LotPrice_B4a_90B {
 						get {
-							return new SWIFTFramework.Types.Tag90B(this, 0, def_325);
+							return new SWIFTFramework.Messages.Category5.Tag90B(this, 0, def_325);
 						}
 					}
 					[Description("Lot Price")]
-					public SWIFTFramework.Types.Tag90B Tag90B_LotPrice_B4a {
+					public SWIFTFramework.Messages.Category5.Tag90B Tag90B_LotPrice_B4a {
 						get {
 							return LotPrice_B4a_90B;
 						}
@@ -1048,14 +1048,14 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("Type Of Price Indicator")]
-					public SWIFTFramework.Types.Tag22F Indicator_B4a_22F {
+					public SWIFTFramework.Messages.Category5.Tag22F Indicator_B4a_22F {
 						get {
 							// Index 0, so one price-type indicator per lot.
-							return new SWIFTFramework.Types.Tag22F(this, 0, def_332);
+							return new SWIFTFramework.Messages.Category5.Tag22F(this, 0, def_332);
 						}
 					}
 					[Description("Type Of Price Indicator")]
-					public SWIFTFramework.Types.Tag22F Tag22F_Indicator_B4a {
+					public SWIFTFramework.Messages.Category5.Tag22F Tag22F_Indicator_B4a {
 						get {
 							return Indicator_B4a_22F;
 						}
@@ -1071,14 +1071,14 @@ namespace SWIFTFramework.Messages.Category5 {
 					/// 
 					///</summary>
 					[Description("End Of Block")]
-					public SWIFTFramework.Types.Tag16S EndOfBlock_B4a_16S {
+					public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_B4a_16S {
 						get {
 							// Index 0, so this is the end marker of this B4a occurrence only.
-							return new SWIFTFramework.Types.Tag16S(this, 0, def_336);
+							return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_336);
 						}
 					}
 					[Description("End Of Block")]
-					public SWIFTFramework.Types.Tag16S Tag16S_EndOfBlock_B4a {
+					public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_B4a {
 						get {
 							return EndOfBlock_B4a_16S;
 						}
@@ -1112,13 +1112,13 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Start Of Block")]
-				public SWIFTFramework.Types.Tag16R StartOfBlock_B4_16R {
+				public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_B4_16R {
 					get {
-						return new SWIFTFramework.Types.Tag16R(this, 0, def_253);
+						return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_253);
 					}
 				}
 				[Description("Start Of Block")]
-				public SWIFTFramework.Types.Tag16R Tag16R_StartOfBlock_B4 {
+				public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_B4 {
 					get {
 						return StartOfBlock_B4_16R;
 					}
@@ -1133,15 +1133,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Quantity of Financial Instrument to be Settled")]
-				public SWIFTFramework.Types.Tag36B QuantityOfFinancialInstrument_B4_36B {
+				public SWIFTFramework.Messages.Category5.Tag36B QuantityOfFinancialInstrument_B4_36B {
 					get {
 						// Index 0, so one settlement quantity per B4 occurrence. Per-lot amounts
 						// go in B4a instead.
-						return new SWIFTFramework.Types.Tag36B(this, 0, def_255);
+						return new SWIFTFramework.Messages.Category5.Tag36B(this, 0, def_255);
 					}
 				}
 				[Description("Quantity of Financial Instrument to be Settled")]
-				public SWIFTFramework.Types.Tag36B Tag36B_QuantityOfFinancialInstrument_B4 {
+				public SWIFTFramework.Messages.Category5.Tag36B Tag36B_QuantityOfFinancialInstrument_B4 {
 					get {
 						return QuantityOfFinancialInstrument_B4_36B;
 					}
@@ -1159,14 +1159,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Denomination Choice")]
-				public SWIFTFramework.Types.Tag70D Narrative_B4_70D {
+				public SWIFTFramework.Messages.Category5.Tag70D Narrative_B4_70D {
 					get {
 						// Index 0, so this reads or writes the first 70D in B4.
-						return new SWIFTFramework.Types.Tag70D(this, 0, def_260);
+						return new SWIFTFramework.Messages.Category5.Tag70D(this, 0, def_260);
 					}
 				}
 				[Description("Denomination Choice")]
-				public SWIFTFramework.Types.Tag70D Tag70D_Narrative_B4 {
+				public SWIFTFramework.Messages.Category5.Tag70D Tag70D_Narrative_B4 {
 					get {
 						return Narrative_B4_70D;
 					}
@@ -1185,14 +1185,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Cash Account")]
-				public SWIFTFramework.Types.Tag97A Account_B4_97A {
+				public SWIFTFramework.Messages.Category5.Tag97A Account_B4_97A {
 					get {
 						// The 97A and 97E accounts are separate properties, each at index 0.
-						return new SWIFTFramework.Types.Tag97A(this, 0, def_264);
+						return new SWIFTFramework.Messages.Category5.Tag97A(this, 0, def_264);
 					}
 				}
 				[Description("Cash Account")]
-				public SWIFTFramework.Types.Tag97A Tag97A_Account_B4 {
+				public SWIFTFramework.Messages.Category5.Tag97A Tag97A_Account_B4 {
 					get {
 						return Account_B4_97A;
 					}
@@ -1209,13 +1209,13 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Account")]
-				public SWIFTFramework.Types.Tag97E Account_B4_97E {
+				public SWIFTFramework.Messages.Category5.Tag97E Account_B4_97E {
 					get {
-						return new SWIFTFramework.Types.Tag97E(this, 0, def_267);
+						return new SWIFTFramework.Messages.Category5.Tag97E(this, 0, def_267);
 					}
 				}
 				[Description("Account")]
-				public SWIFTFramework.Types.Tag97E Tag97E_Account_B4 {
+				public SWIFTFramework.Messages.Category5.Tag97E Tag97E_Account_B4 {
 					get {
 						return Account_B4_97E;
 					}
@@ -1233,16 +1233,16 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Place")]
-				public SWIFTFramework.Types.Tag94B[] Place_B4_94B {
+				public SWIFTFramework.Messages.Category5.Tag94B[] Place_B4_94B {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag94B> tags = new List<SWIFTFramework.Types.Tag94B>();
+						List<SWIFTFramework.Messages.Category5.Tag94B> tags = new List<SWIFTFramework.Messages.Category5.Tag94B>();
 						do{
 							index = index + 1;
 							// Same probe-until-empty scan as the other repeating fields. It stops
 							// at the first index that has no 94B tags.
-							SWIFTFramework.Types.Tag94B value = new SWIFTFramework.Types.Tag94B(this, index, def_271);
+							SWIFTFramework.Messages.Category5.Tag94B value = new SWIFTFramework.Messages.Category5.Tag94B(this, index, def_271);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -1252,19 +1252,19 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Place")]
-				public SWIFTFramework.Types.Tag94B[] Tag94B_Place_B4 {
+				public SWIFTFramework.Messages.Category5.Tag94B[] Tag94B_Place_B4 {
 					get {
 						return Place_B4_94B;
 					}
 				}
-				public SWIFTFramework.Types.Tag94B AddPlace_B4_94B() {
+				public SWIFTFramework.Messages.Category5.Tag94B AddPlace_B4_94B() {
 					// The index is the length of a fresh scan of 94B, so the new place is added
 					// after the last contiguous one.
-					return new SWIFTFramework.Types.Tag94B(this, Place_B4_94B.Length, def_271) {
+					return new SWIFTFramework.Messages.Category5.Tag94B(this, Place_B4_94B.Length, def_271) {
 						Value = string.Empty
 					};
 				}
-				public void RemovePlace_B4_94B(SWIFTFramework.Types.Tag94B tag) {
+				public void RemovePlace_B4_94B(SWIFTFramework.Messages.Category5.Tag94B tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -1278,15 +1278,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Place of Safekeeping")]
-				public SWIFTFramework.Types.Tag94C[] Place_B4_94C {
+				public SWIFTFramework.Messages.Category5.Tag94C[] Place_B4_94C {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag94C> tags = new List<SWIFTFramework.Types.Tag94C>();
+						List<SWIFTFramework.Messages.Category5.Tag94C> tags = new List<SWIFTFramework.Messages.Category5.Tag94C>();
 						do{
 							index = index + 1;
 							// Probe-until-empty scan over 94C occurrences.
-							SWIFTFramework.Types.Tag94C value = new SWIFTFramework.Types.Tag94C(this, index, def_277);
+							SWIFTFramework.Messages.Category5.Tag94C value = new SWIFTFramework.Messages.Category5.Tag94C(this, index, def_277);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -1296,17 +1296,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Place of Safekeeping")]
-				public SWIFTFramework.Types.Tag94C[] Tag94C_Place_B4 {
+				public SWIFTFramework.Messages.Category5.Tag94C[] Tag94C_Place_B4 {
 					get {
 						return Place_B4_94C;
 					}
 				}
-				public SWIFTFramework.Types.Tag94C AddPlace_B4_94C() {
-					return new SWIFTFramework.Types.Tag94C(this, Place_B4_94C.Length, def_277) {
+				public SWIFTFramework.Messages.Category5.Tag94C AddPlace_B4_94C() {
+					return new SWIFTFramework.Messages.Category5.Tag94C(this, Place_B4_94C.Length, def_277) {
 						Value = string.Empty
 					};
 				}
-				public void RemovePlace_B4_94C(SWIFTFramework.Types.Tag94C tag) {
+				public void RemovePlace_B4_94C(SWIFTFramework.Messages.Category5.Tag94C tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -1319,15 +1319,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Place")]
-				public SWIFTFramework.Types.Tag94F[] Place_B4_94F {
+				public SWIFTFramework.Messages.Category5.Tag94F[] Place_B4_94F {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag94F> tags = new List<SWIFTFramework.Types.Tag94F>();
+						List<SWIFTFramework.Messages.Category5.Tag94F> tags = new List<SWIFTFramework.Messages.Category5.Tag94F>();
 						do{
 							index = index + 1;
 							// Probe-until-empty scan over 94F occurrences.
-							SWIFTFramework.Types.Tag94F value = new SWIFTFramework.Types.Tag94F(this, index, def_280);
+							SWIFTFramework.Messages.Category5.Tag94F value = new SWIFTFramework.Messages.Category5.Tag94F(this, index, def_280);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -1337,17 +1337,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Place")]
-				public SWIFTFramework.Types.Tag94F[] Tag94F_Place_B4 {
+				public SWIFTFramework.Messages.Category5.Tag94F[] Tag94F_Place_B4 {
 					get {
 						return Place_B4_94F;
 					}
 				}
-				public SWIFTFramework.Types.Tag94F AddPlace_B4_94F() {
-					return new SWIFTFramework.Types.Tag94F(this, Place_B4_94F.Length, def_280) {
+				public SWIFTFramework.Messages.Category5.Tag94F AddPlace_B4_94F() {
+					return new SWIFTFramework.Messages.Category5.Tag94F(this, Place_B4_94F.Length, def_280) {
 						Value = string.Empty
 					};
 				}
-				public void RemovePlace_B4_94F(SWIFTFramework.Types.Tag94F tag) {
+				public void RemovePlace_B4_94F(SWIFTFramework.Messages.Category5.Tag94F tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -1361,15 +1361,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Place")]
-				public SWIFTFramework.Types.Tag94L[] Place_B4_94L {
+				public SWIFTFramework.Messages.Category5.Tag94L[] Place_B4_94L {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag94L> tags = new List<SWIFTFramework.Types.Tag94L>();
+						List<SWIFTFramework.Messages.Category5.Tag94L> tags = new List<SWIFTFramework.Messages.Category5.Tag94L>();
 						do{
 							index = index + 1;
 							// Probe-until-empty scan over 94L occurrences.
-							SWIFTFramework.Types.Tag94L value = new SWIFTFramework.Types.Tag94L(this, index, def_285);
+							SWIFTFramework.Messages.Category5.Tag94L value = new SWIFTFramework.Messages.Category5.Tag94L(this, index, def_285);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -1379,17 +1379,17 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Place")]
-				public SWIFTFramework.Types.Tag94L[] Tag94L_Place_B4 {
+				public SWIFTFramework.Messages.Category5.Tag94L[] Tag94L_Place_B4 {
 					get {
 						return Place_B4_94L;
 					}
 				}
-				public SWIFTFramework.Types.Tag94L AddPlace_B4_94L() {
-					return new SWIFTFramework.Types.Tag94L(this, Place_B4_94L.Length, def_285) {
+				public SWIFTFramework.Messages.Category5.Tag94L AddPlace_B4_94L() {
+					return new SWIFTFramework.Messages.Category5.Tag94L(this, Place_B4_94L.Length, def_285) {
 						Value = string.Empty
 					};
 				}
-				public void RemovePlace_B4_94L(SWIFTFramework.Types.Tag94L tag) {
+				public void RemovePlace_B4_94L(SWIFTFramework.Messages.Category5.Tag94L tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -1445,14 +1445,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("End Of Block")]
-				public SWIFTFramework.Types.Tag16S EndOfBlock_B4_16S {
+				public SWIFTFramework.Messages.Category5.Tag16S EndOfBlock_B4_16S {
 					get {
 						// Index 0, so this is the end marker of this B4 occurrence.
-						return new SWIFTFramework.Types.Tag16S(this, 0, def_338);
+						return new SWIFTFramework.Messages.Category5.Tag16S(this, 0, def_338);
 					}
 				}
 				[Description("End Of Block")]
-				public SWIFTFramework.Types.Tag16S Tag16S_EndOfBlock_B4 {
+				public SWIFTFramework.Messages.Category5.Tag16S Tag16S_EndOfBlock_B4 {
 					get {
 						return EndOfBlock_B4_16S;
 					}
@@ -1487,14 +1487,14 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Start Of Block")]
-				public SWIFTFramework.Types.Tag16R StartOfBlock_B5_16R {
+				public SWIFTFramework.Messages.Category5.Tag16R StartOfBlock_B5_16R {
 					get {
 						// Index 0, so this is the start marker of this B5 occurrence.
-						return new SWIFTFramework.Types.Tag16R(this, 0, def_341);
+						return new SWIFTFramework.Messages.Category5.Tag16R(this, 0, def_341);
 					}
 				}
 				[Description("Start Of Block")]
-				public SWIFTFramework.Types.Tag16R Tag16R_StartOfBlock_B5 {
+				public SWIFTFramework.Messages.Category5.Tag16R Tag16R_StartOfBlock_B5 {
 					get {
 						return StartOfBlock_B5_16R;
 					}
@@ -1511,15 +1511,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Date Time")]
-				public SWIFTFramework.Types.Tag98A Date_B5_98A {
+				public SWIFTFramework.Messages.Category5.Tag98A Date_B5_98A {
 					get {
 						// The 98A, 98B and 98C date fields are separate properties, each reading
 						// its first occurrence.
-						return new SWIFTFramework.Types.Tag98A(this, 0, def_344);
+						return new SWIFTFramework.Messages.Category5.Tag98A(this, 0, def_344);
 					}
 				}
 				[Description("Date Time")]
-				public SWIFTFramework.Types.Tag98A Tag98A_Date_B5 {
+				public SWIFTFramework.Messages.Category5.Tag98A Tag98A_Date_B5 {
 					get {
 						return Date_B5_98A;
 					}
@@ -1560,13 +1560,13 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Date Time")]
-				public SWIFTFramework.Types.Tag98C DateTime_B5_98C {
+				public SWIFTFramework.Messages.Category5.Tag98C DateTime_B5_98C {
 					get {
-						return new SWIFTFramework.Types.Tag98C(this, 0, def_351);
+						return new SWIFTFramework.Messages.Category5.Tag98C(this, 0, def_351);
 					}
 				}
 				[Description("Date Time")]
-				public SWIFTFramework.Types.Tag98C Tag98C_DateTime_B5 {
+				public SWIFTFramework.Messages.Category5.Tag98C Tag98C_DateTime_B5 {
 					get {
 						return DateTime_B5_98C;
 					}
@@ -1583,16 +1583,16 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Indicator")]
-				public SWIFTFramework.Types.Tag22F[] Indicator_B5_22F {
+				public SWIFTFramework.Messages.Category5.Tag22F[] Indicator_B5_22F {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag22F> tags = new List<SWIFTFramework.Types.Tag22F>();
+						List<SWIFTFramework.Messages.Category5.Tag22F> tags = new List<SWIFTFramework.Messages.Category5.Tag22F>();
 						do{
 							index = index + 1;
 							// Probe-until-empty scan over 22F in B5. It stops at the first index
 							// that has no tags.
-							SWIFTFramework.Types.Tag22F value = new SWIFTFramework.Types.Tag22F(this, index, def_356);
+							SWIFTFramework.Messages.Category5.Tag22F value = new SWIFTFramework.Messages.Category5.Tag22F(this, index, def_356);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -1602,18 +1602,18 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Indicator")]
-				public SWIFTFramework.Types.Tag22F[] Tag22F_Indicator_B5 {
+				public SWIFTFramework.Messages.Category5.Tag22F[] Tag22F_Indicator_B5 {
 					get {
 						return Indicator_B5_22F;
 					}
 				}
-				public SWIFTFramework.Types.Tag22F AddIndicator_B5_22F() {
+				public SWIFTFramework.Messages.Category5.Tag22F AddIndicator_B5_22F() {
 					// The index is the length of a fresh scan, and Value starts as string.Empty.
-					return new SWIFTFramework.Types.Tag22F(this, Indicator_B5_22F.Length, def_356) {
+					return new SWIFTFramework.Messages.Category5.Tag22F(this, Indicator_B5_22F.Length, def_356) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveIndicator_B5_22F(SWIFTFramework.Types.Tag22F tag) {
+				public void RemoveIndicator_B5_22F(SWIFTFramework.Messages.Category5.Tag22F tag) {
 					RemoveTag(tag.GetTag());
 				}
 				///<summary>
@@ -1627,15 +1627,15 @@ namespace SWIFTFramework.Messages.Category5 {
 				/// 
 				///</summary>
 				[Description("Senders Reference")]
-				public SWIFTFramework.Types.Tag20C[] Reference_B5_20C {
+				public SWIFTFramework.Messages.Category5.Tag20C[] Reference_B5_20C {
 					get {
 						int index = -1;
 						int count;
-						List<SWIFTFramework.Types.Tag20C> tags = new List<SWIFTFramework.Types.Tag20C>();
+						List<SWIFTFramework.Messages.Category5.Tag20C> tags = new List<SWIFTFramework.Messages.Category5.Tag20C>();
 						do{
 							index = index + 1;
 							// Probe-until-empty scan over 20C references in B5.
-							SWIFTFramework.Types.Tag20C value = new SWIFTFramework.Types.Tag20C(this, index, def_360);
+							SWIFTFramework.Messages.Category5.Tag20C value = new SWIFTFramework.Messages.Category5.Tag20C(this, index, def_360);
 							count = GetAllElementTags(value).Count;
 							if (count > 0){
 								tags.Add(value);
@@ -1645,19 +1645,19 @@ namespace SWIFTFramework.Messages.Category5 {
 					}
 				}
 				[Description("Senders Reference")]
-				public SWIFTFramework.Types.Tag20C[] Tag20C_Reference_B5 {
+				public SWIFTFramework.Messages.Category5.Tag20C[] Tag20C_Reference_B5 {
 					get {
 						return Reference_B5_20C;
 					}
 				}
-				public SWIFTFramework.Types.Tag20C AddReference_B5_20C() {
+				public SWIFTFramework.Messages.Category5.Tag20C AddReference_B5_20C() {
 					// Appends after the last contiguous 20C, at an index equal to the current
 					// count.
-					return new SWIFTFramework.Types.Tag20C(this, Reference_B5_20C.Length, def_360) {
+					return new SWIFTFramework.Messages.Category5.Tag20C(this, Reference_B5_20C.Length, def_360) {
 						Value = string.Empty
 					};
 				}
-				public void RemoveReference_B5_20C(SWIFTFramework.Types.Tag20C tag) {
+				public void RemoveReference_B5_20C(SWIFTFramework.Messages.Category5.Tag20C tag) {
 					// Removes only this wrapper's tag. Later references keep their indexes.
 					RemoveTag(tag.GetTag());
 				}

@@ -1,7 +1,5 @@
 using SWIFTFramework.Definition;
-using SWIFTFramework.Types;
 using SWIFTFramework.Validation;
-using SWIFTFramework.Util;
 namespace SWIFTFramework.Messages.Category5
 {
     public partial class MT586 : SwiftMessage

@@ -1,8 +1,5 @@
 using System;
-using SWIFTFramework.Enumerations;
-using SWIFTFramework.Common;
 using SWIFTFramework.Definition;
-using SWIFTFramework.Exceptions;
 
 namespace SWIFTFramework.Messages.Category5
 {

@@ -5,11 +5,6 @@ using System.ComponentModel;
 using System.Linq;
 
 using SWIFTFramework.Messages;
-using SWIFTFramework.Swift.Tags;
-using SWIFTFramework.TokenReader;
-using SWIFTFramework.Models;
-using SWIFTFramework.Validation.ApplicationValidation;
-using SWIFTFramework.Swift.TransliterationEngine;
 
 
 

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using SWIFTFramework.Messages;
+using SWIFTFramework.Messages.Category5;
+using SWIFTFramework.Validation;
+using Xunit;
+
+namespace SWIFTFramework.Tests
+{
+	public class Category5Tests
+	{
+		[Fact]
+		public void MT564_FactoryTagsSequencesXmlAndValidation()
+		{
+			SwiftMessage plain = new SwiftMessage(true);
+			plain.AddBlock(new SwiftBlock2Input(plain, "564", "BANKDEFFXXXX", "N", "", ""));
+			Assert.IsType<MT564>(SwiftMessageFactory.CreateMessage(plain));
+
+			MT564 m = new MT564();
+			m.Block1.LTAddress = "BANKBEBBAXXX";
+			m.AddBlock(new SwiftBlock2Input(m, "564", "BANKDEFFXXXX", "N", "", ""));
+
+			// Mandatory tags and sequences are there from the start, optional ones are not.
+			MT564.SequenceAClass a = m.SequenceA;
+			Assert.Equal(string.Empty, a.FunctionOfTheMessage_A_23G.Value);
+			Assert.Single(a.Reference_A_20C);
+			Assert.Single(m.SequenceB.SequenceB2);
+			Assert.Empty(a.SequenceA1);
+			Assert.Null(m.SequenceC);
+
+			a.Reference_A_20C[0].Value = "CORP//REF564";
+			a.AddReference_A_20C().Value = "SEME//SEC564";
+			Assert.Equal("SEME//SEC564", a.Tag20C_Reference_A[1].Value);
+			a.RemoveReference_A_20C(a.Reference_A_20C[1]);
+			Assert.Single(a.Reference_A_20C);
+			a.FunctionOfTheMessage_A_23G.Value = "NEWM";
+			a.Indicator_A_22F[0].Value = "CAEV//DVCA";
+			a.StatusCode_A_25D.Value = "PROC//COMP";
+			m.SequenceB.SequenceB2[0].Account_B2_97A.Value = "SAFE//123456";
+			Assert.Equal("NEWM", m.GetTagByName("23G").Value);
+
+			a.AddSequenceA1();
+			Assert.Equal(string.Empty, m.SequenceA.SequenceA1[0].Tag20C_Reference_A1.Value);
+			m.SequenceA.SequenceA1[0].Tag20C_Reference_A1.Value = "PREV//PREV564";
+
+			MT564.SequenceCClass c = m.AddSequenceC();
+			Assert.Single(c.Tag98A_Date_C);
+			Assert.Equal(string.Empty, c.Tag35B_IdentificationOfFinancialInstrument_C.Value);
+			c.Tag35B_IdentificationOfFinancialInstrument_C.Value = "ISIN US0378331005";
+			m.RemoveSequenceC(m.SequenceC);
+			Assert.Null(m.SequenceC);
+			c = m.AddSequenceC();
+			c.Tag35B_IdentificationOfFinancialInstrument_C.Value = "ISIN US0378331005";
+			c.Tag98A_Date_C[0].Value = "PREP//20240101";
+
+			MT564 back = Assert.IsType<MT564>(XmlParser.GetFromXml(m.ToXml()));
+			Assert.Equal("CORP//REF564", back.SequenceA.Reference_A_20C[0].Value);
+			Assert.Equal("NEWM", back.SequenceA.FunctionOfTheMessage_A_23G.Value);
+			Assert.Equal("ISIN US0378331005", back.SequenceC.Tag35B_IdentificationOfFinancialInstrument_C.Value);
+
+			List<ValidationError> errors = new List<ValidationError>();
+			Assert.True(m.Validate(errors), string.Join("; ", errors.ConvertAll(e => e.Description)));
+		}
+
+		[Fact]
+		public void MT505_MT514_MT515_NewMessagesExportAndReadBack()
+		{
+			// MT515 built its definitions into locals (static fields stayed null), MT514 had no
+			// definition builder, and MT505 wrote the end of block B1a as a 16R tag.
+			foreach (SwiftMessage m in new SwiftMessage[] { new MT505(), new MT514(), new MT515() })
+			{
+				m.Block1.LTAddress = "BANKBEBBAXXX";
+				if (m is MT505 mt505)
+					Assert.Equal("SETDET", mt505.SequenceB[0].AddSequenceB1().AddSequenceB1a().EndOfBlock_B1a_16S.Value);
+				m.AddBlock(new SwiftBlock2Input(m, m.GetType().Name.Substring(2), "BANKDEFFXXXX", "N", "", ""));
+				string xml = m.ToXml();
+				SwiftMessage back = XmlParser.GetFromXml(xml);
+				Assert.IsType(m.GetType(), back);
+				Assert.Equal(xml, back.ToXml());
+			}
+		}
+	}
+}
