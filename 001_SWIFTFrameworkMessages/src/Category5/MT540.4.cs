@@ -8,6 +8,26 @@ namespace SWIFTFramework.Messages.Category5
   [Description("Receive Free")]
   public partial class MT540 : SwiftMessage
   {
+#if false // constructors written for an initialization API that exists nowhere (defInit, Initialize, SwiftSetting); MT540.2.cs holds the built constructor
+    /// <summary>
+    /// defInit sets up the field definitions first, and Initialize runs after it, so the
+    /// definitions already exist when the message is initialized.
+    /// </summary>
+    public MT540()
+    {
+      defInit();
+      Initialize();
+    }
+
+    /// <summary>
+    /// Same order as the default constructor, with the supplied setting passed on to Initialize.
+    /// </summary>
+    public MT540(SwiftSetting setting)
+    {
+     defInit();
+     Initialize(setting);
+    }
+#endif
     /// <summary>
     /// General-information section of the message. Single fields are read at index 0, repeating
     /// fields are read by probing indexes, and the nested linkage blocks can repeat.

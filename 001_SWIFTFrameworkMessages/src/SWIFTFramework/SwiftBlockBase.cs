@@ -15,7 +15,6 @@ namespace SWIFTFramework
 		#region Private members
 		private SwiftMessage _SwiftMessage;
 		private List<IValidate> _Rules = new List<IValidate>();
-		private bool _Result = true;
 		#endregion
 
 		#region Constructors
@@ -67,7 +66,6 @@ namespace SWIFTFramework
 					result = false;
 			}
 
-			this._Result = result;
 			return result;
 		}
 		#endregion
@@ -92,17 +90,6 @@ namespace SWIFTFramework
 		/// Gets if the block holds no data
 		/// </summary>
 		public abstract bool IsEmpty { get; }
-
-		/// <summary>
-		/// Gets the result of the last validation
-		/// </summary>
-		public virtual bool Result
-		{
-			get
-			{
-				return this._Result;
-			}
-		}
 
 		/// <summary>
 		/// Gets or sets the message the block belongs to
