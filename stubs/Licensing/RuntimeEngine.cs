@@ -1,7 +1,7 @@
 // Stand-in for the licence runtime the library calls (not the vendor's code): it keeps the
-// evaluation period in force. The evaluation starts at the first Run on a machine, is recorded
-// once in a file under the user's local application data folder, and ends 30 days later. No key,
-// setting or date override ends it early or stretches it.
+// evaluation period in force. The evaluation starts at the first Run for a user, is recorded once
+// in a file under that user's local application data folder (created when missing), and ends 30
+// days later. No key, setting or date override ends it early or stretches it.
 using System;
 using System.Globalization;
 using System.IO;
@@ -15,8 +15,8 @@ namespace SWIFTFramework
 		private static DateTime? _EvaluationStart;
 
 		/// <summary>
-		/// Called by every licensed constructor; starts the evaluation on its first call on this
-		/// machine.
+		/// Called by every licensed constructor; starts the evaluation on its first call for this
+		/// user.
 		/// </summary>
 		internal static void Run(Type type, object instance)
 		{
@@ -48,14 +48,14 @@ namespace SWIFTFramework
 		{
 			get
 			{
-				string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "SWIFTFramework");
+				string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.Create), "SWIFTFramework");
 				return Path.Combine(folder, "evaluation.start");
 			}
 		}
 
 		/// <summary>
-		/// Reads the recorded start; the first run records now. A record that cannot be read
-		/// counts as an evaluation that has ended.
+		/// Reads the recorded start; the first run records now. A record that cannot be read, or
+		/// a start later than now, counts as an evaluation that has ended.
 		/// </summary>
 		private static DateTime ReadOrRecordStart()
 		{
@@ -63,7 +63,8 @@ namespace SWIFTFramework
 			if (File.Exists(file))
 			{
 				DateTime start;
-				if (DateTime.TryParse(File.ReadAllText(file).Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out start))
+				if (DateTime.TryParse(File.ReadAllText(file).Trim(), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out start)
+					&& start.ToUniversalTime() <= DateTime.UtcNow)
 					return start.ToUniversalTime();
 
 				return DateTime.MinValue;

@@ -1,5 +1,5 @@
 // Stand-in (not the vendor's code) for the control suite's dialog that gets a free runtime
-// licence key. No key can be issued here: the dialog only says so.
+// licence key. The stand-in issues no keys: the dialog only says so.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace PureComponents.EntrySet.Lists
 {
 	/// <summary>
-	/// Plain dialog telling that no runtime key can be issued by this stand-in.
+	/// Plain dialog telling that this stand-in issues no runtime keys.
 	/// </summary>
 	public class RuntimeGetFreeKeyForm : Form
 	{
@@ -16,7 +16,7 @@ namespace PureComponents.EntrySet.Lists
 			Label label = new Label();
 			label.Dock = DockStyle.Fill;
 			label.Padding = new Padding(12);
-			label.Text = "This build uses a stand-in of the control suite.\r\n\r\nNo runtime key can be issued here.";
+			label.Text = "This build uses a stand-in of the control suite; it issues no runtime keys.";
 
 			System.Windows.Forms.Button okButton = new System.Windows.Forms.Button();
 			okButton.Text = "OK";
