@@ -224,6 +224,8 @@ namespace PureComponents.EntrySet.Controls
 	public class RichLabel : Control
 	{
 		private RichLabelStyle _Style = new RichLabelStyle();
+		// Measures with trailing spaces, so a space before a colour code keeps its width.
+		private static readonly StringFormat _Measure = new StringFormat(StringFormat.GenericTypographic) { FormatFlags = StringFormat.GenericTypographic.FormatFlags | StringFormatFlags.MeasureTrailingSpaces };
 
 		public RichLabel()
 		{
@@ -276,7 +278,7 @@ namespace PureComponents.EntrySet.Controls
 					if (lines[i].Length == 0)
 						continue;
 					TextRenderer.DrawText(g, lines[i], this.Font, new Point(x, y), run.Color, flags);
-					x += TextRenderer.MeasureText(g, lines[i], this.Font, new Size(int.MaxValue, lineHeight), flags).Width;
+					x += (int)Math.Ceiling(g.MeasureString(lines[i], this.Font, int.MaxValue, _Measure).Width);
 				}
 			}
 		}

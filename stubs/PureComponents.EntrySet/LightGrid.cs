@@ -143,9 +143,15 @@ namespace PureComponents.EntrySet.Lists
 			this._Grid.AllowUserToAddRows = false;
 			this._Grid.AllowUserToDeleteRows = false;
 			this._Grid.RowHeadersVisible = false;
-			this._Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+			this._Grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
 			this._Grid.BackgroundColor = SystemColors.Window;
 			this._Grid.EnableHeadersVisualStyles = false;
+			// Each column is as wide as its content (wider lists scroll); the last one fills the rest.
+			this._Grid.DataBindingComplete += delegate
+			{
+				if (this._Grid.Columns.Count > 0)
+					this._Grid.Columns[this._Grid.Columns.Count - 1].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+			};
 
 			this.Padding = new Padding(1);
 			this.Controls.Add(this._Grid);
