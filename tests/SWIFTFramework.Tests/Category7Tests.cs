@@ -9,7 +9,7 @@ namespace SWIFTFramework.Tests
 	public class Category7Tests
 	{
 		[Fact]
-		public void AdviceOfRefusalThroughTheJobs()
+		public void MT734_FactoryTagsXmlAndValidation_MT799Narratives()
 		{
 			SwiftMessage plain = new SwiftMessage(true);
 			plain.Block2 = new SwiftBlock2Input(plain, "734", "BANKDEFFXXXX", "N", "", "");
