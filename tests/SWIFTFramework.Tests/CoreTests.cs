@@ -153,6 +153,15 @@ namespace SWIFTFramework.Tests
 			string text = writer.ToString();
 			Assert.StartsWith("{1:F01BANKBEBBAXXX2222123456}{2:O8011338071114BANKDEFFAXXX12341234560711141339N}{3:{108:MUR1}}{4:\r\n:20:REF1\r\n:28:\r\n", text);
 			Assert.EndsWith("\r\n-}{5:{CHK:123456789ABC}}", text);
+
+			// Empty blocks 3 and 5 are left out; a system message writes block 4 as its tags are named.
+			new SwiftMessage(true).Visit(writer);
+			Assert.Equal("{1:F01            0000000000}{2:I        XXXXN}{4:\r\n-}", writer.ToString());
+			Messages.Category0.MT051 system = new Messages.Category0.MT051();
+			system.SectionNumber_202.Value = "1";
+			system.TotalSections_203.Value = "2";
+			system.Visit(writer);
+			Assert.Equal("{1:F01            0000000000}{2:I051        XXXXN}{4:{202:1}{203:2}{305:}{332:}}", writer.ToString());
 		}
 
 		[Fact]

@@ -118,7 +118,7 @@ namespace SWIFTFramework.Tutorials.Tests
             {
                 string fin = Field<TextBox>(page, "textBox1").Text;
                 Assert.StartsWith("{1:F01BANKBEBBAXXX2222123456}{2:I103BANKDEFFXXXXU3003}{3:{108:TUTORIAL0001}}{4:\r\n:20:REFERENCE12345\r\n:23B:CRED\r\n", fin);
-                Assert.EndsWith("\r\n:71A:SHA\r\n-}{5:}", fin);
+                Assert.EndsWith("\r\n:71A:SHA\r\n-}", fin);
             });
             OnPage(() => new SerializeDeserializeMessage_Step3("SDSM3"), page =>
             {
