@@ -29,6 +29,14 @@ namespace SWIFTFramework
 			this.SessionNumber = sessionNumber;
 			this.SequenceNumber = sequenceNumber;
 		}
+
+		/// <summary>
+		/// An empty block 1
+		/// </summary>
+		public SwiftBlock1(SwiftMessage message)
+			: this(message, string.Empty, string.Empty, string.Empty, string.Empty, string.Empty)
+		{
+		}
 		#endregion
 
 		#region Public methods

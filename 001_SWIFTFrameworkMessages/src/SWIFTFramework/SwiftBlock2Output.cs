@@ -36,6 +36,15 @@ namespace SWIFTFramework
 			this.ReceiverOutputTime = receiverOutputTime;
 			this.MessagePriority = messagePriority;
 		}
+
+		/// <summary>
+		/// A block without a given priority takes the normal priority "N", as a new message's block 2
+		/// does.
+		/// </summary>
+		public SwiftBlock2Output(SwiftMessage message, string messageType, string inputTime, string inputDate, string inputLtAddress, string sessionNumber, string sequenceNumber, string receiverOutputDate, string receiverOutputTime)
+			: this(message, messageType, inputTime, inputDate, inputLtAddress, sessionNumber, sequenceNumber, receiverOutputDate, receiverOutputTime, "N")
+		{
+		}
 		#endregion
 
 		#region Public methods

@@ -18,6 +18,15 @@ namespace SWIFTFramework
 		{
 			this._Name = name;
 		}
+
+		/// <summary>
+		/// A user block holding the given tags
+		/// </summary>
+		public SwiftBlockUser(SwiftMessage message, string name, SwiftTag[] tags)
+			: this(message, name)
+		{
+			this.AddTags(tags);
+		}
 		#endregion
 
 		#region Public methods

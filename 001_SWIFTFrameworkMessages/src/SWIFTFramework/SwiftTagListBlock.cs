@@ -147,6 +147,11 @@ namespace SWIFTFramework
 		public SwiftBlock4(SwiftMessage message) : base(message) { }
 
 		/// <summary>
+		/// A block 4 holding the given tags
+		/// </summary>
+		public SwiftBlock4(SwiftMessage message, SwiftTag[] tags) : this(message) { this.AddTags(tags); }
+
+		/// <summary>
 		/// Runs the tag rules, then checks the order and presence of the tags against the
 		/// definition of the message type.
 		/// </summary>
