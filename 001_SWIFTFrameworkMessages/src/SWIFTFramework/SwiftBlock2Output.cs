@@ -38,11 +38,10 @@ namespace SWIFTFramework
 		}
 
 		/// <summary>
-		/// A block without a given priority takes the normal priority "N", as a new message's block 2
-		/// does.
+		/// A block without a priority (the priority of an output block is optional)
 		/// </summary>
 		public SwiftBlock2Output(SwiftMessage message, string messageType, string inputTime, string inputDate, string inputLtAddress, string sessionNumber, string sequenceNumber, string receiverOutputDate, string receiverOutputTime)
-			: this(message, messageType, inputTime, inputDate, inputLtAddress, sessionNumber, sequenceNumber, receiverOutputDate, receiverOutputTime, "N")
+			: this(message, messageType, inputTime, inputDate, inputLtAddress, sessionNumber, sequenceNumber, receiverOutputDate, receiverOutputTime, string.Empty)
 		{
 		}
 		#endregion
