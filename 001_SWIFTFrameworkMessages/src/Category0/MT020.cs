@@ -571,7 +571,7 @@ namespace SWIFTFramework.Messages.Category0
       def_55.AddElement(def_63);
       def_2.AddElement(def_55);
 
-      // In tag 259 every sub item, including the time range, is mandatory, unlike in tag 256.
+      // In tag 259 every sub item except the time range is mandatory, as in tag 256.
       def_65 = new SwiftTagSequenceDefinition("CategoryOutputType_Sequence", "");
       def_66 = new SwiftTagDefinition("CategoryOutputType_259", "category output type");
       def_66.TagName = "{259:";
@@ -586,6 +586,7 @@ namespace SWIFTFramework.Messages.Category0
       def_71 = new SwiftTagSubItemDefinition("Date", "OutputDate");
       def_66.AddElement(def_71);
       def_72 = new SwiftTagSubItemDefinition("TimeRange", "OutputTimeRange");
+      def_72.Mandatory = false;
       def_66.AddElement(def_72);
       def_65.AddElement(def_66);
       
