@@ -768,6 +768,7 @@ namespace SWIFTFramework.Messages.Category0
             def_154 = new SwiftTagSubItemDefinition("Date", "Output date");
             def_149.AddElement(def_154);
             def_155 = new SwiftTagSubItemDefinition("TimeRange", "Output time range");
+            def_155.Mandatory = false;
             def_149.AddElement(def_155);
             def_148.AddElement(def_149);
             def_156 = new SwiftTagDefinition("FirstOSN_2_153", "First OSN to be retrieved in a multiple output message retrieval");
