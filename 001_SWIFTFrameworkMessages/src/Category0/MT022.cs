@@ -600,8 +600,8 @@ namespace SWIFTFramework.Messages.Category0
 			def_71 = new SwiftTagSubItemDefinition("Date", "OutputDate");
 			def_66.AddElement(def_71);
 			def_72 = new SwiftTagSubItemDefinition("TimeRange", "OutputTimeRange");
-			// In tag 259 every sub-item, including the time range, is left mandatory, unlike tag
-			// 256.
+			// As in tag 256, only the time range of tag 259 is optional.
+			def_72.Mandatory = false;
 			def_66.AddElement(def_72);
 			
 			def_65.AddElement(def_66);
