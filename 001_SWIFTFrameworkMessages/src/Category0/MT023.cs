@@ -398,8 +398,9 @@ namespace SWIFTFramework.Messages.Category0
             MT023.def_78 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Date", "Output date");
             MT023.def_73.AddElement(MT023.def_78);
             MT023.def_79 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("TimeRange", "Output time range");
-            // This TimeRange in tag 259 is left mandatory, while the same subitem in tag 258
-            // (def_69) is optional.
+            // This TimeRange in tag 259 is optional, like the same subitem in tag 258
+            // (def_69).
+            MT023.def_79.Mandatory = false;
             MT023.def_73.AddElement(MT023.def_79);
             MT023.def_72.AddElement(MT023.def_73);
             MT023.def_80 = new SWIFTFramework.Definition.SwiftTagDefinition("FirstOSN_2_153", "First OSN to be retrieved in a multiple output message retrieval");
