@@ -55,7 +55,7 @@ public class MT087 : SwiftMessage
         def_0 = new SwiftTagDefinition("CSMOfClassRTC_602", "Response to Certification Cryptographic Service Message.");
         def_0.TagName = "{602:";
         // Sub-items of tag 602 are split on this delimiter string as written.
-        def_0.ChildDelimiter = "0x20";
+        def_0.ChildDelimiter = " ";
         def_1 = new SwiftTagSubItemDefinition("CSMOfClassRTC1", "CSM Message identifier and class");
         def_0.AddElement(def_1);
         def_2 = new SwiftTagSubItemDefinition("CSMOfClassRTC2", "Receiver specification");
