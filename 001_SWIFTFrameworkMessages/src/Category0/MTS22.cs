@@ -116,7 +116,7 @@ namespace SWIFTFramework.Messages.Category0
           StringBuilder sb = new StringBuilder();
           string val = this.Value;
           if (val == null) val = string.Empty;
-          // With startIndex 0 this pad does nothing. The same code pads short values in the
+          // With startIndex 0 this pad does nothing. A similar pad fills short values in the
           // closed-date setter.
           val = val.PadLeft(startIndex, ' ');
 
@@ -172,10 +172,10 @@ namespace SWIFTFramework.Messages.Category0
           StringBuilder sb = new StringBuilder();
           string val = this.Value;
           if (val == null) val = string.Empty;
-          // PadLeft adds spaces in front, so a value shorter than 14 characters is shifted right,
-          // not filled at the end. For example, "ABC" becomes 11 spaces then "ABC", and the date
-          // is appended after it.
-          val = val.PadLeft(startIndex, ' ');
+          // PadRight adds spaces at the end, so a value shorter than 14 characters keeps its
+          // place and is filled at the end. For example, "ABC" becomes "ABC" then 11 spaces, and
+          // the date is appended after it.
+          val = val.PadRight(startIndex, ' ');
 
           sb.Append(val.Substring(0, startIndex));
           string newVal = string.Format("{0:yyMMdd}", value);
