@@ -183,10 +183,10 @@ namespace SWIFTFramework.Messages.Category0
           StringBuilder sb = new StringBuilder();
           string val = this.Value;
           if (val == null) val = string.Empty;
-          // A value shorter than 14 characters gets spaces in front, which moves the existing text
-          // right. For example, a 10-character value gains 4 leading spaces before the date is
-          // appended.
-          val = val.PadLeft(startIndex, ' ');
+          // A value shorter than 14 characters gets spaces at the end, so the existing text keeps
+          // its position. For example, a 10-character value gains 4 trailing spaces before the date
+          // is appended.
+          val = val.PadRight(startIndex, ' ');
 
           sb.Append(val.Substring(0, startIndex));
           string newVal = string.Format("{0:yyMMdd}", value);
