@@ -48,7 +48,7 @@ namespace SWIFTFramework.Messages.Category0
 
 				StringBuilder builder = new StringBuilder();
 				string header = Value ?? string.Empty;
-				header = header.PadLeft(startPos, ' ');
+				header = header.PadRight(startPos, ' ');
 				builder.Append(header.Substring(0,startPos));
 
 				string newVal = string.Format("{0:yyMMdd}", value);
@@ -95,7 +95,7 @@ namespace SWIFTFramework.Messages.Category0
 
 				StringBuilder builder = new StringBuilder();
 				string header = Value ?? string.Empty;
-				header = header.PadLeft(startPos, ' ');
+				header = header.PadRight(startPos, ' ');
 				builder.Append(header.Substring(0,startPos));
 
 				string newVal = string.Format("{0:yyMMdd}", value);
