@@ -1690,7 +1690,7 @@ namespace SWIFTFramework.Messages.Category1
             // definition def_25 is added to the message at the end of this block.
             def_25.AddElement(def_26);
             def_29 = new SwiftTagDefinition("OrderingCustomer_50F", "Ordering Customer");
-            def_29.TagName = ":50F";
+            def_29.TagName = ":50F:";
             // :50F: is built from three subitems in order: an account group, an identification
             // group using "/" between its parts, and a name-and-address block. Their order here is
             // their order in the field.
@@ -2051,7 +2051,7 @@ namespace SWIFTFramework.Messages.Category1
             def_107.AddElement(def_109);
             def_103.AddElement(def_107);
             def_110 = new SwiftTagDefinition("BeneficiaryCustomer_59F", "Beneficiary");
-            def_110.TagName = ":59F";
+            def_110.TagName = ":59F:";
             def_110.ChildDelimiter = "\r\n";
             // :59F: holds two groups. OptionalAccount wraps a NameAndAddress child, and Account,
             // which is optional, wraps Account_1 followed by its own NameAndAddress.
