@@ -722,9 +722,9 @@ namespace SWIFTFramework.Messages.Category1
 						def_26.AddElement(def_28);
 					def_25.AddElement(def_26);
 					def_29 = new SwiftTagDefinition("OrderingCustomer_50F", "Ordering Customer");
-					// This tag name has no trailing colon, unlike the other tags. The first
-					// subitem that follows therefore begins right after it.
-					def_29.TagName = ":50F";
+					// Like the other tags, this tag name ends with a colon. The first subitem
+					// that follows begins right after it.
+					def_29.TagName = ":50F:";
 					def_29.ChildDelimiter = "\r\n";
 						def_30 = new SwiftTagSubItemDefinition("OrderingCustomerIdentification_1", "Account");
 							def_31 = new SwiftTagSubItemDefinition("Account", "");
@@ -879,9 +879,9 @@ namespace SWIFTFramework.Messages.Category1
 						def_66.AddElement(def_68);
 					def_62.AddElement(def_66);
 					def_69 = new SwiftTagDefinition("BeneficiaryCustomer_59F", "Beneficiary");
-					// Like 50F, this tag name ends without a colon, so its first subitem follows
+					// Like 50F, this tag name ends with a colon, and its first subitem follows
 					// it directly.
-					def_69.TagName = ":59F";
+					def_69.TagName = ":59F:";
 					def_69.ChildDelimiter = "\r\n";
 						def_70 = new SwiftTagSubItemDefinition("OptionalAccount", "Account");
 							def_71 = new SwiftTagSubItemDefinition("NameAndAddress", "Name And Address");
