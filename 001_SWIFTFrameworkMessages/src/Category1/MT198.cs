@@ -118,7 +118,7 @@ namespace SWIFTFramework.Messages.Category1
             def_message.AddElement(def_2);
             def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
             // The tag name here is given as written, and parsing and output use it literally.
-            def_4.TagName = ":77E";
+            def_4.TagName = ":77E:";
             def_4.ChildDelimiter = "\r\n";
             // The first line of 77E is its own sub-item, holding an optional text part.
             def_5 = new SwiftTagSubItemDefinition("Line1_77E", "");
