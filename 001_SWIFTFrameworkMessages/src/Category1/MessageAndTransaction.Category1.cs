@@ -740,8 +740,8 @@ namespace SWIFTFramework.Messages.Category1
 			def_36.AddElement(def_37);
 
 			def_40 = new SwiftTagDefinition("Payer_50F", "Payer");
-			// Unlike the other tag names, this one has no trailing colon.
-			def_40.TagName = ":50F";
+			// Like the other tag names, this one ends with a colon.
+			def_40.TagName = ":50F:";
 			def_40.ChildDelimiter = "\r\n";
 
 			def_41 = new SwiftTagSubItemDefinition("PayerIdentification_1", "Account");
@@ -858,8 +858,8 @@ namespace SWIFTFramework.Messages.Category1
 			def_61.AddElement(def_62);
 
 			def_65 = new SwiftTagDefinition("Payee_59F", "Payee");
-			// Unlike the other tag names, this one has no trailing colon.
-			def_65.TagName = ":59F";
+			// Like the other tag names, this one ends with a colon.
+			def_65.TagName = ":59F:";
 			def_65.ChildDelimiter = "\r\n";
 
 			// A group that wraps the name and address, added before the optional account group
