@@ -971,7 +971,7 @@ namespace SWIFTFramework.Messages.Category2 {
             def_75.AddElement(def_78);
             def_74.AddElement(def_75);
             def_79 = new SWIFTFramework.Definition.SwiftTagDefinition("OrderingCustomer_B_50F", "Ordering Customer");
-            def_79.TagName = ":50F";
+            def_79.TagName = ":50F:";
             def_79.ChildDelimiter = "\r\n";
             def_80 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("OrderingCustomerIdentification_1", "Account");
             def_81 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Account", "");
@@ -1151,7 +1151,7 @@ namespace SWIFTFramework.Messages.Category2 {
             def_124.AddElement(def_126);
             def_120.AddElement(def_124);
             def_127 = new SWIFTFramework.Definition.SwiftTagDefinition("BeneficiaryCustomer_B_59F", "Beneficiary");
-            def_127.TagName = ":59F";
+            def_127.TagName = ":59F:";
             def_127.ChildDelimiter = "\r\n";
             def_128 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("OptionalAccount", "Account");
             def_129 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("NameAndAddress", "Name And Address");
