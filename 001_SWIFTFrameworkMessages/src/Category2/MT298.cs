@@ -111,7 +111,7 @@ namespace SWIFTFramework.Messages.Category2
       def_message.AddElement(def_2);
 
       def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
-      def_4.TagName = ":77E";
+      def_4.TagName = ":77E:";
       def_4.ChildDelimiter = "\r\n";
       // Line1_77E wraps the optional Text1. Text2 and the nested proprietary-message group are
       // added after it in that order.
