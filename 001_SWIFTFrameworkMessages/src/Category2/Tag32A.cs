@@ -36,9 +36,9 @@ namespace SWIFTFramework.Messages.Category2
                         value = value.Substring(beginIndex, maxLength);
                     else
                         value = value.Substring(beginIndex);
-                    // The two-digit year is resolved by the current culture's calendar, as in the
-                    // setter's format.
-                    DateTime.TryParseExact(value, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out date);
+                    // The two-digit year is resolved by the invariant culture's Gregorian calendar, as
+                    // in the setter's format.
+                    DateTime.TryParseExact(value, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
                 }
                 return date;
             }
@@ -50,7 +50,7 @@ namespace SWIFTFramework.Messages.Category2
                 string current = this.Value ?? string.Empty;
                 current = current.PadLeft(beginIndex, ' ');
                 builder.Append(current.Substring(0, beginIndex));
-                string text = string.Format("{0:yyMMdd}", value);
+                string text = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (text.Length > maxLength)
                     text = text.Substring(0, maxLength);
                 if (current.Length > beginIndex + maxLength)
