@@ -198,14 +198,14 @@ namespace SWIFTFramework.Messages.Category2
         DateTime d = DateTime.MinValue;
         // The two-digit year is mapped to a century by the culture's calendar, so "49" and "50"
         // can fall in different centuries.
-        DateTime.TryParseExact(Value, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+        DateTime.TryParseExact(Value, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
         return d;
       }
       set 
       {
         // This writes only the year, month and day, and the time of day is dropped. For example,
         // 15 March 2024 14:30 is stored as "240315".
-        string s = string.Format("{0:yyMMdd}", value);
+        string s = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
         Value = s;
       }
     }
