@@ -603,9 +603,10 @@ namespace SWIFTFramework.Messages.Category3
             }
             def_88.AddElement(def_89);
 
-            // The delivery agent choice in B1 is required, while the intermediary and receiving
-            // agent choices that follow are optional.
+            // The delivery agent and intermediary choices in B1 are optional, while the receiving
+            // agent choice that follows is required.
             def_92 = new SWIFTFramework.Definition.SwiftTagChoiceDefinition("Choice", "");
+            def_92.Mandatory = false;
             def_93 = new SWIFTFramework.Definition.SwiftTagDefinition("DeliveryAgent_B1_53A", "Delivery Agent");
             def_93.TagName = ":53A:";
             def_93.ChildDelimiter = "\r\n";
@@ -667,7 +668,7 @@ namespace SWIFTFramework.Messages.Category3
             def_88.AddElement(def_98);
 
             def_104 = new SWIFTFramework.Definition.SwiftTagChoiceDefinition("Choice", "");
-            def_104.Mandatory = false;
+            def_104.Mandatory = true;
             // This :57A: shares its tag name with the one in B2 and sequence E; only the enclosing
             // sequence tells them apart.
             def_105 = new SWIFTFramework.Definition.SwiftTagDefinition("ReceivingAgent_B1_57A", "Receiving Agent");
@@ -714,7 +715,7 @@ namespace SWIFTFramework.Messages.Category3
             def_110.AddElement(def_111);
 
             // On the sold side the delivery agent is optional but the receiving agent choice below
-            // is required, the reverse of B1.
+            // is required, as in B1.
             def_114 = new SWIFTFramework.Definition.SwiftTagChoiceDefinition("Choice", "");
             def_114.Mandatory = false;
             def_115 = new SWIFTFramework.Definition.SwiftTagDefinition("DeliveryAgent_B2_53A", "Delivery Agent");
