@@ -75,11 +75,11 @@ new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence E", "0-1", null, ""),
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence F", "0-1", null, ""),
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence G", "1-5", null, ""),
-new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence H", "1", null, ""),
+new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence H", "0-1", null, ""),
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence I", "0-1", null, ""),
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence J", "0-1", null, ""),
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence K", "0-1", null, ""),
-new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence L", "1", null, ""),
+new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence L", "0-1", null, ""),
 new SwiftDefinition(SwiftDefinitionType.MessageComponent, "MT", "306", "Sequence M", "0-1", null, "")
 ));
 #endif
