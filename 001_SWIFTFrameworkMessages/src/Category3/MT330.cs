@@ -762,7 +762,7 @@ namespace SWIFTFramework.Messages.Category3
             // Tag 32B has no ChildDelimiter, so the currency and the amount follow each other
             // directly in the value.
             def_55.TagName = ":32B:";
-            def_55.Mandatory = false;
+            def_55.Mandatory = true;
             def_56 = new SwiftTagSubItemDefinition("Currency", "Currency");
             def_55.AddElement(def_56);
             def_57 = new SwiftTagSubItemDefinition("Amount", "Amount");
