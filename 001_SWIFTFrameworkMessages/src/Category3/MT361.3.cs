@@ -138,15 +138,14 @@ namespace SWIFTFramework.Messages.Category3
             // split between them is not made by a delimiter in this definition.
             def_27 = new SwiftTagDefinition("PartyBCurrencyAndNotionalAmount_A_32B", "Party B Currency and Notional Amount");
             def_27.TagName = ":32B:";
-            def_27.Mandatory = false;
+            def_27.Mandatory = true;
             def_28 = new SwiftTagSubItemDefinition("Currency", "Currency");
             def_27.AddElement(def_28);
             def_29 = new SwiftTagSubItemDefinition("Amount", "Amount");
             def_27.AddElement(def_29);
             def_0.AddElement(def_27);
 
-            // Same currency-plus-amount shape as 32B but left mandatory, while 32B above is
-            // optional.
+            // Same currency-plus-amount shape as 32B and, like 32B above, mandatory.
             def_30 = new SwiftTagDefinition("PartyACurrencyAndNotionalAmount_A_33B", "Party A Currency and Notional Amount");
             def_30.TagName = ":33B:";
             def_31 = new SwiftTagSubItemDefinition("Currency", "Currency");
