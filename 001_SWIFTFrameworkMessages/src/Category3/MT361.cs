@@ -806,7 +806,7 @@ namespace SWIFTFramework.Messages.Category3
                         {
                             Id = "A_94_SEQUENCE",
                             Group = "A", 
-                            MinOccurrences = 1, 
+                            MinOccurrences = 0, 
                             MaxOccurrences = 9, 
                             Presence = SwiftDefinitionPresence.Optional, 
                             Remarks = new string[] {},
