@@ -82,9 +82,9 @@ namespace SWIFTFramework.Messages.Category3
                     def_2.AddElement(def_3);
                 def_message.AddElement(def_2);
                 def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
-                // This tag name has no closing colon, unlike the others, so the text after 77E is
-                // not cut at a second colon.
-                def_4.TagName = ":77E";
+                // This tag name ends with a closing colon, like the others, so the text after 77E:
+                // starts with the field content.
+                def_4.TagName = ":77E:";
                 def_4.ChildDelimiter = "\r\n";
                     // The first line is a group whose only text part is optional, so the line may
                     // be empty.
