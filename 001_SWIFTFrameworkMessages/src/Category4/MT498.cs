@@ -59,8 +59,8 @@ namespace SWIFTFramework.Messages.Category4
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
             def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
-            // Unlike the other tag names in these files, this one has no closing colon.
-            def_4.TagName = ":77E";
+            // Like the other tag names in these files, this one has a closing colon.
+            def_4.TagName = ":77E:";
             def_4.ChildDelimiter = "\r\n";
             // Line1_77E groups the optional text on the first line of the field.
             def_5 = new SwiftTagSubItemDefinition("Line1_77E", "");
