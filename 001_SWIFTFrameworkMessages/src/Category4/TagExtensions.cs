@@ -82,16 +82,16 @@ namespace SWIFTFramework.Messages.Category4
             {
                 DateTime date = DateTime.MinValue;
                 // If parsing fails, TryParseExact leaves DateTime.MinValue, so callers cannot tell
-                // an empty or bad value from a real date. A two-digit year follows the current
+                // an empty or bad value from a real date. A two-digit year follows the invariant
                 // culture's calendar rules.
-                DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out date);
+                DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date);
                 return date;
             }
             set
             {
                 // A six-digit date such as 2024-03-07 is written as 240307; the time of day is
                 // dropped.
-                string str = String.Format("{0:yyMMdd}", value);
+                string str = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 Value = str;
             }
         }
