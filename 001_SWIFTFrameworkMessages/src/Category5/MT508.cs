@@ -3169,7 +3169,7 @@ namespace SWIFTFramework.Messages.Category5
                         
                     def_77 = new SwiftTagDefinition("Place_B_94F", "Place");
                         def_77.TagName = ":94F::";
-                        def_77.ChildDelimiter = "/";
+                        def_77.ChildDelimiter = "//";
                         def_77.Multiple = true;
                         
                         def_78 = new SwiftTagSubItemDefinition("Qualifier", "Qualifier");
