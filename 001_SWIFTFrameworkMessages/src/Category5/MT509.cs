@@ -3661,12 +3661,14 @@ namespace SWIFTFramework.Messages.Category5
 			def_119.Mandatory = false;
 			def_119.Multiple = true;
 			
-			// Unlike the other start markers, this one does not set MandatoryButCanBeEmpty, and
-			// its sub-item stays mandatory.
+			// Like the other start markers, this one sets MandatoryButCanBeEmpty, and its
+			// sub-item is optional.
 			def_120 = new SwiftTagDefinition("StartOfBlock_B1_16R", "Start Of Block");
 			def_120.TagName = ":16R:TRADPRTY";
 			def_120.ChildDelimiter = "\r\n";
+			def_120.MandatoryButCanBeEmpty = true;
 			def_121 = new SwiftTagSubItemDefinition("StartOfBlock", "Start Of Block");
+			def_121.Mandatory = false;
 			def_120.AddElement(def_121);
 			def_119.AddElement(def_120);
 			
