@@ -707,7 +707,7 @@ namespace SWIFTFramework.Messages.Category5
 
       def_115 = new SwiftTagDefinition("QuantityOfFinancialInstrument_B1_36B", "Quantity of Financial Instrument");
       def_115.TagName = ":36B::";
-      def_115.ChildDelimiter = "/";
+      def_115.ChildDelimiter = "//";
       def_115.Mandatory = false;
       def_115.Multiple = true;
       def_116 = new SwiftTagSubItemDefinition("Qualifier", "Qualifier");
@@ -756,7 +756,7 @@ namespace SWIFTFramework.Messages.Category5
       def_122.AddElement(def_123);
       def_128 = new SwiftTagDefinition("Balance_B_93C", "Balance");
       def_128.TagName = ":93C::";
-      def_128.ChildDelimiter = "/";
+      def_128.ChildDelimiter = "//";
       def_128.Multiple = true;
       def_129 = new SwiftTagSubItemDefinition("Qualifier", "Qualifier");
       def_128.AddElement(def_129);
