@@ -52,7 +52,7 @@ namespace SWIFTFramework.Messages.Category5
 					else
 						sValue = sValue.Substring(Tag34A.cDatePos);
 		
-					DateTime.TryParseExact(sValue, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, 
+					DateTime.TryParseExact(sValue, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, 
 						System.Globalization.DateTimeStyles.None, out vDate);
 				}
 
@@ -74,7 +74,7 @@ namespace SWIFTFramework.Messages.Category5
 				sb.Append(sOldValue.Substring(0, nPos));
 		
 				// Format and add new value...
-				string sValue = String.Format("{0:yyMMdd}", value);
+				string sValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				if(sValue.Length > nLength)					
 					sValue = sValue.Substring(0, nLength); // Cut excess of the text!
 				// Pads to six only when currency or amount text follows, so they keep their
@@ -204,9 +204,9 @@ namespace SWIFTFramework.Messages.Category5
 				string sOldValue = Value;
 				if(sOldValue == null)
 					sOldValue = String.Empty;
-				// Short values are left-padded with spaces to nine characters, so the amount
+				// Short values are right-padded with spaces to nine characters, so the amount
 				// always begins at offset 9.
-				sOldValue = sOldValue.PadLeft(nPos, ' '); // Add spaces if necessary!
+				sOldValue = sOldValue.PadRight(nPos, ' '); // Add spaces if necessary!
 				sb.Append(sOldValue.Substring(0, nPos));
 		
 				// Format and add new value...
