@@ -123,8 +123,8 @@ namespace SWIFTFramework.Messages.Category6
             def_2.AddElement(def_3);
             def_message.AddElement(def_2);
             def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
-            // Unlike the other tags, this name has no trailing colon.
-            def_4.TagName = ":77E";
+            // Like the other tags, this name has a trailing colon.
+            def_4.TagName = ":77E:";
             def_4.ChildDelimiter = "\r\n";
             // The first line holds an optional Text1; Text2 and the nested proprietary part follow
             // as optional items.
