@@ -193,11 +193,10 @@ namespace SWIFTFramework.Messages.Category7 {
                     
                     // Text shorter than six characters is passed whole and fails the exact parse.
                     if (fieldValue.Length > 6) fieldValue = fieldValue.Substring(0, 6 - 0); else fieldValue = fieldValue.Substring(0);
-                    // The two-digit year is expanded by the current culture's calendar, and the
-                    // setter also formats with the current culture. Both directions therefore
-                    // depend on the thread culture. Example with a Gregorian culture: "250131"
-                    // reads as 31 January 2025.
-                    DateTime.TryParseExact(fieldValue, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out value);
+                    // The two-digit year is expanded by the invariant culture's Gregorian calendar,
+                    // and the setter also formats with the invariant culture. Neither direction
+                    // depends on the thread culture. Example: "250131" reads as 31 January 2025.
+                    DateTime.TryParseExact(fieldValue, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
                 }
 
                 return value;
@@ -214,10 +213,10 @@ namespace SWIFTFramework.Messages.Category7 {
                 fieldValue = fieldValue.PadLeft(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
-                // No format provider is passed, so the current culture's calendar decides the
+                // The invariant culture is passed, so the Gregorian calendar decides the
                 // digits. The time of day is dropped. Example: 31 January 2025 at 14:00 becomes
                 // "250131".
-                string newValue = String.Format("{0:yyMMdd}", value);
+                string newValue = String.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (newValue.Length > length) newValue = newValue.Substring(0, length);
                 if (fieldValue.Length > start + length) newValue = newValue.PadLeft(length, ' ');
 				builder.Append(newValue);
@@ -305,8 +304,7 @@ namespace SWIFTFramework.Messages.Category7 {
                 fieldValue = fieldValue.PadLeft(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
-                // Uses the parser's NumberFormatInfo, not the current culture, unlike the date
-                // setter above.
+                // Uses the parser's NumberFormatInfo, not the current culture.
                 string newValue = String.Format(SWIFTFramework.Messages.SwiftParser.Instance.NumberFormatInfo, "{0:0.00}", value);
                 if (newValue.Length > length) newValue = newValue.Substring(0, length);
                 if (fieldValue.Length > start + length) newValue = newValue.PadLeft(length, ' ');
@@ -357,7 +355,7 @@ namespace SWIFTFramework.Messages.Category7 {
                     
                     
                     if (fieldValue.Length > 6) fieldValue = fieldValue.Substring(0, 6 - 0); else fieldValue = fieldValue.Substring(0);
-                    DateTime.TryParseExact(fieldValue, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out value);
+                    DateTime.TryParseExact(fieldValue, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
                 }
 
                 return value;
@@ -374,7 +372,7 @@ namespace SWIFTFramework.Messages.Category7 {
                 fieldValue = fieldValue.PadLeft(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
-                string newValue = String.Format("{0:yyMMdd}", value);
+                string newValue = String.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (newValue.Length > length) newValue = newValue.Substring(0, length);
                 if (fieldValue.Length > start + length) newValue = newValue.PadLeft(length, ' ');
 				builder.Append(newValue);
@@ -614,7 +612,7 @@ namespace SWIFTFramework.Messages.Category7 {
         /// </summary>
         public DateTime Date {
             // Returns DateTime.MinValue for null, empty or unparseable text, with the year
-            // expanded by the current culture.
+            // expanded by the invariant culture.
             get {
                 DateTime value = DateTime.MinValue;
 
@@ -623,7 +621,7 @@ namespace SWIFTFramework.Messages.Category7 {
                     
                     
                     if (fieldValue.Length > 6) fieldValue = fieldValue.Substring(0, 6 - 0); else fieldValue = fieldValue.Substring(0);
-                    DateTime.TryParseExact(fieldValue, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out value);
+                    DateTime.TryParseExact(fieldValue, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
                 }
 
                 return value;
@@ -640,7 +638,7 @@ namespace SWIFTFramework.Messages.Category7 {
                 fieldValue = fieldValue.PadLeft(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
-                string newValue = String.Format("{0:yyMMdd}", value);
+                string newValue = String.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (newValue.Length > length) newValue = newValue.Substring(0, length);
                 if (fieldValue.Length > start + length) newValue = newValue.PadLeft(length, ' ');
 				builder.Append(newValue);
@@ -1271,13 +1269,13 @@ namespace SWIFTFramework.Messages.Category7 {
                 DateTime value = DateTime.MinValue;
                 // Parses the entire Value, not a slice. Extra characters, a null value or an
                 // invalid date make it fail, and MinValue is returned.
-                DateTime.TryParseExact(Value, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out value);
+                DateTime.TryParseExact(Value, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out value);
                 return value;
             }
             set {
-                // Replaces the whole text with six date digits, formatted with the current culture
+                // Replaces the whole text with six date digits, formatted with the invariant culture
                 // like the getter. The time of day is dropped.
-                string newValue = String.Format("{0:yyMMdd}", value);
+                string newValue = String.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				Value = newValue;
             }
         }
