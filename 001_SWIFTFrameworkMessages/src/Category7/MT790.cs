@@ -377,9 +377,9 @@ namespace SWIFTFramework.Messages.Category7
 
                     string S_ = Value;
                     if (S_ == null) S_ = string.Empty;
-                    // Pads to 9 characters. When no currency has been set yet, offsets 0 to 8 are
-                    // spaces, so the amount still starts at offset 9.
-                    S_ = S_.PadLeft(pos_, ' ');
+                    // Pads on the right to 9 characters, so an existing date keeps offset 0 and the
+                    // amount still starts at offset 9.
+                    S_ = S_.PadRight(pos_, ' ');
 
 
 
