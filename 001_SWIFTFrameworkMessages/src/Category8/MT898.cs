@@ -108,8 +108,8 @@ namespace SWIFTFramework.Messages.Category8
 			def_2.AddElement(def_3);
 			def_message.AddElement(def_2);
 			def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
-			// Unlike the other tag names here, this one has no trailing colon.
-			def_4.TagName = ":77E";
+			// Like the other tag names here, this one has a trailing colon.
+			def_4.TagName = ":77E:";
 			def_4.ChildDelimiter = "\r\n";
 			// The first line of 77E is a group holding the optional Text1. Text2 and the
 			// proprietary-message group follow as further optional parts.
