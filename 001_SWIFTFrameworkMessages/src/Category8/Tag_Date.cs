@@ -331,7 +331,7 @@ namespace SWIFTFramework.Messages.Category8
     			StringBuilder retVal = new StringBuilder();
 				string currentValue = this.Value;
 				if(currentValue == null) currentValue = string.Empty;
-				currentValue = currentValue.PadLeft(start, ' ');
+				currentValue = currentValue.PadRight(start, ' ');
 				retVal.Append(currentValue.Substring(0, start));
 				// Written with exactly two decimals and then cut to 15 characters. An amount
 				// longer than that loses its trailing digits without any error.
@@ -505,7 +505,7 @@ namespace SWIFTFramework.Messages.Category8
     			StringBuilder retVal = new StringBuilder();
 				string currentValue = this.Value;
 				if(currentValue == null) currentValue = string.Empty;
-				currentValue = currentValue.PadLeft(start, ' ');
+				currentValue = currentValue.PadRight(start, ' ');
 				retVal.Append(currentValue.Substring(0, start));
 				string newValue = string.Format(SwiftParser.Instance.NumberFormatInfo, "{0:0.00}", value);
 				if(newValue.Length>length) newValue = newValue.Substring(0, length);
@@ -588,7 +588,7 @@ namespace SWIFTFramework.Messages.Category8
     			StringBuilder retVal = new StringBuilder();
 				string currentValue = this.Value;
 				if(currentValue == null) currentValue = string.Empty;
-				currentValue = currentValue.PadLeft(start, ' ');
+				currentValue = currentValue.PadRight(start, ' ');
 				retVal.Append(currentValue.Substring(0, start));
 				// Two decimals, formatted with the parser's number format and cut to 15
 				// characters. Any excess is dropped without error.
