@@ -442,7 +442,7 @@ namespace SWIFTFramework.Messages.Category9
       
       def_message.AddElement(def_2);
       def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
-      def_4.TagName = ":77E";
+      def_4.TagName = ":77E:";
         def_4.ChildDelimiter = "\r\n";
         // Line1_77E holds Text1 as a child, while Text2 and ProprietaryMessage are direct children
         // of the tag. The nesting differs between these parts.
