@@ -63,7 +63,7 @@ namespace SWIFTFramework.Messages.Category9
           else dt = dt.Substring(0);
           // The outcome of TryParseExact is ignored. On failure it writes default(DateTime) into
           // retVal, which equals MinValue.
-          DateTime.TryParseExact(dt, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out retVal);
+          DateTime.TryParseExact(dt, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out retVal);
         }
         return retVal;
       } 
@@ -80,7 +80,7 @@ namespace SWIFTFramework.Messages.Category9
         sb.Append(tmp.Substring(0, start));
         // yyMMdd always yields six digits, so truncating and padding leave the date text
         // unchanged.
-        string testS = string.Format("{0:yyMMdd}", value);
+        string testS = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
         if (testS.Length > len) testS = testS.Substring(0, len);
         if (tmp.Length > start + len) testS = testS.PadLeft(len, ' ');
         sb.Append(testS);
