@@ -219,12 +219,12 @@ namespace SWIFTFramework
 
 		public virtual bool Validate()
 		{
-			return this.Validate(null);
+			return this.Validate(new List<ValidationError>());
 		}
 
 		/// <summary>
-		/// errorList is used without a null check, so Validate() with its null list throws when
-		/// Block1, Block2 or Block4 is missing.
+		/// errorList is used without a null check, so callers must pass a list; Validate() passes
+		/// a new empty one.
 		/// </summary>
 		public virtual bool Validate(List<ValidationError> errorList)
 		{
