@@ -28,7 +28,7 @@ namespace SWIFTFramework
 				// from between the second and third one.
 				if (doc.ChildNodes.Count == 0) throw new XmlException(XML_ERR_MSG);
 
-				XmlNode root = doc.FirstChild;												// root should be one of 
+				XmlNode root = doc.DocumentElement;											// root should be one of 
 																							// SWIFT_CATEGORYx_MTyyy_Documents
 																							// SWIFT_CATEGORYx_MTyyy_Interchange		(x is a number; yyy is 3-digit string)
 																							// ns0:SWIFT_CATEGORYx_MTyyy_Envelope
