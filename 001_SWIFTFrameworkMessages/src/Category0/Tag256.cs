@@ -43,7 +43,7 @@ namespace SWIFTFramework.Messages.Category0
 
 				StringBuilder builder = new StringBuilder();
 				string header = Value ?? string.Empty;
-				header = header.PadLeft(startPos, ' ');
+				header = header.PadRight(startPos, ' ');
 				builder.Append(header.Substring(0,startPos));
 
 				// A null value throws here, and a code longer than three characters is cut to
@@ -88,7 +88,7 @@ namespace SWIFTFramework.Messages.Category0
 
 				StringBuilder builder = new StringBuilder();
 				string header = Value ?? string.Empty;
-				header = header.PadLeft(startPos, ' ');
+				header = header.PadRight(startPos, ' ');
 				builder.Append(header.Substring(0,startPos));
 
 				string newVal = string.Format("{0:yyMMdd}", value);
