@@ -66,7 +66,7 @@ namespace SWIFTFramework.Messages.Category0
       def_message = new SwiftMessageDefinition("MT075", "Request for Certification Cryptographic Service Message");
       def_0 = new SwiftTagDefinition("CSMOfClassRFC_604", "Request for Certification Cryptographic Service Message.");
       def_0.TagName = "{604:";
-      def_0.ChildDelimiter = "0x20";
+      def_0.ChildDelimiter = " ";
       def_1 = new SwiftTagSubItemDefinition("CSMOfClassRFC1", "CSM Message identifier and class");
       def_0.AddElement(def_1);
       def_2 = new SwiftTagSubItemDefinition("CSMOfClassRFC2", "Receiver specification");

@@ -82,9 +82,8 @@ namespace SWIFTFramework.Messages.Category0
             def_message = new SwiftMessageDefinition("MT076", "Error returned in MT 076 Certification Error");
             def_0 = new SwiftTagDefinition("CSMOfClassESM_603", "Error Service Message Cryptographic Service Message.");
             def_0.TagName = "{603:";
-            // Sub-items of tag 603 are split on a space, written here as the string "0x20" rather
-            // than the character itself.
-            def_0.ChildDelimiter = "0x20";
+            // Sub-items of tag 603 are split on a space.
+            def_0.ChildDelimiter = " ";
             def_1 = new SwiftTagSubItemDefinition("CSMOfClassESM1", "CSM Message identifier and class");
             def_0.AddElement(def_1);
             def_2 = new SwiftTagSubItemDefinition("CSMOfClassESM2", "Receiver specification");
