@@ -80,7 +80,7 @@ namespace SWIFTFramework.Messages.Category0
 
       /// <summary>
       /// Date held in characters 0 to 5 of the raw value as yyMMdd. For example, "240315" reads as
-      /// 15 March 2024, with the two-digit year resolved by the current culture's calendar.
+      /// 15 March 2024, with the two-digit year resolved by the invariant culture's calendar.
       /// </summary>
       public DateTime DateLastSessionOpened
       {
@@ -100,7 +100,7 @@ namespace SWIFTFramework.Messages.Category0
             if (val.Length > startIndex + length) val = val.Substring(startIndex, length); else val = val.Substring(startIndex);
             // The return value is ignored on purpose. On failure TryParseExact sets result to
             // default(DateTime), which equals MinValue, so the fallback still holds.
-            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out result);
+            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out result);
           }
 
           return result;
@@ -122,7 +122,7 @@ namespace SWIFTFramework.Messages.Category0
 
           sb.Append(val.Substring(0, startIndex));
           // yyMMdd always yields six digits, so the trim below does not change a formatted date.
-          string newVal = string.Format("{0:yyMMdd}", value);
+          string newVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
           if (newVal.Length > length) newVal = newVal.Substring(0, length); // Remove overflow digits
 
           // if new value is shorter, and the original string was longer, we need to pad
@@ -158,7 +158,7 @@ namespace SWIFTFramework.Messages.Category0
           if (val != null && val.Length > startIndex)
           {
             if (val.Length > startIndex + length) val = val.Substring(startIndex, length); else val = val.Substring(startIndex);
-            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out result);
+            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out result);
           }
 
           return result;
@@ -178,7 +178,7 @@ namespace SWIFTFramework.Messages.Category0
           val = val.PadRight(startIndex, ' ');
 
           sb.Append(val.Substring(0, startIndex));
-          string newVal = string.Format("{0:yyMMdd}", value);
+          string newVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
           if (newVal.Length > length) newVal = newVal.Substring(0, length); // Remove overflow digits
 
           // if new value is shorter, and the original string was longer, we need to pad

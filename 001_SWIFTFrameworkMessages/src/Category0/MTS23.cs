@@ -97,7 +97,7 @@ namespace SWIFTFramework.Messages.Category0
 
       /// <summary>
       /// Date held in characters 0 to 5 of the raw value as yyMMdd. The two-digit year is resolved
-      /// by the current culture's calendar.
+      /// by the invariant culture's calendar.
       /// </summary>
       public DateTime DateLastSessionOpened
       {
@@ -117,7 +117,7 @@ namespace SWIFTFramework.Messages.Category0
             if (val.Length > startIndex + length) val = val.Substring(startIndex, length); else val = val.Substring(startIndex);
             // The return value is ignored. On failure result becomes default(DateTime), which
             // equals MinValue.
-            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out result);
+            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out result);
           }
 
           return result;
@@ -135,7 +135,7 @@ namespace SWIFTFramework.Messages.Category0
           val = val.PadLeft(startIndex, ' ');
 
           sb.Append(val.Substring(0, startIndex));
-          string newVal = string.Format("{0:yyMMdd}", value);
+          string newVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
           if (newVal.Length > length) newVal = newVal.Substring(0, length); // Remove overflow digits
 
           // if new value is shorter, and the original string was longer, we need to pad
@@ -168,7 +168,7 @@ namespace SWIFTFramework.Messages.Category0
           if (val != null && val.Length > startIndex)
           {
             if (val.Length > startIndex + length) val = val.Substring(startIndex, length); else val = val.Substring(startIndex);
-            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out result);
+            DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out result);
           }
 
           return result;
@@ -189,7 +189,7 @@ namespace SWIFTFramework.Messages.Category0
           val = val.PadRight(startIndex, ' ');
 
           sb.Append(val.Substring(0, startIndex));
-          string newVal = string.Format("{0:yyMMdd}", value);
+          string newVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
           if (newVal.Length > length) newVal = newVal.Substring(0, length); // Remove overflow digits
 
           // if new value is shorter, and the original string was longer, we need to pad

@@ -54,9 +54,9 @@ namespace SWIFTFramework.Messages.Category0
                         val = val.Substring(0,6);
                     else val = val.Substring(0);
 
-                    // The two-digit year is expanded by the current culture's calendar, so the
-                    // century can depend on that culture.
-                    DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out date);
+                    // The two-digit year is expanded by the invariant culture's calendar, whatever
+                    // the current culture.
+                    DateTime.TryParseExact(val, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date);
                 }
                 return date;
             }
@@ -75,7 +75,7 @@ namespace SWIFTFramework.Messages.Category0
                 newValue.Append(val.Substring(0, dateFrom));
                 // The date is written as yyMMdd. For example, 2025-01-01 with an old value of
                 // "240315XYZ" gives "250101XYZ".
-                string d = String.Format("{0:yyMMdd}", value);
+                string d = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (d.Length > dateSize)
                     d = d.Substring(0, dateSize);
                 if (val.Length > dateFrom + dateSize)

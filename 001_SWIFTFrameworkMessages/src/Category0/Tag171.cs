@@ -25,12 +25,12 @@ namespace SWIFTFramework.Messages.Category0
 			get
 			{
 				DateTime retVal = DateTime.MinValue;
-				DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out retVal);
+				DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out retVal);
 				return retVal;
 			}
 			set
 			{
-				string newValue = string.Format("{0:yyMMdd}", value);
+				string newValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				Value = newValue;
 			}
 		}

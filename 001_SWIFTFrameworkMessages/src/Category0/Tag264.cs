@@ -78,7 +78,7 @@ namespace SWIFTFramework.Messages.Category0
 						value = value.Substring(12, 6);
 					else
 						value = value.Substring(12);
-					DateTime.TryParseExact(value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out retVal);
+					DateTime.TryParseExact(value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out retVal);
 				}
 				return retVal;
 			}
@@ -92,7 +92,7 @@ namespace SWIFTFramework.Messages.Category0
 				header = header.PadRight(startPos, ' ');
 				builder.Append(header.Substring(0,startPos));
 
-				string newVal = string.Format("{0:yyMMdd}", value);
+				string newVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 
 				if (newVal.Length > length)
 					newVal = newVal.Substring(0, length);

@@ -37,7 +37,7 @@ namespace SWIFTFramework.Messages.Category0
 						value = value.Substring(4, 6);
 					else
 						value = value.Substring(4);
-					DateTime.TryParseExact(value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out retVal);
+					DateTime.TryParseExact(value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out retVal);
 				}
 				return retVal;
 			}
@@ -51,7 +51,7 @@ namespace SWIFTFramework.Messages.Category0
 				header = header.PadRight(startPos, ' ');
 				builder.Append(header.Substring(0,startPos));
 
-				string newVal = string.Format("{0:yyMMdd}", value);
+				string newVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 
 				if (newVal.Length > length)
 					newVal = newVal.Substring(0, length);
@@ -84,7 +84,7 @@ namespace SWIFTFramework.Messages.Category0
 						value = value.Substring(14, 6);
 					else
 						value = value.Substring(14);
-					DateTime.TryParseExact(value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out retVal);
+					DateTime.TryParseExact(value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out retVal);
 				}
 				return retVal;
 			}
@@ -98,7 +98,7 @@ namespace SWIFTFramework.Messages.Category0
 				header = header.PadRight(startPos, ' ');
 				builder.Append(header.Substring(0,startPos));
 
-				string newVal = string.Format("{0:yyMMdd}", value);
+				string newVal = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 
 				if (newVal.Length > length)
 					newVal = newVal.Substring(0, length);
