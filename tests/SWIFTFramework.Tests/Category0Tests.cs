@@ -46,7 +46,7 @@ namespace SWIFTFramework.Tests
 		}
 
 		[Fact]
-		public void MendedCategory0Faults()
+		public void SystemTagsWriteReadAndValidate()
 		{
 			// MT035's Block4 sequence property hid SwiftMessage.Block4, so Validate threw.
 			MT035 mt035 = new MT035();
@@ -61,6 +61,27 @@ namespace SWIFTFramework.Tests
 			MTS21_FIN_ACKNAK s21 = new MTS21_FIN_ACKNAK();
 			s21.StatusAndMessageUserReference.AddRejectionReason_405().RejectionReason.Value = "H01";
 			Assert.Equal("H01", s21.StatusAndMessageUserReference.RejectionReason_405.RejectionReason.Value);
+
+			// Setting a later date of a shorter 331 value keeps the text before it in place.
+			MT051 mt051 = new MT051();
+			Tag331 info = mt051.Sequence[0].AddSessionInformation_331();
+			info.Value = "0001240115";
+			info.DateSessionClosed = new DateTime(2024, 1, 16);
+			Assert.Equal(new DateTime(2024, 1, 15), info.DateSessionOpened);
+
+			// yyMMdd dates keep Gregorian years under a culture with another calendar.
+			System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+			try
+			{
+				System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("th-TH");
+				info.DateSessionOpened = new DateTime(2024, 1, 17);
+				Assert.Equal("0001240117", info.Value.Substring(0, 10));
+				Assert.Equal(new DateTime(2024, 1, 17), info.DateSessionOpened);
+			}
+			finally
+			{
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+			}
 		}
 	}
 }
