@@ -541,9 +541,9 @@ public class MT101 : SwiftMessage
         def_12 = new SwiftTagChoiceDefinition("Choice", "");
         def_12.Mandatory = false;
         def_13 = new SwiftTagDefinition("OrderingCustomer_A_50F", "Ordering Customer");
-        // Unlike most tags here, this tag name has no closing colon; the 59F name later in the
+        // Like most tags here, this tag name has a closing colon; the 59F name later in the
         // file is written the same way.
-        def_13.TagName = ":50F";
+        def_13.TagName = ":50F:";
         def_13.ChildDelimiter = "\r\n";
         // This sub-item gets only a nested Account child and no delimiter of its own, unlike the
         // identification group that follows it.
@@ -709,7 +709,7 @@ public class MT101 : SwiftMessage
         def_58 = new SwiftTagChoiceDefinition("Choice", "");
         def_58.Mandatory = false;
         def_59 = new SwiftTagDefinition("OrderingCustomer_B_50F", "Ordering Customer");
-        def_59.TagName = ":50F";
+        def_59.TagName = ":50F:";
         def_59.ChildDelimiter = "\r\n";
         def_60 = new SwiftTagSubItemDefinition("OrderingCustomerIdentification_1", "Account");
         def_61 = new SwiftTagSubItemDefinition("Account", "");
@@ -877,7 +877,7 @@ public class MT101 : SwiftMessage
         def_104.AddElement(def_107);
         def_99.AddElement(def_104);
         def_108 = new SwiftTagDefinition("Beneficiary_B_59F", "Beneficiary");
-        def_108.TagName = ":59F";
+        def_108.TagName = ":59F:";
         def_108.ChildDelimiter = "\r\n";
         // The OptionalAccount sub-item is not marked optional even though its name suggests it;
         // only the Account group below is.

@@ -300,8 +300,8 @@ namespace SWIFTFramework.Messages.Category1
             def_9.AddElement(def_12);
             def_8.AddElement(def_9);
             def_13 = new SWIFTFramework.Definition.SwiftTagDefinition("OrderingCustomer_A_50F", "Ordering Customer");
-            // Unlike ":50A:" and ":50K:", this tag name has no closing colon.
-            def_13.TagName = ":50F";
+            // Like ":50A:" and ":50K:", this tag name has a closing colon.
+            def_13.TagName = ":50F:";
             def_13.ChildDelimiter = "\r\n";
             // The name is OrderingCustomerIdentification_1 but the description is "Account".
             // Either this sub item or the next one is used, with the account wrapped inside this
@@ -442,7 +442,7 @@ namespace SWIFTFramework.Messages.Category1
             def_48.AddElement(def_51);
             def_47.AddElement(def_48);
             def_52 = new SWIFTFramework.Definition.SwiftTagDefinition("OrderingCustomer_B_50F", "Ordering Customer");
-            def_52.TagName = ":50F";
+            def_52.TagName = ":50F:";
             def_52.ChildDelimiter = "\r\n";
             def_53 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("OrderingCustomerIdentification_1", "Account");
             def_54 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Account", "");
@@ -564,8 +564,8 @@ namespace SWIFTFramework.Messages.Category1
             def_84.AddElement(def_87);
             def_79.AddElement(def_84);
             def_88 = new SWIFTFramework.Definition.SwiftTagDefinition("BeneficiaryCustomer_B_59F", "Beneficiary");
-            // This tag name has no closing colon, matching ":50F".
-            def_88.TagName = ":59F";
+            // This tag name has a closing colon, matching ":50F:".
+            def_88.TagName = ":59F:";
             def_88.ChildDelimiter = "\r\n";
             // OptionalAccount and the Account sub item below both contain NameAndAddress, giving
             // two alternative layouts for this tag.

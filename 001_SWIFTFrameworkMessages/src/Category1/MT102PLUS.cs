@@ -282,7 +282,7 @@ namespace SWIFTFramework.Messages.Category1
             def_6.AddElement(def_9);
             def_5.AddElement(def_6);
             def_10 = new SwiftTagDefinition("OrderingCustomer_A_50F", "Ordering Customer");
-            def_10.TagName = ":50F";
+            def_10.TagName = ":50F:";
             def_10.ChildDelimiter = "\r\n";
             // For 50F, the first element wraps the account, and the second splits its
             // identification into type, country code and identification using "/".
@@ -406,7 +406,7 @@ namespace SWIFTFramework.Messages.Category1
             def_39.AddElement(def_42);
             def_38.AddElement(def_39);
             def_43 = new SwiftTagDefinition("OrderingCustomer_B_50F", "Ordering Customer");
-            def_43.TagName = ":50F";
+            def_43.TagName = ":50F:";
             def_43.ChildDelimiter = "\r\n";
             def_44 = new SwiftTagSubItemDefinition("OrderingCustomerIdentification_1", "Account");
             def_45 = new SwiftTagSubItemDefinition("Account", "");
@@ -499,7 +499,7 @@ namespace SWIFTFramework.Messages.Category1
             def_66.AddElement(def_69);
             def_61.AddElement(def_66);
             def_70 = new SwiftTagDefinition("BeneficiaryCustomer_B_59F", "Beneficiary");
-            def_70.TagName = ":59F";
+            def_70.TagName = ":59F:";
             def_70.ChildDelimiter = "\r\n";
             // For 59F, the first element wraps a name and address block. The second element holds
             // an optional account followed by name and address, both split on line breaks.

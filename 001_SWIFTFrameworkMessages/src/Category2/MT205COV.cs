@@ -439,9 +439,9 @@ namespace SWIFTFramework.Messages.Category2
 			def_65.AddElement(def_68);
 			def_64.AddElement(def_65);
 			def_69 = new SWIFTFramework.Definition.SwiftTagDefinition("OrderingCustomer_B_50F", "Ordering Customer");
-			// This tag name has no closing colon, unlike the other options; the same form appears
+			// This tag name has a closing colon, like the other options; the same form appears
 			// for 59F.
-			def_69.TagName = ":50F";
+			def_69.TagName = ":50F:";
 			def_69.ChildDelimiter = "\r\n";
 			def_70 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("OrderingCustomerIdentification_1", "Account");
 			def_71 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Account", "");
@@ -618,7 +618,7 @@ namespace SWIFTFramework.Messages.Category2
 			def_114.AddElement(def_116);
 			def_110.AddElement(def_114);
 			def_117 = new SWIFTFramework.Definition.SwiftTagDefinition("BeneficiaryCustomer_B_59F", "Beneficiary");
-			def_117.TagName = ":59F";
+			def_117.TagName = ":59F:";
 			def_117.ChildDelimiter = "\r\n";
 			def_118 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("OptionalAccount", "Account");
 			def_119 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("NameAndAddress", "Name And Address");

@@ -65,9 +65,9 @@ namespace SWIFTFramework.Messages.Category5
 
             // ProprietaryMessage_77E
             def_4 = new SwiftTagDefinition("ProprietaryMessage_77E", "Proprietary Message");
-            // The tag name has no trailing colon, unlike the other fields, so the content follows
-            // directly after "77E".
-            def_4.TagName = ":77E";
+            // The tag name has a trailing colon, like the other fields, so the content follows
+            // directly after "77E:".
+            def_4.TagName = ":77E:";
             def_4.ChildDelimiter =  "\r\n";
             def_4.Mandatory = false;
 

@@ -39,9 +39,9 @@ namespace SWIFTFramework.Messages.Category7
 			def_2.AddElement(def_3);
 			def_message.AddElement(def_2);
 			def_4 = new SwiftTagDefinition("ProprietaryMessage_77E","Proprietary Message");
-			// The tag name has no closing colon, unlike the other tags, so the children defined
-			// below supply the rest of the field's first line.
-			def_4.TagName = ":77E";
+			// The tag name has a closing colon, like the other tags, and the children defined
+			// below supply the field's lines.
+			def_4.TagName = ":77E:";
 			def_4.ChildDelimiter = "\r\n";
 			// Line1_77E wraps the optional Text1, so the first line of :77E is modelled apart from
 			// the later text and the proprietary message lines.
