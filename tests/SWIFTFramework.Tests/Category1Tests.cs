@@ -63,5 +63,13 @@ namespace SWIFTFramework.Tests
 			message.RemoveTimeIndication_13C(message.TimeIndication_13C[0]);
 			Assert.Empty(message.TimeIndication_13C);
 		}
+
+		[Fact]
+		public void NewMt198LeavesProprietaryMessageEmpty()
+		{
+			MT198 message = new MT198();
+			Assert.Equal(new[] { "20", "12", "77E" }, message.Block4.Tags.ConvertAll(tag => tag.Name));
+			Assert.Equal(string.Empty, message.Block4.GetTagValue("77E"));
+		}
 	}
 }
