@@ -39,7 +39,7 @@ namespace SWIFTFramework.Messages.Category1
                 // If the text is not exactly six valid yyMMdd digits, or is null, parsing fails
                 // and the result is DateTime.MinValue. There is no exception. A two-digit year is
                 // widened to a full year by the culture's calendar.
-                DateTime.TryParseExact(this.Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out result);
+                DateTime.TryParseExact(this.Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out result);
                 return result;
             }
 
@@ -47,7 +47,7 @@ namespace SWIFTFramework.Messages.Category1
             {
                 // Any time of day is dropped, and only year, month and day are written as six
                 // digits.
-                string str = String.Format("{0:yyMMdd}", value);
+                string str = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 this.Value = str;
             }
         }

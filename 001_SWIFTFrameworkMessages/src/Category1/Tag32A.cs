@@ -39,7 +39,7 @@ namespace SWIFTFramework.Messages.Category1
                         dtStr = dtStr.Substring(0);
                     // The parse result is ignored. Text that is not a valid yyMMdd date yields
                     // DateTime.MinValue, so a bad date cannot be told apart from a missing one.
-                    DateTime.TryParseExact(dtStr, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out dt);
+                    DateTime.TryParseExact(dtStr, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dt);
                 }
                 return dt;
             }
@@ -57,7 +57,7 @@ namespace SWIFTFramework.Messages.Category1
                 str = str.PadLeft(start, ' ');
                 sb.Append(str.Substring(0, start));
                 // Example: 15 March 2024 gives "240315".
-                string strval = string.Format("{0:yyMMdd}", value);
+                string strval = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (strval.Length > length)
                     strval = strval.Substring(0, length);
                 // The text is padded only when more of the value follows, so the trailing fields

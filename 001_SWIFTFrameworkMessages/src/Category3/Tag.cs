@@ -43,15 +43,15 @@ namespace SWIFTFramework.Messages.Category3
 				DateTime d = DateTime.MinValue;
 				// The text must match exactly: eight digits of year, month and day, with no
 				// separators and no surrounding spaces, because DateTimeStyles.None is used.
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
 				// Writes eight digits with the time of day dropped, in the form the getter
-				// expects. Both directions use the current culture's calendar, so a round trip
-				// holds only under the same culture.
-				string v = string.Format("{0:yyyyMMdd}", value);
+				// expects. Both directions use the invariant culture's Gregorian calendar, so a
+				// round trip holds under any culture.
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -100,12 +100,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -134,12 +134,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -168,12 +168,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -202,12 +202,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -236,12 +236,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -270,12 +270,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -304,12 +304,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -338,12 +338,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -372,12 +372,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -406,12 +406,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -440,12 +440,12 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
-				string v = string.Format("{0:yyyyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value);
 				this.Value = v;
 			}
 		}
@@ -475,16 +475,16 @@ namespace SWIFTFramework.Messages.Category3
 			get
 			{
 				DateTime d = DateTime.MinValue;
-				// The two-digit year is expanded using the current culture calendar's
+				// The two-digit year is expanded using the invariant culture calendar's
 				// TwoDigitYearMax, so a written year can read back in a different century. A
 				// failed parse gives DateTime.MinValue.
-				DateTime.TryParseExact(this.Value, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out d);
+				DateTime.TryParseExact(this.Value, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
 				return d;
 			}
 			set
 			{
 				// Writes only the last two digits of the year.
-				string v = string.Format("{0:yyMMdd}", value);
+				string v = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				this.Value = v;
 			}
 		}

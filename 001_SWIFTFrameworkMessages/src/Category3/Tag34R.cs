@@ -31,7 +31,7 @@ namespace SWIFTFramework.Messages.Category3
         ///</summary>
         public DateTime Date
         {
-            // Parses the first six characters with the current culture. A null, empty, short or
+            // Parses the first six characters with the invariant culture. A null, empty, short or
             // invalid date yields DateTime.MinValue.
             get
             {
@@ -43,7 +43,7 @@ namespace SWIFTFramework.Messages.Category3
                         value = value.Substring(0, 6);
                     else
                         value = value.Substring(0);
-                    DateTime.TryParseExact(value, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out result);
+                    DateTime.TryParseExact(value, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
                 }
                 return result;
             }
@@ -55,9 +55,9 @@ namespace SWIFTFramework.Messages.Category3
                 string reservedTag = this.Value ?? string.Empty;
                 reservedTag = reservedTag.PadLeft(position, ' ');
                 result.Append(reservedTag.Substring(0, position));
-                // The date is formatted with the current culture, while the amount uses the
+                // The date is formatted with the invariant culture, while the amount uses the
                 // parser's number format.
-                string setValue = string.Format("{0:yyMMdd}", value);
+                string setValue = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (setValue.Length > length)
                     setValue = setValue.Substring(0, length);
                 // Padding applies only when a currency or amount follows, which keeps them at

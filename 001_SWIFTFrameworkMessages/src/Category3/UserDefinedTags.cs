@@ -510,7 +510,7 @@ namespace SWIFTFramework.Messages.Category3
         }
 
         /// <summary>
-        /// The parse uses the current culture, so for these digit-only patterns the main culture
+        /// The parse uses the invariant culture, so for these digit-only patterns the main culture
         /// effect is how a two-digit year maps to a century.
         /// </summary>
         public DateTime Date
@@ -519,11 +519,11 @@ namespace SWIFTFramework.Messages.Category3
             // TryParseExact leaves target at DateTime.MinValue and that value is returned without
             // error. A missing or malformed value therefore reads as MinValue rather than
             // throwing.
-            get { DateTime target; DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out target); return target; }
+            get { DateTime target; DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out target); return target; }
             // Writes only the two-digit year, month and day, so the time of day is dropped; 5
             // March 2024 at 14:30 is stored as "240305". Reading it back gives midnight, and any
             // century beyond the two digits is decided by the culture's two-digit year rule.
-            set { String s = String.Format("{0:yyMMdd}", value); Value = s; }
+            set { String s = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value); Value = s; }
         }
     }
 

@@ -62,7 +62,7 @@ namespace SWIFTFramework.Messages.Category4
 		public System.DateTime Date
 		{
 			// Date is characters 0-5 read as yyMMdd. For example, "240315USD500" gives 15 March of
-			// year 24, and the current culture's calendar picks the century.
+			// year 24, and the invariant culture's calendar picks the century.
 			get
 			{
 				System.DateTime result = System.DateTime.MinValue;
@@ -81,7 +81,7 @@ namespace SWIFTFramework.Messages.Category4
 					DateTime.TryParseExact(
 							data, 
 							"yyMMdd",
-							System.Globalization.CultureInfo.CurrentCulture,
+							System.Globalization.CultureInfo.InvariantCulture,
 							System.Globalization.DateTimeStyles.None,
 							out result
 						);
@@ -102,9 +102,9 @@ namespace SWIFTFramework.Messages.Category4
 				data = data.PadLeft( index );
 				buffer.Append( data.Substring( 0, index ) );
 
-				// This uses the current culture. A Gregorian calendar gives six digits, so 15
+				// This uses the invariant culture. A Gregorian calendar gives six digits, so 15
 				// March 2024 becomes "240315".
-				string replacement = string.Format( "{0:yyMMdd}", value );
+				string replacement = string.Format( System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value );
 
 				if( replacement.Length > size )
 					replacement = replacement.Substring( 0, size );

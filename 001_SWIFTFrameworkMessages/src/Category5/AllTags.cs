@@ -26,7 +26,7 @@ namespace SWIFTFramework.Messages.Category5
 		/// <summary>
 		/// Converts the Date (yyMMdd) value to c# DateTime
 		/// </summary>
-		public DateTime Date { get { var res = DateTime.MinValue; DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out res); return res; } set { var item = string.Format("{0:yyMMdd}", value); this.Value = item; } }
+		public DateTime Date { get { var res = DateTime.MinValue; DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out res); return res; } set { var item = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value); this.Value = item; } }
 	}
 }
 

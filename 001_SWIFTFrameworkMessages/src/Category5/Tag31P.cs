@@ -53,7 +53,7 @@ namespace SWIFTFramework.Messages.Category5
 					else
 						sValue = sValue.Substring(Tag31P.cDatePos);
 		
-					DateTime.TryParseExact(sValue, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, 
+					DateTime.TryParseExact(sValue, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, 
 						System.Globalization.DateTimeStyles.None, out vDate);
 				}
 
@@ -76,7 +76,7 @@ namespace SWIFTFramework.Messages.Category5
 				sb.Append(sOldValue.Substring(0, nPos));
 		
 				// Format and add new value...
-				string sValue = String.Format("{0:yyMMdd}", value);
+				string sValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				if(sValue.Length > nLength)					
 					sValue = sValue.Substring(0, nLength); // Cut excess of the text!
 				// Pads to full width only when text follows the field, so the place keeps its

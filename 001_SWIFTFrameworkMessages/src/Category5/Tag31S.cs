@@ -34,18 +34,18 @@ namespace SWIFTFramework.Messages.Category5
 				DateTime vDate = DateTime.MinValue;
 
 				// On a null, short or badly formed value, TryParseExact leaves MinValue, so
-				// MinValue means "no valid date". The two-digit year is resolved by the current
+				// MinValue means "no valid date". The two-digit year is resolved by the invariant
 				// culture's calendar.
-				DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, 
+				DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, 
 					System.Globalization.DateTimeStyles.None, out vDate);
 
 				return vDate;
 			}
 			set
 			{
-				// The output follows the current culture's calendar, and the whole raw value is
+				// The output follows the invariant culture's calendar, and the whole raw value is
 				// replaced by these six digits, not merged.
-				string sValue = String.Format("{0:yyMMdd}", value);
+				string sValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				Value = sValue;
 			}
 		}

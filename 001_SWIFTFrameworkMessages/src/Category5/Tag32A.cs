@@ -53,7 +53,7 @@ namespace SWIFTFramework.Messages.Category5
 					else
 						sValue = sValue.Substring(Tag32A.cDatePos);
 		
-					DateTime.TryParseExact(sValue, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, 
+					DateTime.TryParseExact(sValue, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, 
 						System.Globalization.DateTimeStyles.None, out vDate);
 				}
 
@@ -75,7 +75,7 @@ namespace SWIFTFramework.Messages.Category5
 				sb.Append(sOldValue.Substring(0, nPos));
 		
 				// Format and add new value...
-				string sValue = String.Format("{0:yyMMdd}", value);
+				string sValue = String.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				if(sValue.Length > nLength)					
 					sValue = sValue.Substring(0, nLength); // Cut excess of the text!
 				// Pads to six only when currency or amount text follows, so they keep their

@@ -21,13 +21,13 @@ namespace SWIFTFramework.Messages.Category6 {
                 DateTime aux = DateTime.MinValue;
                 // Empty, null or non-yyMMdd text yields DateTime.MinValue instead of throwing, so
                 // callers must test for it.
-                DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out aux);
+                DateTime.TryParseExact(Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out aux);
                 return aux;
             }
             set {
                 // 15 March 2024 becomes "240315"; on reading, the century comes back from the
-                // current culture's calendar.
-                string strValue = (string.Format("{0:yyMMdd}", value));
+                // invariant culture's calendar.
+                string strValue = (string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value));
                 this.Value = strValue;
             }
         }        

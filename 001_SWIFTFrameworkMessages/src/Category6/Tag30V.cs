@@ -21,13 +21,13 @@ namespace SWIFTFramework.Messages.Category6 {
                 DateTime aux = DateTime.MinValue;
                 // Empty, null or non-yyyyMMdd text yields DateTime.MinValue instead of throwing,
                 // so callers must test for it.
-                DateTime.TryParseExact(Value, "yyyyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out aux);
+                DateTime.TryParseExact(Value, "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out aux);
                 return aux;
             }
             set {
                 // 15 March 2024 becomes "20240315"; the time of day is dropped, so reading returns
                 // midnight.
-                string strValue = (string.Format("{0:yyyyMMdd}", value));
+                string strValue = (string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyyyMMdd}", value));
                 this.Value = strValue;
             }
         }        

@@ -39,9 +39,9 @@ namespace SWIFTFramework.Messages.Category6
                 if (s != null && s.Length > 0)
                 {
                     if (s.Length > 6) s = s.Substring(0, 6); else s = s.Substring(0);
-                    // Two-digit years are resolved by the current culture's calendar. A failed
+                    // Two-digit years are resolved by the invariant culture's calendar. A failed
                     // parse leaves val at DateTime.MinValue.
-                    DateTime.TryParseExact(s, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out val);
+                    DateTime.TryParseExact(s, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out val);
                 }
                 return val;
             }
@@ -55,7 +55,7 @@ namespace SWIFTFramework.Messages.Category6
                 s.Append(v.Substring(0, pos));
 
                 string x;
-                x = string.Format("{0:yyMMdd}", value);
+                x = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
                 if (x.Length > len) x = x.Substring(0, len);
                 // The slot is padded with spaces to six characters only when text follows it, so
                 // Currency at offset 6 and Amount at offset 9 keep their positions.

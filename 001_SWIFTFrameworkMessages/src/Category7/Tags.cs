@@ -274,13 +274,13 @@ namespace SWIFTFramework.Messages.Category7
 				DateTime result=DateTime.MinValue;
 				// A value that does not match yyMMdd, or a null value, gives DateTime.MinValue
 				// instead of an exception, so MinValue also stands for "missing or unreadable".
-				DateTime.TryParseExact(this.Value,"yyMMdd",CultureInfo.CurrentCulture,DateTimeStyles.None,out result);
+				DateTime.TryParseExact(this.Value,"yyMMdd",CultureInfo.InvariantCulture,DateTimeStyles.None,out result);
 				return result;
 			}
 			set{
 				// Writes only yyMMdd, so the time and century are lost: 2024-03-15 is stored as
 				// "240315".
-				string _tmp=string.Format("{0:yyMMdd}", value);
+				string _tmp=string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				this.Value=_tmp;
 			}
 		}
@@ -308,11 +308,11 @@ namespace SWIFTFramework.Messages.Category7
 		{
 			get{
 				DateTime result=DateTime.MinValue;
-				DateTime.TryParseExact(this.Value,"yyMMdd",CultureInfo.CurrentCulture,DateTimeStyles.None,out result);
+				DateTime.TryParseExact(this.Value,"yyMMdd",CultureInfo.InvariantCulture,DateTimeStyles.None,out result);
 				return result;
 			}
 			set{
-				string _tmp=string.Format("{0:yyMMdd}", value);
+				string _tmp=string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				this.Value=_tmp;
 			}
 		}
@@ -346,7 +346,7 @@ namespace SWIFTFramework.Messages.Category7
 					// then fails, giving MinValue.
 					if(_tmp.Length>(0+6)) _tmp=_tmp.Substring(0,0+6);
 					else _tmp=_tmp.Substring(0+0);
-					DateTime.TryParseExact(_tmp,"yyMMdd",CultureInfo.CurrentCulture,DateTimeStyles.None,out result);
+					DateTime.TryParseExact(_tmp,"yyMMdd",CultureInfo.InvariantCulture,DateTimeStyles.None,out result);
 				}
 				return result;
 			}
@@ -360,7 +360,7 @@ namespace SWIFTFramework.Messages.Category7
 				// short value so the prefix can be cut.
 				_tmp=_tmp.PadLeft(start,' ');
 				sb.Append(_tmp.Substring(0,start));
-				string _newTmp = string.Format("{0:yyMMdd}", value);
+				string _newTmp = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				if (_newTmp.Length > length) _newTmp = _newTmp.Substring(0, length);
 				// When text follows the field, the new part is padded to its full width so that
 				// later fields keep their positions.
@@ -431,11 +431,11 @@ namespace SWIFTFramework.Messages.Category7
 		{
 			get{
 				DateTime result=DateTime.MinValue;
-				DateTime.TryParseExact(this.Value,"yyMMdd",CultureInfo.CurrentCulture,DateTimeStyles.None,out result);
+				DateTime.TryParseExact(this.Value,"yyMMdd",CultureInfo.InvariantCulture,DateTimeStyles.None,out result);
 				return result;
 			}
 			set{
-				string _tmp=string.Format("{0:yyMMdd}", value);
+				string _tmp=string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				this.Value=_tmp;
 			}
 		}
@@ -467,7 +467,7 @@ namespace SWIFTFramework.Messages.Category7
 				if(_tmp!=null && _tmp.Length>0){
 					if(_tmp.Length>(0+6)) _tmp=_tmp.Substring(0,0+6);
 					else _tmp=_tmp.Substring(0+0);
-					DateTime.TryParseExact(_tmp,"yyMMdd",CultureInfo.CurrentCulture,DateTimeStyles.None,out result);
+					DateTime.TryParseExact(_tmp,"yyMMdd",CultureInfo.InvariantCulture,DateTimeStyles.None,out result);
 				}
 				return result;
 			}
@@ -479,7 +479,7 @@ namespace SWIFTFramework.Messages.Category7
 				if(_tmp==null) _tmp=String.Empty;
 				_tmp=_tmp.PadLeft(start,' ');
 				sb.Append(_tmp.Substring(0,start));
-				string _newTmp = string.Format("{0:yyMMdd}", value);
+				string _newTmp = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				if (_newTmp.Length > length) _newTmp = _newTmp.Substring(0, length);
 				if (_tmp.Length > start + length) _newTmp = _newTmp.PadLeft(length,' ');
 				sb.Append(_newTmp);

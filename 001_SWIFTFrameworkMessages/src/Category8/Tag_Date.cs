@@ -198,14 +198,14 @@ namespace SWIFTFramework.Messages.Category8
 				DateTime retVal = DateTime.MinValue;
 				// A failed TryParseExact sets retVal to its default, so the MinValue assigned
 				// above is not what is returned on failure; both are the same value.
-				DateTime.TryParseExact(this.Value, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out retVal);
+				DateTime.TryParseExact(this.Value, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out retVal);
 				return retVal;
 			}
 			set
 			{
 				// The setter replaces the whole field value with the date. Example: 15 Oct 2023
 				// becomes "231015".
-				string temp = string.Format("{0:yyMMdd}", value);
+				string temp = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				this.Value = temp;
 			}
 		}
@@ -239,7 +239,7 @@ namespace SWIFTFramework.Messages.Category8
 					// Only the first six characters are parsed. A shorter value is tried as it is
 					// and gives MinValue.
 					if(temp.Length>6) temp = temp.Substring(0,6); else temp = temp.Substring(0);
-					DateTime.TryParseExact(temp, "yyMMdd", System.Globalization.CultureInfo.CurrentCulture, System.Globalization.DateTimeStyles.None, out retVal);
+					DateTime.TryParseExact(temp, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out retVal);
 				}
 				return retVal;
 			}
@@ -256,7 +256,7 @@ namespace SWIFTFramework.Messages.Category8
 				// When start is 0, this padding and the prefix below add nothing.
 				currentValue = currentValue.PadLeft(start, ' ');
 				retVal.Append(currentValue.Substring(0, start));
-				string newValue = string.Format("{0:yyMMdd}", value);
+				string newValue = string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				if(newValue.Length>length) newValue = newValue.Substring(0, length);
 				// When text follows the slot, the new part is left-padded to the full slot width
 				// so that later characters stay at their positions.

@@ -42,17 +42,17 @@ namespace SWIFTFramework.Messages.Category9
 				// TryParseExact overwrites this with default(DateTime) on failure, so an
 				// unparsable, null or empty field reads as DateTime.MinValue.
 				DateTime result = DateTime.MinValue;
-				// The two-digit year is expanded by the current culture's calendar, so the century
-				// of a read date can depend on the machine's culture.
-				DateTime.TryParseExact(Value, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out result);
+				// The two-digit year is expanded by the invariant culture's Gregorian calendar, so
+				// the century of a read date does not depend on the machine's culture.
+				DateTime.TryParseExact(Value, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
 				return result;
 			}
 			set
 			{
 				// Replaces the whole field, unlike the fixed-position setters in the other
-				// wrappers. yyMMdd is digits only, so the current culture does not change the
-				// text.
-				string text = string.Format("{0:yyMMdd}", value);
+				// wrappers. The invariant culture writes the Gregorian year whatever the machine's
+				// culture.
+				string text = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				Value = text;
 			}
 		}
@@ -94,7 +94,7 @@ namespace SWIFTFramework.Messages.Category9
 					if (chData.Length > 6) chData = chData.Substring(0, 6); else chData = chData.Substring(0);
 					// Only the first six characters are parsed, so the currency and amount after
 					// them do not block the date.
-					DateTime.TryParseExact(chData, "yyMMdd", CultureInfo.CurrentCulture, DateTimeStyles.None, out result);
+					DateTime.TryParseExact(chData, "yyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out result);
 				}
 				return result;
 			}
@@ -120,7 +120,7 @@ namespace SWIFTFramework.Messages.Category9
 				// We keep the data before pos
 				Builder.Append(strTagValue.Substring(0, pos));
 				// We transform the new value to string 
-				string strNewValue = string.Format("{0:yyMMdd}", value);
+				string strNewValue = string.Format(CultureInfo.InvariantCulture, "{0:yyMMdd}", value);
 				// We shorten the new value if it's too long
 				if (strNewValue.Length > length) strNewValue = strNewValue.Substring(0, length);
 				// We pad the new value if strTagValue 
