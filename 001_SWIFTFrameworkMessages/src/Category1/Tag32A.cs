@@ -146,7 +146,7 @@ namespace SWIFTFramework.Messages.Category1
                 string str = Value;
                 if (str == null)
                     str = string.Empty;
-                str = str.PadLeft(start, ' ');
+                str = str.PadRight(start, ' ');
                 sb.Append(str.Substring(0, start));
                 // Always two decimals, e.g. 1234.5m gives "1234,50" when the parser's format uses
                 // a comma. Text longer than 15 chars is cut.

@@ -100,7 +100,7 @@ namespace SWIFTFramework.Messages.Category1
                 string str = Value;
                 if (str == null)
                     str = string.Empty;
-                str = str.PadLeft(start, ' ');
+                str = str.PadRight(start, ' ');
                 sb.Append(str.Substring(0, start));
                 // Always two decimals in the parser's number format. Text longer than 15 chars is
                 // cut.

@@ -132,7 +132,7 @@ namespace SWIFTFramework.Messages.Category2
                 const int maxLength = 15;
                 StringBuilder builder = new StringBuilder();
                 string current = this.Value ?? string.Empty;
-                current = current.PadLeft(beginIndex, ' ');
+                current = current.PadRight(beginIndex, ' ');
                 builder.Append(current.Substring(0, beginIndex));
                 // Rounded to two decimals; 12 integer digits plus separator and decimals fill 15
                 // chars, longer text loses its right end.

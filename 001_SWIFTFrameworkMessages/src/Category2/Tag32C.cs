@@ -87,7 +87,7 @@ namespace SWIFTFramework.Messages.Category2
                 const int maxLength = 15;
                 StringBuilder builder = new StringBuilder();
                 string current = this.Value ?? string.Empty;
-                current = current.PadLeft(beginIndex, ' ');
+                current = current.PadRight(beginIndex, ' ');
                 builder.Append(current.Substring(0, beginIndex));
                 // Rounded to two decimals; e.g. 1234.5 gives 1234, the parser's separator, then
                 // 50.

@@ -86,7 +86,7 @@ namespace SWIFTFramework.Messages.Category2
                 const int maxLength = 15;
                 StringBuilder builder = new StringBuilder();
                 string current = this.Value ?? string.Empty;
-                current = current.PadLeft(beginIndex, ' ');
+                current = current.PadRight(beginIndex, ' ');
                 builder.Append(current.Substring(0, beginIndex));
                 // Format "0.00" rounds to two decimals; more than 12 integer digits overflow 15
                 // chars and are cut.

@@ -732,9 +732,9 @@ namespace SWIFTFramework.Messages.Category3
 				string currentValue = Value;
 				if (currentValue == null)
 					currentValue = string.Empty;
-				// A value shorter than nine characters is left-padded so the amount starts at
+				// A value shorter than nine characters is right-padded so the amount starts at
 				// offset 9. A null value becomes nine spaces followed by the amount.
-				currentValue = currentValue.PadLeft(startIndex, ' ');
+				currentValue = currentValue.PadRight(startIndex, ' ');
 				returnValue.Append(currentValue.Substring(0, startIndex));
 				string newValue = string.Format(SwiftParser.Instance.NumberFormatInfo, "{0:0.00}", value);
 				if (newValue.Length > length)
@@ -836,7 +836,7 @@ namespace SWIFTFramework.Messages.Category3
 				string currentValue = Value;
 				if (currentValue == null)
 					currentValue = string.Empty;
-				currentValue = currentValue.PadLeft(startIndex, ' ');
+				currentValue = currentValue.PadRight(startIndex, ' ');
 				returnValue.Append(currentValue.Substring(0, startIndex));
 				string newValue = string.Format(SwiftParser.Instance.NumberFormatInfo, "{0:0.00}", value);
 				if (newValue.Length > length)

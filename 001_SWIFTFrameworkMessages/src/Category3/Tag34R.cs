@@ -143,7 +143,7 @@ namespace SWIFTFramework.Messages.Category3
                 string reservedTag = this.Value ?? string.Empty;
                 // An empty value becomes nine spaces before the amount, which leaves the date and
                 // currency blank.
-                reservedTag = reservedTag.PadLeft(position, ' ');
+                reservedTag = reservedTag.PadRight(position, ' ');
                 result.Append(reservedTag.Substring(0, position));
                 // The amount gets two decimals in the parser's number format. For example, 7.1
                 // gives "7", the decimal separator, then "10".

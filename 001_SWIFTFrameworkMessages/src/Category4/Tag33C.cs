@@ -236,7 +236,7 @@ namespace SWIFTFramework.Messages.Category4
 				if( data == null )
 					data = string.Empty;
 
-				data = data.PadLeft( index );
+				data = data.PadRight( index );
 				buffer.Append( data.Substring( 0, index ) );
 
 				// The amount always has two decimals with the parser's separator. A result over 15

@@ -206,9 +206,9 @@ namespace SWIFTFramework.Messages.Category5
 				string sOldValue = Value;
 				if(sOldValue == null)
 					sOldValue = String.Empty;
-				// Short values are left-padded with spaces to nine characters, so the amount
+				// Short values are right-padded with spaces to nine characters, so the amount
 				// always begins at offset 9.
-				sOldValue = sOldValue.PadLeft(nPos, ' '); // Add spaces if necessary!
+				sOldValue = sOldValue.PadRight(nPos, ' '); // Add spaces if necessary!
 				sb.Append(sOldValue.Substring(0, nPos));
 		
 				// Format and add new value...

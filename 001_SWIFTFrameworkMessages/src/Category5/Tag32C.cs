@@ -140,9 +140,9 @@ namespace SWIFTFramework.Messages.Category5
 				string sOldValue = Value;
 				if(sOldValue == null)
 					sOldValue = String.Empty;
-				// Short values are left-padded with spaces to nine characters before the amount is
+				// Short values are right-padded with spaces to nine characters before the amount is
 				// appended.
-				sOldValue = sOldValue.PadLeft(nPos, ' '); // Add spaces if necessary!
+				sOldValue = sOldValue.PadRight(nPos, ' '); // Add spaces if necessary!
 				sb.Append(sOldValue.Substring(0, nPos));
 		
 				// Format and add new value...

@@ -93,7 +93,7 @@ namespace SWIFTFramework.Messages.Category6 {
                 string valueCadena = Value;
                 if (valueCadena == null)
                     valueCadena = string.Empty;
-                valueCadena = valueCadena.PadLeft(start, ' ');
+                valueCadena = valueCadena.PadRight(start, ' ');
                 newValue.Append(valueCadena.Substring(0, start));
 
                 // Uses two decimals and the parser's separator, cut to 15 characters: "xxxxxxEUR"

@@ -124,7 +124,7 @@ namespace SWIFTFramework.Messages.Category6
                 int len = 15;
                 StringBuilder s = new StringBuilder();
                 string v = Value;
-                if (v == null) v = string.Empty; v = v.PadLeft(pos, ' ');
+                if (v == null) v = string.Empty; v = v.PadRight(pos, ' ');
                 s.Append(v.Substring(0, pos));
 
                 string x;

@@ -125,7 +125,7 @@ namespace SWIFTFramework.Messages.Category7 {
                 if (fieldValue == null) fieldValue = String.Empty;
                 // Makes sure there are at least nine characters, so the prefix Substring cannot
                 // throw when the text is empty or short.
-                fieldValue = fieldValue.PadLeft(start, ' ');
+                fieldValue = fieldValue.PadRight(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
                 // Always two decimals and no group separators, using the same NumberFormatInfo the
@@ -301,7 +301,7 @@ namespace SWIFTFramework.Messages.Category7 {
 				StringBuilder builder = new StringBuilder();
                 string fieldValue = Value;
                 if (fieldValue == null) fieldValue = String.Empty;
-                fieldValue = fieldValue.PadLeft(start, ' ');
+                fieldValue = fieldValue.PadRight(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
                 // Uses the parser's NumberFormatInfo, not the current culture.
@@ -450,7 +450,7 @@ namespace SWIFTFramework.Messages.Category7 {
 				StringBuilder builder = new StringBuilder();
                 string fieldValue = Value;
                 if (fieldValue == null) fieldValue = String.Empty;
-                fieldValue = fieldValue.PadLeft(start, ' ');
+                fieldValue = fieldValue.PadRight(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
                 string newValue = String.Format(SWIFTFramework.Messages.SwiftParser.Instance.NumberFormatInfo, "{0:0.00}", value);
@@ -715,7 +715,7 @@ namespace SWIFTFramework.Messages.Category7 {
 				StringBuilder builder = new StringBuilder();
                 string fieldValue = Value;
                 if (fieldValue == null) fieldValue = String.Empty;
-                fieldValue = fieldValue.PadLeft(start, ' ');
+                fieldValue = fieldValue.PadRight(start, ' ');
 				builder.Append(fieldValue.Substring(0, start));
 
                 string newValue = String.Format(SWIFTFramework.Messages.SwiftParser.Instance.NumberFormatInfo, "{0:0.00}", value);

@@ -547,7 +547,7 @@ namespace SWIFTFramework.Messages.Category7
 				StringBuilder sb=new StringBuilder();
 				string _tmp=this.Value;
 				if(_tmp==null) _tmp=String.Empty;
-				_tmp=_tmp.PadLeft(start,' ');
+				_tmp=_tmp.PadRight(start,' ');
 				sb.Append(_tmp.Substring(0,start));
 				// Always written with two decimals in the parser's format, and cut to 15
 				// characters when longer, which can drop digits from very large amounts.

@@ -243,7 +243,7 @@ namespace SWIFTFramework.Messages.Category9
 				if (strTagValue == null) strTagValue = string.Empty;
 				// We add blanks to strTagValue if 
 				// the length of strTagValue is less than pos
-				strTagValue = strTagValue.PadLeft(pos, ' ');
+				strTagValue = strTagValue.PadRight(pos, ' ');
 				// We keep the data before pos
 				Builder.Append(strTagValue.Substring(0, pos));
 				// We transform the new value to string 
@@ -501,7 +501,7 @@ namespace SWIFTFramework.Messages.Category9
 				if (strTagValue == null) strTagValue = string.Empty;
 				// We add blanks to strTagValue if 
 				// the length of strTagValue is less than pos
-				strTagValue = strTagValue.PadLeft(pos, ' ');
+				strTagValue = strTagValue.PadRight(pos, ' ');
 				// We keep the data before pos
 				Builder.Append(strTagValue.Substring(0, pos));
 				// We transform the new value to string 
@@ -628,7 +628,7 @@ namespace SWIFTFramework.Messages.Category9
 				if (strTagValue == null) strTagValue = string.Empty;
 				// We add blanks to strTagValue if 
 				// the length of strTagValue is less than pos
-				strTagValue = strTagValue.PadLeft(pos, ' ');
+				strTagValue = strTagValue.PadRight(pos, ' ');
 				// We keep the data before pos
 				Builder.Append(strTagValue.Substring(0, pos));
 				// We transform the new value to string 
