@@ -1,3 +1,4 @@
+using System.Globalization;
 using SWIFTFramework.Messages;
 using SWIFTFramework.Messages.Category2;
 using SWIFTFramework.Validation;
@@ -21,6 +22,18 @@ namespace SWIFTFramework.Tests
 			message.SumOfAmounts_19.Value = "2000,00";
 			message.ValueDate_30.Date = new DateTime(2024, 3, 15);
 			Assert.Equal("240315", message.GetTagByName("30").Value);
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+			try
+			{
+				message.ValueDate_30.Date = new DateTime(2024, 3, 15);
+				Assert.Equal("240315", message.GetTagByName("30").Value);
+				Assert.Equal(new DateTime(2024, 3, 15), message.ValueDate_30.Date);
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
 			message.OrderingInstitution_52A.Value = "BANKBEBB";
 			message.SendersCorrespondent_53A.Value = "BANKDEFF";
 

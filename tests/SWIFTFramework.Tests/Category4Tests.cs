@@ -22,6 +22,9 @@ namespace SWIFTFramework.Tests
 			MT410.SequenceClass first = message.Sequence[0];
 			first.SendingBanksTRN_20.Value = "TRN1";
 			first.RelatedReference_21.Value = "REL1";
+			first.AmountAcknowledged_32A.Value = "240315";
+			first.AmountAcknowledged_32A.Amount = 1500.25m;
+			Assert.Equal(new DateTime(2024, 3, 15), first.AmountAcknowledged_32A.Date);
 			first.AmountAcknowledged_32A.Value = "240315EUR1500,25";
 			Assert.Equal(new DateTime(2024, 3, 15), first.AmountAcknowledged_32A.Date);
 			Assert.Equal("EUR", first.AmountAcknowledged_32A.Currency);

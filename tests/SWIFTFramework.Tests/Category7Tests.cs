@@ -39,6 +39,11 @@ namespace SWIFTFramework.Tests
 			Assert.Equal(20m, read.DateAndAmountOfUtilisation_32A.Amount);
 			Assert.Equal(message.Block4.Tags.ConvertAll(tag => tag.ToString()), read.Block4.Tags.ConvertAll(tag => tag.ToString()));
 
+			MT790 charges = new MT790();
+			charges.DateCurrencyAmount_32D.Value = "240315";
+			charges.DateCurrencyAmount_32D.Amount = 20m;
+			Assert.Equal("240315   20,00", charges.DateCurrencyAmount_32D.Value);
+
 			// Category 7 has no sequences; MT799's repeated narrative is listed, added and removed.
 			MT799 free = new MT799();
 			Assert.Single(free.Narrative_79);
