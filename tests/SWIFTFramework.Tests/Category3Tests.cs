@@ -60,6 +60,21 @@ namespace SWIFTFramework.Tests
 		}
 
 		[Fact]
+		public void MT330AndMT361_MessageWithout32BIsInvalid()
+		{
+			foreach (SwiftMessage m in new SwiftMessage[] { new MT330(), new MT361() })
+			{
+				m.Block1.LTAddress = "BANKBEBBAXXX";
+				m.AddBlock(new SwiftBlock2Input(m, m is MT330 ? "330" : "361", "BANKDEFFXXXX", "N", "", ""));
+				foreach (SwiftTag t in m.Block4.Tags)
+					if (t.Value == "" && !t.Name.StartsWith("15")) t.Value = "X";
+				Assert.True(m.Validate(new List<ValidationError>()));
+				m.Block4.Tags.Remove(m.GetTagByName("32B"));
+				Assert.False(m.Validate(new List<ValidationError>()));
+			}
+		}
+
+		[Fact]
 		public void MT305_FinalSettlementDateIsTag31E()
 		{
 			// The 31E wrapper wrote a tag named "FinalSettlementDate31E", so no MT305 could be exported.
