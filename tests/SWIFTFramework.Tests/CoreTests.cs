@@ -128,6 +128,7 @@ namespace SWIFTFramework.Tests
 			errors.Clear();
 			Assert.False(noBlocks.Validate(errors));
 			Assert.Equal(new[] { ValidationErrorType.MissingBlock1, ValidationErrorType.MissingBlock2, ValidationErrorType.MissingBlock4 }, errors.ConvertAll(error => error.Type));
+			Assert.False(noBlocks.Validate());
 		}
 	}
 
@@ -176,7 +177,7 @@ namespace SWIFTFramework.Tests
 			Assert.Contains("<TransactionReferenceNumber_20>REF1</TransactionReferenceNumber_20>", xml);
 			Assert.Contains("http://schemas.microsoft.com/BizTalk/Solutions/FinancialServices/SWIFT/Category8/MT801", message.ToXml(SwiftMessageExportType.Biztalk));
 
-			foreach (string form in new[] { xml, message.ToXmlRaw() })
+			foreach (string form in new[] { xml, message.ToXmlRaw(), "<?xml version=\"1.0\"?>" + xml })
 			{
 				SwiftMessage read = XmlParser.GetFromXml(form);
 				Assert.IsType<MT801>(read);
