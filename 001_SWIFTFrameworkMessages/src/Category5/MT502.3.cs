@@ -807,12 +807,12 @@ namespace SWIFTFramework.Messages.Category5
             def_67 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("CountryCode", "CountryCode");
             def_65.AddElement(def_67);
             def_58.AddElement(def_65);
-            // 94F splits on "/" at tag level, and its Place item splits on "/" again into a place
+            // 94F splits on "//" at tag level, and its Place item splits on "/" again into a place
             // code and a bank identifier code. For example, a value of the form
             // qualifier//code/BIC breaks into three parts: qualifier, place, and BIC.
             def_68 = new SWIFTFramework.Definition.SwiftTagDefinition("Place_B_94F", "Place");
             def_68.TagName = ":94F::";
-            def_68.ChildDelimiter = "/";
+            def_68.ChildDelimiter = "//";
             def_68.Multiple = true;
             def_69 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
             def_68.AddElement(def_69);
@@ -1982,12 +1982,12 @@ namespace SWIFTFramework.Messages.Category5
             def_408.AddElement(def_410);
             def_404.AddElement(def_408);
             def_395.AddElement(def_404);
-            // 92B splits on "/" at tag level, and the Rate item splits on "/" again into first
+            // 92B splits on "//" at tag level, and the Rate item splits on "/" again into first
             // currency, second currency and rate. For example, a value of the form EUR/USD/1,1
             // breaks into three parts.
             def_413 = new SWIFTFramework.Definition.SwiftTagDefinition("Rate_C3_92B", "Exchange Rate");
             def_413.TagName = ":92B::";
-            def_413.ChildDelimiter = "/";
+            def_413.ChildDelimiter = "//";
             def_413.Mandatory = false;
             def_414 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
             def_413.AddElement(def_414);

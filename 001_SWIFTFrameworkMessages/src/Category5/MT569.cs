@@ -1421,7 +1421,7 @@ public class MT569 : SwiftMessage
         def_287.Mandatory = false;
         def_288 = new SwiftTagDefinition("Price_C1a1A_90A", "Market Price");
         def_288.TagName = ":90A::";
-        def_288.ChildDelimiter = "/";
+        def_288.ChildDelimiter = "//";
         def_289 = new SwiftTagSubItemDefinition("Qualifier", "Qualifier");
         def_288.AddElement(def_289);
         def_290 = new SwiftTagSubItemDefinition("Price", "Price");
@@ -1435,7 +1435,7 @@ public class MT569 : SwiftMessage
         def_287.AddElement(def_288);
         def_293 = new SwiftTagDefinition("Price_C1a1A_90B", "Market Price");
         def_293.TagName = ":90B::";
-        def_293.ChildDelimiter = "/";
+        def_293.ChildDelimiter = "//";
         def_294 = new SwiftTagSubItemDefinition("Qualifier", "Qualifier");
         def_293.AddElement(def_294);
         def_295 = new SwiftTagSubItemDefinition("Price", "Price");

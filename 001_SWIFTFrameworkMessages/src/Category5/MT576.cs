@@ -1188,11 +1188,11 @@ namespace SWIFTFramework.Messages.Category5
             def_128 = new SWIFTFramework.Definition.SwiftTagChoiceDefinition("Choice", "");
             def_128.Mandatory = false;
             def_128.Multiple = true;
-            // In 90A and 90B the qualifier, the type code and the value are all separated by "/".
-            // 90B further groups currency and price.
+            // In 90A and 90B "//" follows the qualifier, and "/" separates the type code and the
+            // value. 90B further groups currency and price.
             def_129 = new SWIFTFramework.Definition.SwiftTagDefinition("Price_B1_90A", "Price");
             def_129.TagName = ":90A::";
-            def_129.ChildDelimiter = "/";
+            def_129.ChildDelimiter = "//";
             def_129.Multiple = true;
             def_130 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
             def_129.AddElement(def_130);
@@ -1207,7 +1207,7 @@ namespace SWIFTFramework.Messages.Category5
             def_128.AddElement(def_129);
             def_134 = new SWIFTFramework.Definition.SwiftTagDefinition("Price_B1_90B", "Price");
             def_134.TagName = ":90B::";
-            def_134.ChildDelimiter = "/";
+            def_134.ChildDelimiter = "//";
             def_134.Multiple = true;
             def_135 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
             def_134.AddElement(def_135);
@@ -1227,7 +1227,7 @@ namespace SWIFTFramework.Messages.Category5
             def_83.AddElement(def_128);
             def_141 = new SWIFTFramework.Definition.SwiftTagDefinition("QuantityOfFinancialInstrument_B1_36B", "Quantity of Financial Instrument");
             def_141.TagName = ":36B::";
-            def_141.ChildDelimiter = "/";
+            def_141.ChildDelimiter = "//";
             def_141.Mandatory = false;
             def_141.Multiple = true;
             def_142 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
@@ -1300,7 +1300,7 @@ namespace SWIFTFramework.Messages.Category5
             def_151.AddElement(def_154);
             def_163 = new SWIFTFramework.Definition.SwiftTagDefinition("QuantityOfFinancialInstrument_B2_36B", "Quantity of Financial Instrument");
             def_163.TagName = ":36B::";
-            def_163.ChildDelimiter = "/";
+            def_163.ChildDelimiter = "//";
             def_163.Mandatory = false;
             def_163.Multiple = true;
             def_164 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
@@ -1400,7 +1400,7 @@ namespace SWIFTFramework.Messages.Category5
             def_193 = new SWIFTFramework.Definition.SwiftTagChoiceDefinition("Choice", "");
             def_194 = new SWIFTFramework.Definition.SwiftTagDefinition("Price_B2b_90A", "Price");
             def_194.TagName = ":90A::";
-            def_194.ChildDelimiter = "/";
+            def_194.ChildDelimiter = "//";
             def_195 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
             def_194.AddElement(def_195);
             def_196 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Price", "Price");
@@ -1414,7 +1414,7 @@ namespace SWIFTFramework.Messages.Category5
             def_193.AddElement(def_194);
             def_199 = new SWIFTFramework.Definition.SwiftTagDefinition("Price_B2b_90B", "Price");
             def_199.TagName = ":90B::";
-            def_199.ChildDelimiter = "/";
+            def_199.ChildDelimiter = "//";
             def_200 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Qualifier", "Qualifier");
             def_199.AddElement(def_200);
             def_201 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Price", "Price");
