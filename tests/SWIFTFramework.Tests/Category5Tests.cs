@@ -79,5 +79,22 @@ namespace SWIFTFramework.Tests
 				Assert.Equal(xml, back.ToXml());
 			}
 		}
+
+		[Fact]
+		public void XmlSubItemsJoinQualifierWithDoubleSlash()
+		{
+			MT508 m = new MT508();
+			m.Block1.LTAddress = "BANKBEBBAXXX";
+			m.AddBlock(new SwiftBlock2Input(m, "508", "BANKDEFFXXXX", "N", "", ""));
+			m.SequenceB.AddPlace_B_94F().Value = "SAFE//NCSD/BANKBEBB";
+			string xml = m.ToXml();
+			string tag = "<Place_B_94F>SAFE//NCSD/BANKBEBB</Place_B_94F>";
+			Assert.Contains(tag, xml);
+			xml = xml.Replace(tag, "<Place_B_94F><Qualifier>SAFE</Qualifier><Place><Place_1>NCSD</Place_1>"
+				+ "<BankIdentifierCode>BANKBEBB</BankIdentifierCode></Place></Place_B_94F>");
+
+			MT508 back = Assert.IsType<MT508>(XmlParser.GetFromXml(xml));
+			Assert.Equal("SAFE//NCSD/BANKBEBB", back.SequenceB.Place_B_94F[0].Value);
+		}
 	}
 }
