@@ -125,11 +125,11 @@ namespace SWIFTFramework
 				}
 			}
 
-			// Must be set before InitBlocksX, which does nothing while the flag is false.
+			// Must be set before InitBlocks, which does nothing while the flag is false.
 			this._InitBlocks = initBlocks;
 			if (initBlocks)
 			{
-				InitBlocksX();
+				InitBlocks();
 			}
 
 			AddMandatoryTags(Definition, this);
@@ -690,21 +690,21 @@ namespace SWIFTFramework
 
 		#region FrameWork Internal
 
-		private void InitBlocksX()
+		private void InitBlocks()
 		{
 			if (this._InitBlocks)
 			{
 				SwiftBlock1 Block1 = new SwiftBlock1(this, "F", "01", "            ", "0000", "000000");
 				this.AddBlock(Block1);
 
-				string at = "";
+				string messageType = "";
 				SwiftMessageDefinition msgDef = this.Definition as SwiftMessageDefinition;
 				// Characters 2 to 4 of the definition name become the Block2 message type, so the
 				// name needs at least five characters.
 				if (msgDef != null && msgDef.Name != null && msgDef.Name.Length >= 5)
-					at = msgDef.Name.Substring(2, 3);
+					messageType = msgDef.Name.Substring(2, 3);
 
-				SwiftBlock2Input Block2 = new SwiftBlock2Input(this, at, "        XXXX", "N", "", "");
+				SwiftBlock2Input Block2 = new SwiftBlock2Input(this, messageType, "        XXXX", "N", "", "");
 				this.AddBlock(Block2);
 
 				SwiftBlock3 Block3 = new SwiftBlock3(this);
@@ -1185,8 +1185,8 @@ namespace SWIFTFramework
 					SwiftMessageDefinition msgDef = GetSwiftMessageDefinition();
 
 					List<SwiftTag> usedTags = new List<SwiftTag>();
-					foreach(SwiftDefinitionElement elementDefintion in msgDef.Elements)
-						ElementToXml(doc, nodeWrapper, this, elementDefintion, usedTags);
+					foreach(SwiftDefinitionElement elementDefinition in msgDef.Elements)
+						ElementToXml(doc, nodeWrapper, this, elementDefinition, usedTags);
 
 					// Any Block 4 tag the definition walk did not consume means the tags do not
 					// follow the type's definition, so the export fails instead of silently
