@@ -48,16 +48,16 @@ namespace SWIFTFramework.Tests
 		[Fact]
 		public void SystemTagsWriteReadAndValidate()
 		{
-			// MT035's Block4 sequence property hid SwiftMessage.Block4, so Validate threw.
+			// MT035 validates through SwiftMessage.Block4.
 			MT035 mt035 = new MT035();
 			mt035.Validate(new List<ValidationError>());
 
-			// MT052's 336 occurrences were written as tag 1 and never read back.
+			// MT052's 336 occurrences are written as tag 336 and read back.
 			MT052 mt052 = new MT052();
 			mt052.DeliverySubsetStatus_336.AddDeliverySubsetStatus_336_1().Value = "SYSTEM0001";
 			Assert.Equal("SYSTEM0001", mt052.DeliverySubsetStatus_336.DeliverySubsetStatus_336_1[0].Value);
 
-			// The 405 wrapper of MTS21 wrote a tag named "RejectionReason".
+			// The 405 wrapper of MTS21 writes tag 405.
 			MTS21_FIN_ACKNAK s21 = new MTS21_FIN_ACKNAK();
 			s21.StatusAndMessageUserReference.AddRejectionReason_405().RejectionReason.Value = "H01";
 			Assert.Equal("H01", s21.StatusAndMessageUserReference.RejectionReason_405.RejectionReason.Value);

@@ -77,7 +77,7 @@ namespace SWIFTFramework.Tests
 		[Fact]
 		public void MT305_FinalSettlementDateIsTag31E()
 		{
-			// The 31E wrapper wrote a tag named "FinalSettlementDate31E", so no MT305 could be exported.
+			// The 31E wrapper writes tag 31E, so an MT305 can be exported.
 			MT305 m = new MT305();
 			m.AddBlock(new SwiftBlock2Input(m, "305", "BANKDEFFXXXX", "N", "", ""));
 			m.SequenceA.FinalSettlementDate31E.Date = new DateTime(2024, 6, 28);

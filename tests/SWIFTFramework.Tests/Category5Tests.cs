@@ -65,8 +65,8 @@ namespace SWIFTFramework.Tests
 		[Fact]
 		public void MT505_MT514_MT515_NewMessagesExportAndReadBack()
 		{
-			// MT515 built its definitions into locals (static fields stayed null), MT514 had no
-			// definition builder, and MT505 wrote the end of block B1a as a 16R tag.
+			// New MT505, MT514 and MT515 messages build their definitions, and MT505 ends block B1a
+			// with a 16S tag.
 			foreach (SwiftMessage m in new SwiftMessage[] { new MT505(), new MT514(), new MT515() })
 			{
 				m.Block1.LTAddress = "BANKBEBBAXXX";
