@@ -2055,7 +2055,7 @@ namespace SWIFTFramework.Messages.Category5
 
 			def_259.AddElement(def_280);
 
-			// This choice is required, unlike the optional rate choice in SequenceC.
+			// This choice is required, like the rate choice in SequenceC.
 			def_284 = new SwiftTagChoiceDefinition("Choice", "");
 			def_284.Multiple = true;
 

@@ -1105,7 +1105,7 @@ namespace SWIFTFramework.Messages.Category5
                 public void RemoveParty_C1_95Q(Tag95Q tag) => RemoveTag(tag.GetTag());
 
                 /// <summary>
-                /// This list uses the Tag95S wrapper declared inside SequenceB1Class.
+                /// This list uses the Tag95S wrapper declared inside SequenceC1Class.
                 /// </summary>
                 [System.ComponentModel.Description("Party")]
                 public Tag95S[] Party_C1_95S

@@ -1627,8 +1627,8 @@ namespace SWIFTFramework.Messages.Category5
             }
             
             /// <summary>
-            /// Wrapper for 95P, nested in Sequence A. Sequence C also uses Tag95P for its
-            /// repeatable party tags.
+            /// Wrapper for 95P, nested in Sequence A. Sequence C uses the category's own Tag95P for
+            /// its repeatable party tags.
             /// </summary>
             public class Tag95P : SwiftTagWrapper
             {
