@@ -8,7 +8,7 @@ namespace SWIFTFramework.Messages.Category3
 	public partial class MT306 : SwiftMessage
 	{
 		
-#if false // a second def_message, written for a definition API that exists nowhere; MT306.cs declares def_message, MT306.3.cs builds it
+#if false // a second def_message, written for a definition API that exists nowhere; MT306.cs declares def_message, MT306.Definition.cs builds it
 		/// <summary>
 		/// Single static definition shared by every MT306 instance. The root rule is ConditionalAll
 		/// over five groups, each pairing a MutuallyInclusive set of SequenceB paths with a

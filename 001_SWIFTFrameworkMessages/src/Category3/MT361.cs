@@ -7,7 +7,7 @@ namespace SWIFTFramework.Messages.Category3
     public partial class MT361 : SwiftMessage
     {
         #region MT Field Definitions
-#if false // a second def_message, written for a definition API that exists nowhere; MT361.2.cs declares def_message, MT361.3.cs builds it
+#if false // a second def_message, written for a definition API that exists nowhere; MT361.Properties.cs declares def_message, MT361.Definition.cs builds it
         /// <summary>
         /// Definition tree for MT361, built once when the type initialises and shared by every
         /// MT361 instance. Its top level holds sequence A, which occurs once, followed by sequence

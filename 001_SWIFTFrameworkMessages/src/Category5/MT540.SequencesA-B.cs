@@ -8,7 +8,7 @@ namespace SWIFTFramework.Messages.Category5
   [Description("Receive Free")]
   public partial class MT540 : SwiftMessage
   {
-#if false // constructors written for an initialization API that exists nowhere (defInit, Initialize, SwiftSetting); MT540.2.cs holds the built constructor
+#if false // constructors written for an initialization API that exists nowhere (defInit, Initialize, SwiftSetting); MT540.Properties.cs holds the built constructor
     /// <summary>
     /// defInit sets up the field definitions first, and Initialize runs after it, so the
     /// definitions already exist when the message is initialized.
