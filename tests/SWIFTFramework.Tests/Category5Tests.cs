@@ -95,6 +95,25 @@ namespace SWIFTFramework.Tests
 
 			MT508 back = Assert.IsType<MT508>(XmlParser.GetFromXml(xml));
 			Assert.Equal("SAFE//NCSD/BANKBEBB", back.SequenceB.Place_B_94F[0].Value);
+
+			// MT505's 98C date and time, and its 19B currency and amount, are joined with nothing
+			// between them.
+			MT505 mt505 = new MT505();
+			mt505.Block1.LTAddress = "BANKBEBBAXXX";
+			mt505.AddBlock(new SwiftBlock2Input(mt505, "505", "BANKDEFFXXXX", "N", "", ""));
+			mt505.SequenceA.Date_A_98C.Value = "PREP//20240315120000";
+			mt505.SequenceB[0].AddSequenceB3().Amount_B3_19B.Value = "DEPO//EUR1000,";
+			xml = mt505.ToXml();
+			Assert.Contains("<Date_A_98C>PREP//20240315120000</Date_A_98C>", xml);
+			Assert.Contains("<Amount_B3_19B>DEPO//EUR1000,</Amount_B3_19B>", xml);
+			xml = xml.Replace("<Date_A_98C>PREP//20240315120000</Date_A_98C>", "<Date_A_98C><Qualifier>PREP</Qualifier>"
+				+ "<DateTime><Date>20240315</Date><Time>120000</Time></DateTime></Date_A_98C>")
+				.Replace("<Amount_B3_19B>DEPO//EUR1000,</Amount_B3_19B>", "<Amount_B3_19B><Qualifier>DEPO</Qualifier>"
+				+ "<CurrencyCodeAndAmount><CurrencyCode>EUR</CurrencyCode><Amount>1000,</Amount></CurrencyCodeAndAmount></Amount_B3_19B>");
+
+			MT505 back505 = Assert.IsType<MT505>(XmlParser.GetFromXml(xml));
+			Assert.Equal("PREP//20240315120000", back505.SequenceA.Date_A_98C.Value);
+			Assert.Equal("DEPO//EUR1000,", back505.SequenceB[0].SequenceB3.Amount_B3_19B.Value);
 		}
 	}
 }

@@ -170,9 +170,9 @@ namespace SWIFTFramework.Messages.Category5
          def_34 = new SwiftTagSubItemDefinition("Qualifier", "Qualifier");
          def_33.AddElement(def_34);
          // 98C keeps Date and Time as two Infix children under DateTime, so when both are present
-         // they are joined by a line break.
+         // they are joined with nothing between them.
          def_35 = new SwiftTagSubItemDefinition("DateTime", "Date Time");
-         def_35.ChildDelimiter = "\r\n";
+         def_35.ChildDelimiter = "";
          def_35.ChildOrder = ChildOrder.Infix;
          def_36 = new SwiftTagSubItemDefinition("Date", "Date");
          def_35.AddElement(def_36);
@@ -1045,9 +1045,9 @@ namespace SWIFTFramework.Messages.Category5
        
          def_254.AddElement(def_255);
          def_256 = new SwiftTagSubItemDefinition("CurrencyCodeAndAmount", "Currency code and Amount");
-         // CurrencyCode and Amount are joined by "/" in Infix order, giving Qualifier "//"
-         // CurrencyCode "/" Amount.
-         def_256.ChildDelimiter = @"/";
+         // CurrencyCode and Amount are joined with nothing between them in Infix order, giving
+         // Qualifier "//" CurrencyCode Amount.
+         def_256.ChildDelimiter = @"";
          def_256.ChildOrder = ChildOrder.Infix;
          def_257 = new SwiftTagSubItemDefinition("CurrencyCode", "Code");
          def_256.AddElement(def_257);
