@@ -82,6 +82,19 @@ namespace SWIFTFramework.Tests
 			{
 				System.Globalization.CultureInfo.CurrentCulture = culture;
 			}
+
+			// The closing parenthesis of 602 follows the MAC read from XML sub-items.
+			MT087 mt087 = new MT087();
+			mt087.Block1.LTAddress = "BANKBEBBAXXX";
+			mt087.AddBlock(new SwiftBlock2Input(mt087, "087", "BANKDEFFXXXX", "N", "", ""));
+			mt087.CSMOfClassRTC_602.Value = "(RTC1 2 3 4 5 6 7 8 MAC)";
+			string xml = mt087.ToXml();
+			Assert.Contains(">(RTC1 2 3 4 5 6 7 8 MAC)<", xml);
+			xml = xml.Replace(">(RTC1 2 3 4 5 6 7 8 MAC)<", "><CSMOfClassRTC1>(RTC1</CSMOfClassRTC1><CSMOfClassRTC2>2</CSMOfClassRTC2>"
+				+ "<CSMOfClassRTC3>3</CSMOfClassRTC3><CSMOfClassRTC4>4</CSMOfClassRTC4><CSMOfClassRTC5>5</CSMOfClassRTC5>"
+				+ "<CSMOfClassRTC6>6</CSMOfClassRTC6><CSMOfClassRTC7>7</CSMOfClassRTC7><CSMOfClassRTC8>8</CSMOfClassRTC8>"
+				+ "<CSMOfClassRTC9><Response>MAC</Response></CSMOfClassRTC9><");
+			Assert.Equal("(RTC1 2 3 4 5 6 7 8 MAC)", Assert.IsType<MT087>(XmlParser.GetFromXml(xml)).CSMOfClassRTC_602.Value);
 		}
 	}
 }

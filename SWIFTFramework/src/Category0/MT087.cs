@@ -90,10 +90,10 @@ public class MT087 : SwiftMessage
         def_13.AddElement(def_14);
         def_0.AddElement(def_13);
         def_15 = new SwiftTagSubItemDefinition("CSMOfClassRTC9", "CSM MAC (and closing delimiter)");
-        // The last item ends at the closing parenthesis, placed between children by infix order,
-        // and so closes the whole 602 value.
+        // The last item ends at the closing parenthesis, placed after its children by postfix
+        // order, and so closes the whole 602 value.
         def_15.ChildDelimiter = ")";
-        def_15.ChildOrder = ChildOrder.Infix;
+        def_15.ChildOrder = ChildOrder.Postfix;
         def_16 = new SwiftTagSubItemDefinition("Response", "Response");
         def_15.AddElement(def_16);
         def_0.AddElement(def_15);
