@@ -103,10 +103,10 @@ namespace SWIFTFramework.Messages.Category0
       def_15.AddElement(def_16);
       def_0.AddElement(def_15);
       def_17 = new SwiftTagSubItemDefinition("CSMOfClassRFC10", "CSM MAC (and closing delimiter)");
-      // Character code 41 is ")", which closes the CSM after the MAC part. Infix order places it
-      // only between this part's children.
+      // Character code 41 is ")", which closes the CSM after the MAC part. Postfix order places it
+      // after this part's children.
       def_17.ChildDelimiter = Char.ConvertFromUtf32(41) + "";
-      def_17.ChildOrder = ChildOrder.Infix;
+      def_17.ChildOrder = ChildOrder.Postfix;
       def_18 = new SwiftTagSubItemDefinition("Request", "Request");
       def_17.AddElement(def_18);
       def_0.AddElement(def_17);

@@ -111,11 +111,11 @@ namespace SWIFTFramework.Messages.Category0
             def_12 = new SwiftTagSubItemDefinition("Response", "Response");
             def_11.AddElement(def_12);
             def_0.AddElement(def_11);
-            // The last sub-item carries the closing ")" as its child delimiter, placed between its
-            // children by the Infix order rather than after each one.
+            // The last sub-item carries the closing ")" as its child delimiter, placed after its
+            // children by the Postfix order.
             def_13 = new SwiftTagSubItemDefinition("CSMOfClassESM8", "PNL Field (and closing delimiter)");
             def_13.ChildDelimiter = ")";
-            def_13.ChildOrder = ChildOrder.Infix;
+            def_13.ChildOrder = ChildOrder.Postfix;
             def_14 = new SwiftTagSubItemDefinition("Response", "Response");
             def_13.AddElement(def_14);
             // Sub-items are added in reading order, so inserting or moving one changes how every
