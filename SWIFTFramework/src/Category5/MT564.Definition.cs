@@ -940,7 +940,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_266 = new SwiftTagSubItemDefinition("Qualifier","Qualifier");
 			def_265.AddElement(def_266);
 			def_267 = new SwiftTagSubItemDefinition("DateTime","Date/Time");
-			def_267.ChildDelimiter = "/";
+			def_267.ChildDelimiter = "";
 			def_267.ChildOrder = ChildOrder.Infix;
 			def_268 = new SwiftTagSubItemDefinition("Date","Date");
 			def_267.AddElement(def_268);
@@ -1477,7 +1477,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_427 = new SwiftTagSubItemDefinition("Qualifier","Qualifier");
 			def_426.AddElement(def_427);
 			def_428 = new SwiftTagSubItemDefinition("DateTime","Date/Time");
-			def_428.ChildDelimiter = "/";
+			def_428.ChildDelimiter = "";
 			def_428.ChildOrder = ChildOrder.Infix;
 			def_429 = new SwiftTagSubItemDefinition("Date","Date");
 			def_428.AddElement(def_429);
@@ -1566,7 +1566,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_456 = new SwiftTagSubItemDefinition("DataSourceScheme","Data Source Scheme");
 			def_454.AddElement(def_456);
 			def_457 = new SwiftTagSubItemDefinition("DateTime","Date/Time");
-			def_457.ChildDelimiter = "/";
+			def_457.ChildDelimiter = "";
 			def_457.ChildOrder = ChildOrder.Infix;
 			def_458 = new SwiftTagSubItemDefinition("Date","Date");
 			def_457.AddElement(def_458);
@@ -2644,7 +2644,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_806 = new SwiftTagSubItemDefinition("Qualifier","Qualifier");
 			def_805.AddElement(def_806);
 			def_807 = new SwiftTagSubItemDefinition("DateTime","Date/Time");
-			def_807.ChildDelimiter = "/";
+			def_807.ChildDelimiter = "";
 			def_807.ChildOrder = ChildOrder.Infix;
 			def_808 = new SwiftTagSubItemDefinition("Date","Date");
 			def_807.AddElement(def_808);
@@ -2808,7 +2808,7 @@ namespace SWIFTFramework.Messages.Category5
 			def_857 = new SwiftTagSubItemDefinition("Qualifier","Qualifier");
 			def_856.AddElement(def_857);
 			def_858 = new SwiftTagSubItemDefinition("DateTime","Payment Date");
-			def_858.ChildDelimiter = "/";
+			def_858.ChildDelimiter = "";
 			def_858.ChildOrder = ChildOrder.Infix;
 			def_859 = new SwiftTagSubItemDefinition("Date","Date");
 			def_858.AddElement(def_859);

@@ -862,7 +862,7 @@ namespace SWIFTFramework.Messages.Category5
             def_146.AddElement(def_147);
             def_148 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("DateTime", "Date/Time")
                             {
-                ChildDelimiter = "/",
+                ChildDelimiter = "",
                 ChildOrder = ChildOrder.Infix
                 };
             def_149 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Date", "Date");
@@ -1582,7 +1582,7 @@ namespace SWIFTFramework.Messages.Category5
             def_286.AddElement(def_287);
             def_288 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("DateTime", "Date/ Time")
                             {
-                ChildDelimiter = "/",
+                ChildDelimiter = "",
                 ChildOrder = ChildOrder.Infix
                 };
             def_289 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Date", "Date");
@@ -2971,7 +2971,7 @@ namespace SWIFTFramework.Messages.Category5
             def_566.AddElement(def_567);
             def_568 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("DateTime", "Date/ Time")
                             {
-                ChildDelimiter = "/",
+                ChildDelimiter = "",
                 ChildOrder = ChildOrder.Infix
                 };
             def_569 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Date", "Date");
@@ -3560,7 +3560,7 @@ namespace SWIFTFramework.Messages.Category5
             def_678.AddElement(def_679);
             def_680 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("DateTime", "Payment Date")
                             {
-                ChildDelimiter = "/",
+                ChildDelimiter = "",
                 ChildOrder = ChildOrder.Infix
                 };
             def_681 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Date", "Date");
@@ -4066,7 +4066,7 @@ namespace SWIFTFramework.Messages.Category5
             def_785.AddElement(def_786);
             def_787 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("DateTime", "Payment Date")
                             {
-                ChildDelimiter = "/",
+                ChildDelimiter = "",
                 ChildOrder = ChildOrder.Infix
                 };
             def_788 = new SWIFTFramework.Definition.SwiftTagSubItemDefinition("Date", "Date");
